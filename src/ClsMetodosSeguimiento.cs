@@ -1,5 +1,3 @@
-using SISTEMA_DE_VENTAS.Backend;
-using SISTEMA_DE_VENTAS.Models.CRM;
 using System;
 using System.Data;
 using System.Data.SqlClient;

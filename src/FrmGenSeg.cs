@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using System.Runtime.InteropServices;
-using System.Windows;
 using SISTEMA_DE_VENTAS.Mensajes;
 using System.Threading.Tasks;
 
@@ -271,114 +270,6 @@ namespace SISTEMA_DE_VENTAS
             // this panel. The message then asks it to move the form with the mouse, so the form
             // can be dragged by MoverVentana.
             SendMessage(this.Handle, 0x112, 0xf012, 0);
-        }
-
-        private async Task<bool> CargarFuenteCliente() {
-            try {
-
-                MetodosGenSeg.CargarFuenteClienteCmb(CmbFCliente);
-                // Método asíncrono para cargar los datos
-
-                return true;
-            } catch (Exception ex) {
-
-                MostrarMensaje("Error", $"Ocurrió un error al cargar los datos: {ex.Message}");
-
-                return false;
-            }
-        }
-
-        private async Task<bool> CargarNombreSeg()
-        {
-            try
-            {
-
-                MetodosGenSeg.CargarNombreSegCmb(CmbNomSeg);
-                // Método asíncrono para cargar los datos
-
-                return true;
-            }
-            catch (Exception ex)
-            {
-
-                MostrarMensaje("Error", $"Ocurrió un error al cargar los datos: {ex.Message}");
-
-                return false;
-            }
-        }
-
-        private async Task<bool> CargarProbabilidades()
-        {
-            try
-            {
-
-                // dtCmb keeps the table that was used to fill the probability list.
-                dtCmb = MetodosGenSeg.CargarProbabilidadCmb(CmbProb);
-                // Método asíncrono para cargar los datos
-                return true;
-            }
-            catch (Exception ex)
-            {
-
-                MostrarMensaje("Error", $"Ocurrió un error al cargar los datos: {ex.Message}");
-
-                return false;
-            }
-        }
-
-        private async Task<bool> CargarActARealizar()
-        {
-            try
-            {
-
-                MetodosGenSeg.CargarActARealizarCmb(CmbActAReal);
-                // Método asíncrono para cargar los datos
-                return true;
-            }
-            catch (Exception ex)
-            {
-
-                MostrarMensaje("Error", $"Ocurrió un error al cargar los datos: {ex.Message}");
-
-                return false;
-            }
-        }
-
-        private async Task<bool> CargarCampania()
-        {
-            try
-            {
-
-                // dtCamp keeps the table that was used to fill the campaign list.
-                dtCamp = MetodosGenSeg.CargarCampaniaCmb(CmbCamp);
-                // Método asíncrono para cargar los datos
-                return true;
-            }
-            catch (Exception ex)
-            {
-
-                MostrarMensaje("Error", $"Ocurrió un error al cargar los datos: {ex.Message}");
-
-                return false;
-            }
-        }
-
-        private async Task<bool> CargarNumeroSeg()
-        {
-            try
-            {
-
-                MetodosGenSeg.CargarNumeroSegCmb(CmbCamp);
-                // Método asíncrono para cargar los datos
-                return true;
-            }
-            catch (Exception ex)
-            {
-
-                MostrarMensaje("Error", $"Ocurrió un error al cargar los datos: {ex.Message}");
-
-                return false;
-            }
         }
 
         private void BtnAsignar_Click(object sender, EventArgs e)

@@ -1,5 +1,4 @@
 using MetroFramework.Forms;
-using Microsoft.Toolkit.Uwp.Notifications;
 using System;
 using System.Collections.Generic;
 using System.Data;

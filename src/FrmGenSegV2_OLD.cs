@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EntidadesCompartidas;
-using SISTEMA_DE_VENTAS.Compartida;
 using System.Threading.Tasks;
 using System.Linq;
 using System.ComponentModel;
@@ -288,102 +287,6 @@ namespace SISTEMA_DE_VENTAS
             // 0x112 is WM_SYSCOMMAND and 0xF012 is SC_MOVE combined with the caption hit-test
             // code, which lets Windows drag the borderless form from this panel.
             SendMessage(Handle, 0x112, 0xf012, 0);
-        }
-
-        async Task<bool> CargarFuenteCliente()
-        {
-            bool estatus = false;
-            await Task.Run(() =>
-            {
-                GestionSistem ObjSW = new GestionSistem();
-                // The filter and sort strings are passed to Buscar as literal text. An empty
-                // result leaves the combo unbound and the method returns false.
-                DataTable dtCliente = ObjSW.Buscar(ObjSW.Ds, "Clientes_Buscar", " FP.Codigo='WEB'", " RazonSocial");
-                if (dtCliente.Rows.Count > 0)
-                {
-                    CmbFCliente.DataSource = dtCliente;
-                    CmbFCliente.ValueMember = "Dato";
-                    CmbFCliente.DisplayMember = "Descripcion";
-                    // Binding a DataSource selects the first row by default; clearing the index
-                    // and text leaves no source chosen.
-                    CmbFCliente.SelectedIndex = -1;
-                    CmbFCliente.Text = "";
-                    estatus = true;
-                }
-            });
-            return estatus;
-        }
-
-        async Task<bool> CargarNombreSeg()
-        {
-            CmbNomSeg.Text = "Seguimiento";
-            bool estatus = false;
-            await Task.Run(() =>
-            {
-                dtCmb = GestionSeg.SelCatalogo(3, "");
-                // Setting DataSource to null first makes the combo rebind even when it already
-                // holds a table.
-                CmbNomSeg.DataSource = null;
-                CmbNomSeg.DataSource = dtCmb;
-                CmbNomSeg.DisplayMember = "descripcion";
-                CmbNomSeg.ValueMember = "ID";
-                CmbNomSeg.SelectedIndex = -1;
-                estatus = true;
-            });
-            return estatus;
-        }
-
-        async Task<bool> CargarProbabilidades()
-        {
-            bool estatus = false;
-            // get probabilidades desde la base de datos
-            await Task.Run(() =>
-            {
-                DataTable dt = GestionSeg.SelCatalogo(6, "");
-                // Unlike the other catalogs the selection is not cleared, so the first probability
-                // starts selected and its text is what the title and the spin box read.
-                this.CmbProb.DataSource = dt;
-                this.CmbProb.DisplayMember = "descripcion";
-                this.CmbProb.ValueMember = "ID";
-                estatus = true;
-            });
-            return estatus;
-        }
-
-        async Task<bool> CargarActARealizar()
-        {
-            bool estatus = false;
-            await Task.Run(() =>
-            {
-                dtCmb = GestionSeg.SelCatalogo(1, " ");
-                if (dtCmb.Rows.Count > 0)
-                {
-                    CmbActAReal.DataSource = dtCmb;
-                    CmbActAReal.DisplayMember = "Descripcion";
-                    CmbActAReal.ValueMember = "ID";
-                    CmbActAReal.SelectedIndex = -1;
-                    estatus = true;
-                }
-            });
-            return estatus;
-        }
-
-        async Task<bool> CargarCampania()
-        {
-            bool estatus = false;
-            await Task.Run(() =>
-            {
-                dtCamp = GestionSeg.SelCatalogo(5, " ");
-                if (dtCamp.Rows.Count > 0)
-                {
-                    CmbCamp.DataSource = dtCamp;
-                    CmbCamp.DisplayMember = "descripcion";
-                    CmbCamp.ValueMember = "ID";
-                    CmbCamp.SelectedIndex = -1;
-                    estatus = true;
-                }
-            });
-            return estatus;
         }
 
         async Task<bool> CargarNumeroSeg()

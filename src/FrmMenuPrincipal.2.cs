@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using MetroFramework.Forms;
-using SISTEMA_DE_VENTAS.clases_fenvetra;
 using SISTEMA_DE_VENTAS.Properties;
-using SISTEMA_DE_VENTAS.selects_mysql;
-using SISTEMA_DE_VENTAS.update_mysql;
 
 namespace SISTEMA_DE_VENTAS
 {

@@ -10,15 +10,10 @@ using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
 using SISTEMA_DE_VENTAS.Mensajes;
-using Microsoft.Toolkit.Uwp.Notifications;
-using SISTEMA_DE_VENTAS.Procesos;
 using System.Reflection;
-using SISTEMA_DE_VENTAS.Liberador_Chequera;
 using SISTEMA_DE_VENTAS.Marketing;
 using MetroFramework.Forms;
 using SISTEMA_DE_VENTAS.Calendario;
-using SISTEMA_DE_VENTAS.Utilidades;
-using SISTEMA_DE_VENTAS.Citas;
 using SISTEMA_DE_VENTAS.Soporte;
 
 namespace SISTEMA_DE_VENTAS

@@ -1,38 +1,21 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SISTEMA_DE_VENTAS.Operaciones;
 using System.Data.SqlClient;
 using SISTEMA_DE_VENTAS.Marketing;
 using SISTEMA_DE_VENTAS.Soporte;
-using SISTEMA_DE_VENTAS.DATOS;
-using SISTEMA_DE_VENTAS.Configuraciones;
 using MetroFramework.Controls;
 using TableDependency.SqlClient;
 using TableDependency.SqlClient.Base.Enums;
-using SISTEMA_DE_VENTAS.Operaciones.Reportes;
-using SISTEMA_DE_VENTAS.msj;
 using SISTEMA_DE_VENTAS.Logistica;
 using SISTEMA_DE_VENTAS.Calendario;
 using SISTEMA_DE_VENTAS.Catalogos;
-using SISTEMA_DE_VENTAS.TeamViewer;
 using SISTEMA_DE_VENTAS.Ayuda;
-using SISTEMA_DE_VENTAS.VentasCotizaciones;
-using SISTEMA_DE_VENTAS.Operaciones.Contratos;
-using SISTEMA_DE_VENTAS.Configuraciones.Periodos;
 using MetroFramework.Forms;
-using SKU;
 using SISTEMA_DE_VENTAS.Servicios;
-using Microsoft.Toolkit.Uwp.Notifications;
-using SISTEMA_DE_VENTAS.VentasPedidos;
-using SISTEMA_DE_VENTAS.Logistica.Embarques;
 using static Models.MGeneral;
-using SISTEMA_DE_VENTAS.VentasFacturas;
-using SISTEMA_DE_VENTAS.Marketing.Modulos;
 using My = SISTEMA_DE_VENTAS.Properties;
 using Models;
-using SISTEMA_DE_VENTAS.Marketing.CentroMensajes;
-using MySqlX.XDevAPI.Relational;
 using SISTEMA_DE_VENTAS;
 
 namespace SISTEMA_DE_VENTAS

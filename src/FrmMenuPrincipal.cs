@@ -1,4 +1,3 @@
-using Microsoft.Toolkit.Uwp.Notifications;
 using MySql.Data.MySqlClient;
 using TableDependency.SqlClient;
 using SISTEMA_DE_VENTAS.Ayuda;

@@ -5,7 +5,6 @@ using MetroFramework.Forms;
 using OfficeOpenXml;
 using SISTEMA_DE_VENTAS.Catalogos.Busqueda;
 using SISTEMA_DE_VENTAS.Clases;
-using SISTEMA_DE_VENTAS.Reportes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

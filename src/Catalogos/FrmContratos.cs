@@ -1,8 +1,6 @@
 using MetroFramework.Forms;
-using Microsoft.Toolkit.Uwp.Notifications;
 using MySql.Data.MySqlClient;
 using SISTEMA_DE_VENTAS.Clases;
-using SISTEMA_DE_VENTAS.Modales;
 using System;
 using System.Data;
 using System.Linq;

@@ -6,14 +6,14 @@ namespace SISTEMA_DE_VENTAS.Clases
     //AQUI SE CREAN TODAS LAS TABLAS PARA LA APP
     //AQUI SE CREAN TODAS LAS TABLAS PARA LA APP
     //AQUI SE CREAN TODAS LAS TABLAS PARA LA APP
-    internal class ClsBD
+    internal partial class ClsBD
     {
         /// <summary>
         /// Each statement uses CREATE TABLE IF NOT EXISTS, so it does nothing when the table
         /// already exists. A column added to one of these methods never reaches an existing
         /// database unless a separate ALTER TABLE adds it.
         /// </summary>
-        internal static string CREATE_Tabla_DORRIMEXOtrasConfig()
+        internal static string CREATE_Tabla_AYAOtrasConfig()
         {
             // AppendLine ends each piece with Environment.NewLine, which MySQL reads as
             // whitespace. The result is a single statement that ends at the final semicolon.
@@ -49,7 +49,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXConfiguracionCorreo()
+        internal static string CREATE_Tabla_AYAConfiguracionCorreo()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayaconfiguracioncorreo` (");
@@ -72,7 +72,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXBitacora()
+        internal static string CREATE_Tabla_AYABitacora()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayabitacora` (");
@@ -90,7 +90,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXNotasDelCliente()
+        internal static string CREATE_Tabla_AYANotasDelCliente()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayanotasdelcliente` (");
@@ -126,7 +126,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXContactosDelCliente()
+        internal static string CREATE_Tabla_AYAContactosDelCliente()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayacontactosdelcliente` (");
@@ -150,7 +150,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXRelacionTeamViewer()
+        internal static string CREATE_Tabla_AYARelacionTeamViewer()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayarelacionteamviewer` (");
@@ -167,7 +167,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXAreas()
+        internal static string CREATE_Tabla_AYAAreas()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayaareas` (");
@@ -185,7 +185,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXCalendarioAgenda()
+        internal static string CREATE_Tabla_AYACalendarioAgenda()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayacalendarioagenda` (");
@@ -316,7 +316,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXClasificacionCitas()
+        internal static string CREATE_Tabla_AYAClasificacionCitas()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayaclasificacioncitas` (");
@@ -332,7 +332,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SBC.AppendLine(") ENGINE=MyISAM  DEFAULT CHARSET=utf8;");
             return SBC.ToString();
         }
-        internal static string CREATE_Tabla_DORRIMEXEstatusCitas()
+        internal static string CREATE_Tabla_AYAEstatusCitas()
         {
             StringBuilder SBC = new StringBuilder();
             SBC.AppendLine("CREATE TABLE IF NOT EXISTS `ayaestatuscitas` (");

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using SISTEMA_DE_VENTAS.Mensajes;
 using SISTEMA_DE_VENTAS.Properties;
-using SISTEMA_DE_VENTAS.Marketing.TeamViewer;
 using SISTEMA_DE_VENTAS.Marketing.Clases;
 using System.ComponentModel;
 

@@ -1396,5 +1396,455 @@ namespace SISTEMA_DE_VENTAS.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to cantidad.
+        /// </summary>
+        internal static string BtnCantidad {
+            get {
+                return ResourceManager.GetString("BtnCantidad", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Chec.
+        /// </summary>
+        internal static string CbId {
+            get {
+                return ResourceManager.GetString("CbId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Terminado.
+        /// </summary>
+        internal static string CkTerminado {
+            get {
+                return ResourceManager.GetString("CkTerminado", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Costo.
+        /// </summary>
+        internal static string Costo {
+            get {
+                return ResourceManager.GetString("Costo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Costo unitario sin impuestos.
+        /// </summary>
+        internal static string CostoUnitarioSImpto {
+            get {
+                return ResourceManager.GetString("CostoUnitarioSImpto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to ¿Desea quitar .
+        /// </summary>
+        internal static string DeleteRows {
+            get {
+                return ResourceManager.GetString("DeleteRows", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Categoría.
+        /// </summary>
+        internal static string EncCategoria {
+            get {
+                return ResourceManager.GetString("EncCategoria", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ciclo libre.
+        /// </summary>
+        internal static string EncCicloLibre {
+            get {
+                return ResourceManager.GetString("EncCicloLibre", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Clave.
+        /// </summary>
+        internal static string EncClave {
+            get {
+                return ResourceManager.GetString("EncClave", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Código de barras.
+        /// </summary>
+        internal static string EncCodebar {
+            get {
+                return ResourceManager.GetString("EncCodebar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Descuento.
+        /// </summary>
+        internal static string EncDescuento {
+            get {
+                return ResourceManager.GetString("EncDescuento", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to IEPS.
+        /// </summary>
+        internal static string EncIEPS {
+            get {
+                return ResourceManager.GetString("EncIEPS", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to ISAN.
+        /// </summary>
+        internal static string EncISAN {
+            get {
+                return ResourceManager.GetString("EncISAN", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to IVA.
+        /// </summary>
+        internal static string EncIVA {
+            get {
+                return ResourceManager.GetString("EncIVA", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to IVA BM.
+        /// </summary>
+        internal static string EncIVABM {
+            get {
+                return ResourceManager.GetString("EncIVABM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Marca.
+        /// </summary>
+        internal static string EncMarca {
+            get {
+                return ResourceManager.GetString("EncMarca", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Mínimo.
+        /// </summary>
+        internal static string EncMinimo {
+            get {
+                return ResourceManager.GetString("EncMinimo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Modelo.
+        /// </summary>
+        internal static string EncModelo {
+            get {
+                return ResourceManager.GetString("EncModelo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nota.
+        /// </summary>
+        internal static string EncNota {
+            get {
+                return ResourceManager.GetString("EncNota", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Producto.
+        /// </summary>
+        internal static string EncProducto {
+            get {
+                return ResourceManager.GetString("EncProducto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ret. ISR.
+        /// </summary>
+        internal static string EncRetIsr {
+            get {
+                return ResourceManager.GetString("EncRetIsr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ret. IVA.
+        /// </summary>
+        internal static string EncRetIva {
+            get {
+                return ResourceManager.GetString("EncRetIva", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal IEPS BM.
+        /// </summary>
+        internal static string EncSIEPSBM {
+            get {
+                return ResourceManager.GetString("EncSIEPSBM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal IEPS servicio.
+        /// </summary>
+        internal static string EncSIEPSSer {
+            get {
+                return ResourceManager.GetString("EncSIEPSSer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal ISAN BM.
+        /// </summary>
+        internal static string EncSISANBM {
+            get {
+                return ResourceManager.GetString("EncSISANBM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal ISAN servicio.
+        /// </summary>
+        internal static string EncSISANSer {
+            get {
+                return ResourceManager.GetString("EncSISANSer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal nota BM.
+        /// </summary>
+        internal static string EncSNotaBM {
+            get {
+                return ResourceManager.GetString("EncSNotaBM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal nota servicio.
+        /// </summary>
+        internal static string EncSNotaSer {
+            get {
+                return ResourceManager.GetString("EncSNotaSer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal ret. ISR BM.
+        /// </summary>
+        internal static string EncSRetISRBM {
+            get {
+                return ResourceManager.GetString("EncSRetISRBM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal ret. ISR servicio.
+        /// </summary>
+        internal static string EncSRetISRSer {
+            get {
+                return ResourceManager.GetString("EncSRetISRSer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal ret. IVA BM.
+        /// </summary>
+        internal static string EncSRetIVABM {
+            get {
+                return ResourceManager.GetString("EncSRetIVABM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal ret. IVA servicio.
+        /// </summary>
+        internal static string EncSRetIVASer {
+            get {
+                return ResourceManager.GetString("EncSRetIVASer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal BM.
+        /// </summary>
+        internal static string EncSTotalBM {
+            get {
+                return ResourceManager.GetString("EncSTotalBM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Subtotal servicio.
+        /// </summary>
+        internal static string EncSTotalSer {
+            get {
+                return ResourceManager.GetString("EncSTotalSer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Total BM.
+        /// </summary>
+        internal static string EncTotalSumBM {
+            get {
+                return ResourceManager.GetString("EncTotalSumBM", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Total servicio.
+        /// </summary>
+        internal static string EncTotalSumSer {
+            get {
+                return ResourceManager.GetString("EncTotalSumSer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Unidad de medida.
+        /// </summary>
+        internal static string EncUMedida {
+            get {
+                return ResourceManager.GetString("EncUMedida", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to IVA servicio.
+        /// </summary>
+        internal static string IVASer {
+            get {
+                return ResourceManager.GetString("IVASer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to ID.
+        /// </summary>
+        internal static string Id {
+            get {
+                return ResourceManager.GetString("Id", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Importe.
+        /// </summary>
+        internal static string Importe {
+            get {
+                return ResourceManager.GetString("Importe", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to El valor solo puede llevar un punto decimal..
+        /// </summary>
+        internal static string MsgDecimalPointInvalid {
+            get {
+                return ResourceManager.GetString("MsgDecimalPointInvalid", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ocurrió un error: .
+        /// </summary>
+        internal static string MsgExceptionMessage {
+            get {
+                return ResourceManager.GetString("MsgExceptionMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to El valor tiene más separadores decimales de los permitidos..
+        /// </summary>
+        internal static string MsgMaxDecimalSeparators {
+            get {
+                return ResourceManager.GetString("MsgMaxDecimalSeparators", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to El cliente no tiene contactos registrados..
+        /// </summary>
+        internal static string MsgNoContactoCliente {
+            get {
+                return ResourceManager.GetString("MsgNoContactoCliente", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Seleccione al menos un producto para quitar..
+        /// </summary>
+        internal static string MsgNoRowQuitar {
+            get {
+                return ResourceManager.GetString("MsgNoRowQuitar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to el producto seleccionado.
+        /// </summary>
+        internal static string MsgRow {
+            get {
+                return ResourceManager.GetString("MsgRow", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to los productos seleccionados.
+        /// </summary>
+        internal static string MsgRows {
+            get {
+                return ResourceManager.GetString("MsgRows", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Seguimiento.
+        /// </summary>
+        internal static string MsgTitle {
+            get {
+                return ResourceManager.GetString("MsgTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Error.
+        /// </summary>
+        internal static string MsgTitleCatch {
+            get {
+                return ResourceManager.GetString("MsgTitleCatch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to N2.
+        /// </summary>
+        internal static string PrecisionDecimal {
+            get {
+                return ResourceManager.GetString("PrecisionDecimal", resourceCulture);
+            }
+        }
     }
 }

@@ -1,12 +1,10 @@
 using MetroFramework.Controls;
-using SISTEMA_DE_VENTA_CAPAS.CAPA_DATOS;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Models;
 using System.Drawing.Imaging;
-using SISTEMA_DE_VENTA_CAPAS.CAPA_NEGOCIO;
 using System.IO;
 
 namespace SISTEMA_DE_VENTAS.Soporte

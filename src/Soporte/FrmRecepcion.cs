@@ -1,5 +1,4 @@
 using MetroFramework;
-using SISTEMA_DE_VENTAS.Bonificaciones;
 using SISTEMA_DE_VENTAS.Calendario;
 using SISTEMA_DE_VENTAS.Modelos;
 using SISTEMA_DE_VENTAS.Properties;

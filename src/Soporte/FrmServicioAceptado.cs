@@ -1,9 +1,6 @@
 using MetroFramework.Controls;
 using MetroFramework.Forms;
-using MySqlX.XDevAPI.Relational;
-using SISTEMA_DE_VENTAS.Entidades;
 using SISTEMA_DE_VENTAS.Marketing.Clases;
-using SISTEMA_DE_VENTAS.Moden;
 using System;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;

@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using SISTEMA_DE_VENTAS.Clases;
-using SISTEMA_DE_VENTAS.Reportes;
-using ClaseNotificaciones;
 using OfficeOpenXml;
 
 namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda

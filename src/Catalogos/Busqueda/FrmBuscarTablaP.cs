@@ -1,7 +1,6 @@
 using MySql.Data.MySqlClient;
 using SISTEMA_DE_VENTAS.Catalogos;
 using SISTEMA_DE_VENTAS.Clases;
-using SISTEMA_DE_VENTAS.Reportes;
 using System;
 using System.Windows.Forms;
 
