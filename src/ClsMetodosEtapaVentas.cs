@@ -56,7 +56,7 @@ namespace SISTEMA_DE_VENTAS {
             // its columns after the previous ones.
             tablaSB.Clear();
             campoSB.Clear();
-            // whereSB stays empty here, so the select has no filter and returns every stage.
+            // whereSB gets only "1 = 1" below, so the select has no filter and returns every stage.
             whereSB.Clear();
             contenidoSB.Clear();
 
@@ -69,11 +69,13 @@ namespace SISTEMA_DE_VENTAS {
                     this.con = new SqlConnection();
                     this.con = MetodosCRM.GetConexionSQLComercial(string.Empty);
 
-                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_ID);
-                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_NOMBRE);
-                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_DESCRIPCION);
-                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_GANADO);
+                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_ID + ",");
+                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_NOMBRE + ",");
+                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_DESCRIPCION + ",");
+                    this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_GANADO + ",");
                     this.campoSB.AppendLine(StringValues.c_v_ETAPCOM_PERDIDO);
+
+                    this.whereSB.AppendLine("1 = 1");
 
                     tablaSB.AppendLine(VLocales.Tabla);
 
@@ -111,26 +113,25 @@ namespace SISTEMA_DE_VENTAS {
                     this.con = MetodosCRM.GetConexionSQLComercial(string.Empty);
 
                     //Seleccionamos el maximo id
-                    this.query.AppendLine("SELECT (MAX(" + StringValues.c_v_ETAPCOM_ID + ")+1) FROM " + VLocales.Tabla);
+                    this.query.AppendLine("DECLARE @Id INT = (SELECT ISNULL(MAX(" + StringValues.c_v_ETAPCOM_ID + "),0)+1 FROM " + VLocales.Tabla + ")");
 
-                    this.query.AppendLine($"SET @Ganado= {Ganado}");
-                    this.query.AppendLine($"SET @Perdido= {Perdido}");
+                    this.query.AppendLine($"DECLARE @Ganado INT = {Ganado}");
+                    this.query.AppendLine($"DECLARE @Perdido INT = {Perdido}");
 
                     //si existe en la base con ese id
-                    this.query.AppendLine("IF NOT EXISTS" + "("+"SELECT "+ StringValues.c_v_ETAPCOM_ID + " FROM " + VLocales.Tabla + ")");
+                    this.query.AppendLine("IF NOT EXISTS" + "("+"SELECT "+ StringValues.c_v_ETAPCOM_ID + " FROM " + VLocales.Tabla + " WHERE " + StringValues.c_v_ETAPCOM_ID + " = @Id)");
                     this.query.AppendLine("BEGIN");
-
-                    this.query.AppendLine(StringValues.c_v_ETAPCOM_NOMBRE);
-                    this.query.AppendLine(StringValues.c_v_ETAPCOM_DESCRIPCION);
-                    this.query.AppendLine(StringValues.c_v_ETAPCOM_GANADO);
-                    this.query.AppendLine(StringValues.c_v_ETAPCOM_PERDIDO);
+                    this.query.AppendLine("INSERT INTO " + VLocales.Tabla + " (" + StringValues.c_v_ETAPCOM_ID + ",");
+                    this.query.AppendLine(StringValues.c_v_ETAPCOM_NOMBRE + ",");
+                    this.query.AppendLine(StringValues.c_v_ETAPCOM_DESCRIPCION + ",");
+                    this.query.AppendLine(StringValues.c_v_ETAPCOM_GANADO + ",");
+                    this.query.AppendLine(StringValues.c_v_ETAPCOM_PERDIDO + ")");
                     this.query.AppendLine("VALUES");
                     this.query.AppendLine("(@Id");
-                    this.query.AppendLine("BEGIN");
                     this.query.AppendLine("," + "'" + EscaparTexto(NomEtapa) + "'" );
                     this.query.AppendLine("," + "'" + EscaparTexto(DescEtapa) + "'");
-                    this.query.AppendLine($",{Ganado})");
-                    this.query.AppendLine($",{Perdido})");
+                    this.query.AppendLine(",@Ganado");
+                    this.query.AppendLine(",@Perdido)");
                     this.query.AppendLine("END");
 
                     MetodosCRM.customQuery(con, query.ToString());
@@ -172,13 +173,8 @@ namespace SISTEMA_DE_VENTAS {
                 this.query.AppendLine("UPDATE "+VLocales.Tabla);
                 this.query.AppendLine($"SET v_ETAPCOM_GANADO = {Ganado}");
                 this.query.AppendLine($",v_ETAPCOM_PERDIDO = {Perdido}");
-                this.query.AppendLine($"WHERE v_ETAPCOM_ID ={FormatearId(IDEtapa)}");
-                this.query.AppendLine("FROM " +VLocales.Tabla);
-                this.query.AppendLine($"WHERE v_ETAPCOM_NOMBRE ={"'" + EscaparTexto(NomEtapa) + "'"}");
-                this.query.AppendLine($"WHERE v_ETAPCOM_DESCRIPCION ={"'" + EscaparTexto(DescEtapa) + "'"}");
-
-                this.query.AppendLine($"SET " + StringValues.c_v_ETAPCOM_GANADO + "=" + Ganado);
-                this.query.AppendLine($"SET " + StringValues.c_v_ETAPCOM_PERDIDO + "=" + Perdido);
+                this.query.AppendLine($",v_ETAPCOM_NOMBRE ={"'" + EscaparTexto(NomEtapa) + "'"}");
+                this.query.AppendLine($",v_ETAPCOM_DESCRIPCION ={"'" + EscaparTexto(DescEtapa) + "'"}");
 
                 this.query.AppendLine("WHERE v_ETAPCOM_ID =" + FormatearId(IDEtapa));
 

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace SISTEMA_DE_VENTAS
 {
-    class ClsMetodosGeneracionSeg
+    partial class ClsMetodosGeneracionSeg
     {
         readonly ClsMetodosCRM MetodosCRM;
         SqlConnection con;

@@ -42,8 +42,8 @@ namespace SISTEMA_DE_VENTAS
             await CargarActARealizar(); // Cargar los datos de la tabla Actividad a Realizar
             await CargarCampania(); // Cargar los datos de la tabla Campañas
             await CargarNumeroSeg(); // Cargar los datos de la tabla Número de Seguimiento
-            await CargarConceptos(); // Cargar los datos de la tabla Conceptos
-            await CargarMonedas(); // Cargar los datos de la tabla Monedas
+            await LlenarCmbCon(); // Cargar los datos de la tabla Conceptos
+            await LlenarCmbMon(); // Cargar los datos de la tabla Monedas
             // The loaders report their own errors and their results are ignored, so one failed
             // list does not stop the rest, the client search or the table creation.
             BuscarCliente(); // Cargar los datos de la tabla Clientes

@@ -171,9 +171,12 @@ namespace SISTEMA_DE_VENTAS
                                 else
                                 {
                                     // NUEVO SEGUIMIENTO
-                                    bool resultado = true;
+                                    // INSERT_Seguimiento returns true on error; products are linked only after it.
+                                    bool resultado = !await MetodosGenSeg.INSERT_Seguimiento(DatosSeguimiento);
+                                    if (!resultado)
+                                        MostrarMensaje("Error", "No se pudo guardar la información del seguimiento" + "\n" + MetodosGenSeg.mensajeError);
                                     // Only a true result shows a message in this branch.
-                                    resultado = await GuardarRelProdSeg();
+                                    resultado = resultado && await GuardarRelProdSeg();
                                     if (resultado)
                                     {
                                         MostrarMensaje("Error", "Información del seguimiento guardada de forma exitosa");

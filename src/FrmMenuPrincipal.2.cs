@@ -20,7 +20,7 @@ namespace SISTEMA_DE_VENTAS
         /// </summary>
         private void btnCotizaciones_Click(object sender, EventArgs e)
         {
-            boton = "btnCotizaciones";
+            boton = "BtnCotizaciones";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 96, 168);
@@ -32,12 +32,12 @@ namespace SISTEMA_DE_VENTAS
             btnRecepción.BackColor = Color.FromArgb(0, 170, 167);
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("VentanaC_Cotizaciones");
+            AddFormEnPanelPrueba("Cotizaciones");
         }
 
         private void btnTeamViewer_Click(object sender, EventArgs e)
         {
-            boton = "btnTeamViewer";
+            boton = "BtnTeamViewer";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -51,12 +51,12 @@ namespace SISTEMA_DE_VENTAS
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
             // This section's view key is "0". The same literal is used in btnLimpiar_Click and
             // procesarPermisos, so change all three together.
-            AddFormEnPanelPrueba("0");
+            AddFormEnPanelPrueba("FrmTeamViewer");
         }
 
         private void btnContratosCotizacion_Click(object sender, EventArgs e)
         {
-            boton = "btnContratosCotizacion";
+            boton = "BtnContCoti";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -68,12 +68,12 @@ namespace SISTEMA_DE_VENTAS
             btnRecepción.BackColor = Color.FromArgb(0, 170, 167);
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("VentanaC_ContratosCotizacion");
+            AddFormEnPanelPrueba("FrmContratosCotizaciones");
         }
 
         private void btnHistorialCitas_Click(object sender, EventArgs e)
         {
-            boton = "btnHistorialCitas";
+            boton = "HistorialCitas";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -85,12 +85,12 @@ namespace SISTEMA_DE_VENTAS
             btnRecepción.BackColor = Color.FromArgb(0, 170, 167);
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("btnHistorialCitas");
+            AddFormEnPanelPrueba("HistorialCitas");
         }
 
         private void btnClientesM_Click(object sender, EventArgs e)
         {
-            boton = "btnClientesM";
+            boton = "FrmClienteMarketing";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -102,12 +102,12 @@ namespace SISTEMA_DE_VENTAS
             btnRecepción.BackColor = Color.FromArgb(0, 170, 167);
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("btnClientesM");
+            AddFormEnPanelPrueba("FrmClienteMarketing");
         }
 
         private void btnRecepción_Click(object sender, EventArgs e)
         {
-            boton = "btnRecepción";
+            boton = "FrmRecepcion";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -119,7 +119,7 @@ namespace SISTEMA_DE_VENTAS
             btnRecepción.BackColor = Color.FromArgb(0, 96, 168);
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("btnRecepción");
+            AddFormEnPanelPrueba("FrmRecepción");
             // IDCliente goes through Convert.ToInt32, so it must hold digits here.
             // txtBuscar_TextChanged sets it to "0" whenever the search box is emptied.
             delegadoRecepcion(true, System.Convert.ToInt32(this.IDCliente), this.codigoCliente, txtBuscar.Text);
@@ -139,7 +139,7 @@ namespace SISTEMA_DE_VENTAS
             btnRecepción.BackColor = Color.FromArgb(0, 170, 167);
             btnSoporte.BackColor = Color.FromArgb(0, 96, 168);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("btnSoporte");
+            AddFormEnPanelPrueba("FrmSoporte");
         }
 
         private void btnConfigEnvioCorreo_Click(object sender, EventArgs e)
@@ -176,29 +176,29 @@ namespace SISTEMA_DE_VENTAS
             // set, leaves the panel as it is.
             switch (boton)
             {
-                case "btnFacturas":
-                    AddFormEnPanelPrueba("Factura");
+                case "BtnFac":
+                    AddFormEnPanelPrueba("Facturas Venta");
                     break;
-                case "btnPedidos":
-                    AddFormEnPanelPrueba("Pedido");
+                case "BtnPedidos":
+                    AddFormEnPanelPrueba("Pedidos");
                     break;
-                case "btnCotizaciones":
-                    AddFormEnPanelPrueba("VentanaC_Cotizaciones");
+                case "BtnCotizaciones":
+                    AddFormEnPanelPrueba("Cotizaciones");
                     break;
-                case "btnTeamViewer":
-                    AddFormEnPanelPrueba("0");
+                case "BtnTeamViewer":
+                    AddFormEnPanelPrueba("FrmTeamViewer");
                     break;
-                case "btnContratosCotizacion":
-                    AddFormEnPanelPrueba("VentanaC_ContratosCotizacion");
+                case "BtnContCoti":
+                    AddFormEnPanelPrueba("FrmContratosCotizaciones");
                     break;
-                case "btnHistorialCitas":
-                    AddFormEnPanelPrueba("btnHistorialCitas");
+                case "HistorialCitas":
+                    AddFormEnPanelPrueba("HistorialCitas");
                     break;
-                case "btnClientesM":
-                    AddFormEnPanelPrueba("btnClientesM");
+                case "FrmClienteMarketing":
+                    AddFormEnPanelPrueba("FrmClienteMarketing");
                     break;
-                case "btnRecepción":
-                    AddFormEnPanelPrueba("btnRecepción");
+                case "FrmRecepcion":
+                    AddFormEnPanelPrueba("FrmRecepción");
                     break;
             }
 
@@ -343,53 +343,53 @@ namespace SISTEMA_DE_VENTAS
                         switch (numero)
                         {
                             case 0:
-                                boton = "btnFacturas";
-                                AddFormEnPanelPrueba("Factura");
+                                boton = "BtnFac";
+                                AddFormEnPanelPrueba("Facturas Venta");
                                 btnFacturas.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 1:
-                                boton = "btnPedidos";
-                                AddFormEnPanelPrueba("Pedido");
+                                boton = "BtnPedidos";
+                                AddFormEnPanelPrueba("Pedidos");
                                 btnPedidos.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 2:
-                                boton = "btnCotizaciones";
-                                AddFormEnPanelPrueba("VentanaC_Cotizaciones");
+                                boton = "BtnCotizaciones";
+                                AddFormEnPanelPrueba("Cotizaciones");
                                 btnCotizaciones.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 3:
-                                boton = "btnCotizaciones";
-                                AddFormEnPanelPrueba("VentanaC_Cotizaciones");
-                                btnCotizaciones.BackColor = Color.FromArgb(0, 96, 168);
+                                boton = "BtnRemisiones";
+                                AddFormEnPanelPrueba("Remisiones");
+                                btnRemisiones.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 4:
-                                boton = "btnTeamViewer";
-                                AddFormEnPanelPrueba("0");
+                                boton = "BtnTeamViewer";
+                                AddFormEnPanelPrueba("FrmTeamViewer");
                                 btnTeamViewer.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 5:
-                                boton = "btnContratosCotizacion";
-                                AddFormEnPanelPrueba("VentanaC_ContratosCotizacion");
+                                boton = "BtnContCoti";
+                                AddFormEnPanelPrueba("FrmContratosCotizaciones");
                                 btnContratosCotizacion.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 6:
-                                boton = "btnHistorialCitas";
-                                AddFormEnPanelPrueba("btnHistorialCitas");
+                                boton = "HistorialCitas";
+                                AddFormEnPanelPrueba("HistorialCitas");
                                 btnHistorialCitas.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 7:
-                                boton = "btnClientesM";
-                                AddFormEnPanelPrueba("btnClientesM");
+                                boton = "FrmClienteMarketing";
+                                AddFormEnPanelPrueba("FrmClienteMarketing");
                                 btnClientesM.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 8:
-                                boton = "btnRecepción";
-                                AddFormEnPanelPrueba("btnRecepción");
+                                boton = "FrmRecepcion";
+                                AddFormEnPanelPrueba("FrmRecepción");
                                 btnRecepción.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                             case 9:
                                 boton = "btnSoporte";
-                                AddFormEnPanelPrueba("btnSoporte");
+                                AddFormEnPanelPrueba("FrmSoporte");
                                 btnSoporte.BackColor = Color.FromArgb(0, 96, 168);
                                 break;
                         }

@@ -179,7 +179,7 @@ namespace SISTEMA_DE_VENTAS
                 MostrarBotones(true);
                 lblTitulo.Text = "BtnPrincipal";
             }
-            if (tipo.Equals("FrmPedidos") || tipo.Equals("FrmCotizaciones") || tipo.Equals("FrmRemisiones") || tipo.Equals("FrmFacturas"))
+            if (tipo.Equals("Pedidos") || tipo.Equals("Cotizaciones") || tipo.Equals("Remisiones") || tipo.Equals("Facturas Venta"))
             {
                 fh2 = new FrmDocumentos(IDCliente,tipo, IDAgenteComercial,BDEmpresaCONTPAQi,correoCliente1, correoCliente2, correoCliente3,tipo,IDAreaMP,Convert.ToInt32(IDUsuario),nombreEmpresa,visualizarSoloDocumentosAgente);
                 delegadoA = new FrmDocumentos.DelegateMethod(fh2.DelegadoDoc);                
@@ -644,6 +644,7 @@ namespace SISTEMA_DE_VENTAS
         private void m_oWorkerA_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             LimpiarDatosCliente();
+            dgvClientes.DataSource = dtClientes;
             // This runs on the UI thread after the load, whether or not DoWork failed or was
             // cancelled. delegadoCalendario is only created here, so customer selection with a
             // screen open depends on this having run first.

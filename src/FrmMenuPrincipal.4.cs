@@ -162,7 +162,7 @@ namespace SISTEMA_DE_VENTAS
 
         private void btnRemisiones_Click(object sender, EventArgs e)
         {
-            boton = "Remisiones";
+            boton = "BtnRemisiones";
             // Teal (0,170,167) marks an inactive button and blue (0,96,168) the active one. Each
             // switch recolours the whole group, so only one button stays blue.
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
@@ -190,7 +190,7 @@ namespace SISTEMA_DE_VENTAS
 
         private void BtnAbrirCRM_Click(object sender, EventArgs e)
         {
-            boton = "Inicio";
+            boton = "BtnOpenCalendarioAgenda";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -205,7 +205,7 @@ namespace SISTEMA_DE_VENTAS
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 96, 168);
             BtnAbrirCV.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCalendarioCRM.BackColor = Color.FromArgb(0, 170, 167);
-            AddFormEnPanelPrueba("Inicio");
+            AddFormEnPanelPrueba("BtnOpenCalendarioAgenda");
         }
 
         private void FrmFuenteCliente_Click(object sender, EventArgs e)
@@ -278,10 +278,10 @@ namespace SISTEMA_DE_VENTAS
         {
             // From the CRM start view, this shows the sales modules and selects Facturas. From any
             // other view, it only marks the reception view active.
-            if (boton == "Inicio")
+            if (boton == "BtnOpenCalendarioAgenda")
             {
                 MostrarBotones(true);
-                boton = "Inicio";
+                boton = "BtnFac";
                 btnFacturas.BackColor = Color.FromArgb(0, 96, 168);
                 btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
                 btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -297,7 +297,7 @@ namespace SISTEMA_DE_VENTAS
                 // This runs after MostrarBotones(true), so anything it changes on the buttons just
                 // made visible is not overwritten by that call.
                 procesarPermisos();
-                AddFormEnPanelPrueba("Panel");
+                AddFormEnPanelPrueba("Facturas Venta");
             }
             else
             {
@@ -315,7 +315,7 @@ namespace SISTEMA_DE_VENTAS
 
         private void BtnAbrirCalendarioCRM_Click(object sender, EventArgs e)
         {
-            boton = "Inicio";
+            boton = "BtnOpenCalendarioAgenda";
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCV.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCalendarioCRM.BackColor = Color.FromArgb(0, 96, 168);

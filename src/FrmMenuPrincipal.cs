@@ -307,7 +307,7 @@ namespace SISTEMA_DE_VENTAS
         {
             // boton holds the section last picked in the central panel. While it is "CRM", the
             // catalog button opens the CRM catalog panel instead of the general one.
-            if (boton != "CRM")
+            if (boton != "BtnOpenCalendarioAgenda")
                 CambiarPanelCatalogos(plContenedorCatalogos);
             else
                 CambiarPanelCatalogos(PlContCatalogosCRM);
@@ -473,7 +473,7 @@ namespace SISTEMA_DE_VENTAS
             // After the dialog, AdminCRM takes the value the user dialog reports, so later windows
             // get the new value. The CRM view is rebuilt only when admin rights were lost, the
             // dialog says they changed, and the CRM section is on screen.
-            if (!AdminCRM && ventanaCU.CambioCRMA == true && boton == "CRM")
+            if (!AdminCRM && ventanaCU.CambioCRMA == true && boton == "BtnOpenCalendarioAgenda")
             {
                 // OpenForms[name] returns null when no open form has that Name, so the check lets
                 // either window be absent. Both appointment windows are closed before the CRM
@@ -484,7 +484,7 @@ namespace SISTEMA_DE_VENTAS
                 if (Application.OpenForms["FrmManejoCitas"] != null)
                     Application.OpenForms["FrmManejoCitas"].Close();
 
-                AddFormEnPanelPrueba("CRM");
+                AddFormEnPanelPrueba("BtnOpenCalendarioAgenda");
             }
         }
 
@@ -574,7 +574,7 @@ namespace SISTEMA_DE_VENTAS
         {
             // boton is set before the panel is loaded, so the catalog button and later checks see
             // the new section. All section tiles go back to idle and only Facturas is highlighted.
-            boton = "Facturas";
+            boton = "BtnFac";
             btnFacturas.BackColor = Color.FromArgb(0, 96, 168);
             btnPedidos.BackColor = Color.FromArgb(0, 170, 167);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);
@@ -587,14 +587,14 @@ namespace SISTEMA_DE_VENTAS
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
 
-            AddFormEnPanelPrueba("Facturas");
+            AddFormEnPanelPrueba("Facturas Venta");
         }
 
         private void btnPedidos_Click(object sender, EventArgs e)
         {
             // Same as Facturas: record the section, highlight only Pedidos, then load its view
             // into the central panel.
-            boton = "Pedidos";
+            boton = "BtnPedidos";
             btnFacturas.BackColor = Color.FromArgb(0, 170, 167);
             btnPedidos.BackColor = Color.FromArgb(0, 96, 168);
             btnCotizaciones.BackColor = Color.FromArgb(0, 170, 167);

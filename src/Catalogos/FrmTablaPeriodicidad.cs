@@ -286,7 +286,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                 if (ventanaMB.accion.Equals("toda"))
                 {
                     //Se recibe el resultado de la operacion.
-                    error = metodos.DELETE_TablaPeriodicidad("",txtCodigoIdentif.Text, "toda");
+                    error = metodos.DELETE_TablaPeriodicidad("",txtCodigoIdentif.Text, "TABLA");
                     //Si no hay error.
                     if (!error)
                     {
@@ -303,7 +303,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (ventanaMB.accion.Equals("local"))
                     {
                         //Se recibe el resultado de la operacion.
-                        error = metodos.DELETE_TablaPeriodicidad(dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells[0].Value.ToString(),"","local");
+                        error = metodos.DELETE_TablaPeriodicidad(dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells[0].Value.ToString(),"","REGISTRO");
                         //Si no hay error.
                         if (!error)
                         {

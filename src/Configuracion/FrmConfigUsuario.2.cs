@@ -49,18 +49,18 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                                     System.Convert.ToBoolean(chkbConfigFacturacion.CheckState).ToString(),
                                     System.Convert.ToBoolean(chkbConfigLicencia.CheckState).ToString(),
                                     System.Convert.ToBoolean(chkbConfigOtras.CheckState).ToString(),
-                                    System.Convert.ToInt32(chkbMark_Facturas.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Pedidos.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Cotizaciones.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Remisiones.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_TeamViewer.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Contratos.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Citas.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Clientes.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbSop_Recepcion.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbSop_SoporteCitas.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbVisualizarSoloDocumentosAgente.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbVisualizarSoloClientesAgente.CheckState).ToString() + "-");
+                                    System.Convert.ToInt32(chkbMark_Facturas.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Pedidos.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Cotizaciones.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Remisiones.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_TeamViewer.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Contratos.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Citas.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Clientes.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbSop_Recepcion.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbSop_SoporteCitas.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbVisualizarSoloDocumentosAgente.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbVisualizarSoloClientesAgente.CheckState).ToString() + "|");
                             }
                             if (!error)//El isert fue exitoso
                             {
@@ -111,18 +111,18 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                                     System.Convert.ToBoolean(chkbConfigFacturacion.CheckState).ToString(),
                                     System.Convert.ToBoolean(chkbConfigLicencia.CheckState).ToString(),
                                     System.Convert.ToBoolean(chkbConfigOtras.CheckState).ToString(),
-                                    System.Convert.ToInt32(chkbMark_Facturas.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Pedidos.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Cotizaciones.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Remisiones.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_TeamViewer.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Contratos.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Citas.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbMark_Clientes.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbSop_Recepcion.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbSop_SoporteCitas.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbVisualizarSoloDocumentosAgente.CheckState).ToString() + "-"
-                                    + System.Convert.ToInt32(chkbVisualizarSoloClientesAgente.CheckState).ToString() + "-");
+                                    System.Convert.ToInt32(chkbMark_Facturas.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Pedidos.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Cotizaciones.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Remisiones.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_TeamViewer.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Contratos.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Citas.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbMark_Clientes.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbSop_Recepcion.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbSop_SoporteCitas.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbVisualizarSoloDocumentosAgente.CheckState).ToString() + "|"
+                                    + System.Convert.ToInt32(chkbVisualizarSoloClientesAgente.CheckState).ToString() + "|");
                             }
                             if (!error)
                             {

@@ -213,7 +213,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
         }
 
         private bool cargarContactos(string idClienteCont) {
-            contactos = metodos.getSelectQueryDataTableCon(tablaContactos, camposContactos," WHERE Id_cliente = " + idClienteCont, ref error);
+            contactos = metodos.getSelectQueryDataTableCon(tablaContactos, camposContactos,"Id_cliente = " + idClienteCont, ref error);
             if (!error) {
                 if (contactos.Rows.Count > 0) {
                     dgvContactos.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(0, 170, 167);
@@ -250,7 +250,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
         }
 
         private void cargarNotas(string idClienteAct) {
-            notasDelCliente = metodos.getSelectQueryDataTableCon(origenNotas, camposNotas, " WHERE Id_cliente = " + idClienteAct + condicionUsuario + idUsuario + finCondicionNotas, ref error);
+            notasDelCliente = metodos.getSelectQueryDataTableCon(origenNotas, camposNotas, "Id_cliente = " + idClienteAct + condicionUsuario + idUsuario + finCondicionNotas, ref error);
             if (!error) {
                 if (notasDelCliente != null && notasDelCliente.Rows.Count > 0) {
                     dgvNotasDelCliente.ColumnHeadersVisible = true;
@@ -284,7 +284,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
         }
 
         private void cargarNota(string idNotaAct) {
-            dtNota = metodos.getSelectQueryDataTableCon(origenNotas, camposNota," WHERE Id_nota = " + idNotaAct, ref error);
+            dtNota = metodos.getSelectQueryDataTableCon(origenNotas, camposNota,"Id_nota = " + idNotaAct, ref error);
             if (!error) {
                 if (dtNota != null && dtNota.Rows.Count > 0) {
                     lblCodNota.Text = dtNota.Rows[0][0].ToString();//Codigo de nota
@@ -328,7 +328,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
                             rbSeguimiento.Checked = true;
                             btnAgregarDoc.Enabled = false;
                             if (!idDocAsignado.Equals(Cadena.vacia)) {//Si la nota contiene un id registado en doc se cargar los datos del mismo documento y se habilita el ...
-                                dtDocAsig = metodos.getSelectQueryDataTableCon(tablaDocumentos, camposDocumento," WHERE Id_Documento = " + idDocAsignado, ref error);
+                                dtDocAsig = metodos.getSelectQueryDataTableCon(tablaDocumentos, camposDocumento,"Id_Documento = " + idDocAsignado, ref error);
                                 if (!error) {
                                     if (dtDocAsig != null && dtDocAsig.Rows.Count > 0) {
                                         dgvDocAsociado.Rows.Add(new Object[] {
@@ -559,7 +559,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
                         } else {
                             DialogResult confirmacion = MessageBox.Show(msgConfirmarEdicion, tituloNotas, MessageBoxButtons.YesNo);
                             if (confirmacion == DialogResult.Yes) {
-                                error = metodos.setUpdateQueryCon(tablaNotas, setObservacion + observacionNotas.ToString().Replace("'", "''") + setContacto + idContacto.ToString() + setEstatus + estatusNota.ToString(), " WHERE Id_nota = " + idNota.ToString());
+                                error = metodos.setUpdateQueryCon(tablaNotas, setObservacion + observacionNotas.ToString().Replace("'", "''") + setContacto + idContacto.ToString() + setEstatus + estatusNota.ToString(), "Id_nota = " + idNota.ToString());
                                 if (error) {
                                     MessageBox.Show(msgErrorGuardar, tituloError, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 } else {
@@ -655,7 +655,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
 
         private void btnContacto_Click(object sender, EventArgs e) {
             if (!idContacto.Equals(Cadena.vacia)) {
-                DataTable contacto = metodos.getSelectQueryDataTableCon(tablaContactos, camposContacto," Where  Id_Contacto = " + idContacto, ref error);
+                DataTable contacto = metodos.getSelectQueryDataTableCon(tablaContactos, camposContacto,"Id_Contacto = " + idContacto, ref error);
                 if (!error) {
                     if (contacto != null && contacto.Rows.Count > 0) {
                         infoContacto[0] = Cadena.vacia;

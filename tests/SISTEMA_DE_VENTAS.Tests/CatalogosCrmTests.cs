@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using SISTEMA_DE_VENTAS.Calendario;
+using Xunit;
+
+namespace SISTEMA_DE_VENTAS.Tests
+{
+    /// <summary>
+    /// Los catálogos CRM y de citas que abre el menú principal. Sin servidor, el alta termina en el
+    /// mensaje de error del formulario.
+    /// </summary>
+    public class CatalogosCrmTests
+    {
+        public static TheoryData<Type> Todos => new TheoryData<Type>
+        {
+            typeof(FrmFuenteCliente), typeof(FrmProbabilidad), typeof(FrmActividades), typeof(FrmCampanias),
+            typeof(FrmSeguimiento), typeof(FrmEtapaVentas), typeof(FrmClasifCita), typeof(FrmEstatusCitas)
+        };
+
+        public static TheoryData<Type> Crm => new TheoryData<Type>
+        {
+            typeof(FrmFuenteCliente), typeof(FrmProbabilidad), typeof(FrmActividades), typeof(FrmCampanias),
+            typeof(FrmSeguimiento), typeof(FrmEtapaVentas)
+        };
+
+        /// <summary>
+        /// Corre la acción en Ui.Run con Config.ini (el de ClsMetodosMarketing) apuntando a un SQL
+        /// Server que no está; el archivo se restaura al terminar.
+        /// </summary>
+        static List<string> SinServidor(Action accion)
+        {
+            Ui.ConexionSinServidor();
+            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Config.ini");
+            string antes = File.Exists(ini) ? File.ReadAllText(ini) : null;
+            File.WriteAllText(ini, "[ConexionSQL]\r\nServidor=localhost;Connect Timeout=1\r\nUsuario=sa\r\nPassword=sa\r\nBD=SISTEMA_DE_VENTAS\r\n" +
+                "[Empresa]\r\nRutaEmpresa=\r\nBDEmpresa=EMPRESA\r\nBDSistema=SISTEMA_ADMIN\r\n");
+            try { return Ui.Run(accion); }
+            finally
+            {
+                if (antes == null) File.Delete(ini); else File.WriteAllText(ini, antes);
+            }
+        }
+
+        /// <summary>Llama un manejador; si es asíncrono, atiende mensajes hasta que termina.</summary>
+        static void Llamar(Form f, string metodo, params object[] args)
+        {
+            if (Ui.Invocar(f, metodo, args) is Task t)
+                while (!t.IsCompleted) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        static void Nuevo(Form f, string nombre)
+        {
+            Llamar(f, "tsmiNuevo_Click", null, EventArgs.Empty);
+            Ui.Campo<TextBox>(f, "txtNombre").Text = nombre;
+        }
+
+        [Theory]
+        [MemberData(nameof(Crm))]
+        public void AbreComoElMenu(Type tipo)
+        {
+            var vistos = Ui.Run(() => { using (var f = (Form)Activator.CreateInstance(tipo)) f.ShowDialog(); });
+            Assert.StartsWith(tipo.Name + ":", vistos[0]);
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmClasifCita))]
+        [InlineData(typeof(FrmEstatusCitas))]
+        public void CitasAbreComoElMenuYSinServidorMuestraElError(Type tipo)
+        {
+            var vistos = SinServidor(() => { using (var f = (Form)Activator.CreateInstance(tipo)) f.ShowDialog(); });
+            Assert.Contains(vistos, v => v.StartsWith(tipo.Name + ":"));
+            Assert.Contains(vistos, v => v.StartsWith("FrmMensaje") && v.Contains("Error al consultar la base de datos"));
+        }
+
+        [Theory]
+        [MemberData(nameof(Todos))]
+        public void GuardarSinNombreAvisaYNoConsulta(Type tipo)
+        {
+            object metodos = "";
+            var vistos = Ui.Run(() =>
+            {
+                var f = (Form)Activator.CreateInstance(tipo);
+                Nuevo(f, "  ");
+                Llamar(f, "Guardar");
+                metodos = Ui.Campo<object>(f, "metodos");
+            });
+            Assert.Contains("Capture el nombre", Assert.Single(vistos));
+            Assert.Null(metodos);
+        }
+
+        [Theory]
+        [MemberData(nameof(Todos))]
+        public void EditarYEliminarSinRenglonAvisan(Type tipo)
+        {
+            object metodos = "";
+            var vistos = Ui.Run(() =>
+            {
+                var f = (Form)Activator.CreateInstance(tipo);
+                Llamar(f, "tsmiEditar_Click", null, EventArgs.Empty);
+                Llamar(f, "Eliminar");
+                metodos = Ui.Campo<object>(f, "metodos");
+            });
+            Assert.Equal(2, vistos.Count);
+            Assert.All(vistos, v => Assert.Matches("Seleccione|Busque primero", v));
+            Assert.Null(metodos);
+        }
+
+        [Theory]
+        [MemberData(nameof(Todos))]
+        public void GuardarSinServidorMuestraElError(Type tipo)
+        {
+            var vistos = SinServidor(() =>
+            {
+                var f = (Form)Activator.CreateInstance(tipo);
+                Nuevo(f, "Prueba");
+                if (f is FrmCampanias)
+                {
+                    // El responsable viene de FrmBusquedaUsuarios.
+                    typeof(FrmCampanias).GetField("IdUsuario", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, 1);
+                    Ui.Campo<TextBox>(f, "txtUsuario").Text = "Usuario Prueba";
+                }
+                Llamar(f, "Guardar");
+            });
+            Assert.Contains("No se pudo guardar", Assert.Single(vistos));
+        }
+    }
+}

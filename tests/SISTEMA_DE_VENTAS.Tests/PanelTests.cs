@@ -1,0 +1,305 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using SISTEMA_DE_VENTAS.Calendario;
+using SISTEMA_DE_VENTAS.Marketing;
+using SISTEMA_DE_VENTAS.Servicios;
+using SISTEMA_DE_VENTAS.Servicios.Clases;
+using SISTEMA_DE_VENTAS.Soporte;
+using Xunit;
+
+namespace SISTEMA_DE_VENTAS.Tests
+{
+    /// <summary>
+    /// Pantallas del panel del menú (historial de citas, cliente de marketing, soporte), los diálogos
+    /// del calendario y la contratación de servicios sobre MariaDB (la base que carga .ci/run).
+    /// </summary>
+    public class PanelTests
+    {
+        const string MySqlTest = "Server=localhost;Database=servicios;Uid=ventas;Pwd=ventas;";
+
+        /// <summary>
+        /// Corre la acción en Ui.Run con Conexion.ini sin servidor y Config.ini con la base MySQL de
+        /// servicios y un SQL Server que no está; Config.ini se restaura al terminar.
+        /// </summary>
+        static List<string> Correr(Action accion, Action<Form> respuesta = null)
+        {
+            Ui.ConexionSinServidor();
+            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Config.ini");
+            string antes = File.Exists(ini) ? File.ReadAllText(ini) : null;
+            File.WriteAllText(ini, "[Database]\r\nServer=localhost\r\nUID=ventas\r\nPWD=ventas\r\nDataBase=servicios\r\n" +
+                "[ConexionSQL]\r\nServidor=localhost;Connect Timeout=1\r\nUsuario=sa\r\nPassword=sa\r\nBD=SISTEMA_DE_VENTAS\r\n" +
+                "[Empresa]\r\nRutaEmpresa=\r\nBDEmpresa=EMPRESA\r\nBDSistema=SISTEMA_ADMIN\r\n");
+            try { return Ui.Run(accion, respuesta); }
+            finally
+            {
+                if (antes == null) File.Delete(ini); else File.WriteAllText(ini, antes);
+            }
+        }
+
+        static void Clic(Form f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
+
+        /// <summary>Hospeda la pantalla como AddFormEnPanelPrueba: TopLevel false dentro de un panel.</summary>
+        static void EnPanel(Form fh)
+        {
+            var menu = new Form();
+            var plContainer = new Panel { Dock = DockStyle.Fill };
+            menu.Controls.Add(plContainer);
+            menu.Show();
+            fh.TopLevel = false;
+            fh.FormBorderStyle = FormBorderStyle.None;
+            fh.Dock = DockStyle.Fill;
+            plContainer.Controls.Add(fh);
+            fh.Show();
+        }
+
+        static void MySql(string sql)
+        {
+            using (var con = new MySqlConnection(MySqlTest))
+            {
+                con.Open();
+                new MySqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        static long MySqlEscalar(string sql)
+        {
+            using (var con = new MySqlConnection(MySqlTest))
+            {
+                con.Open();
+                return Convert.ToInt64(new MySqlCommand(sql, con).ExecuteScalar());
+            }
+        }
+
+        static DataTable Tabla(string columnas, params object[][] filas)
+        {
+            var dt = new DataTable();
+            foreach (string c in columnas.Split(',')) dt.Columns.Add(c);
+            foreach (object[] f in filas) dt.Rows.Add(f);
+            return dt;
+        }
+
+        static void Llenar(Form f, string combo, string valor, string texto, object id, string nombre)
+        {
+            var cb = Ui.Campo<ComboBox>(f, combo);
+            cb.DisplayMember = texto;
+            cb.ValueMember = valor;
+            cb.DataSource = Tabla(valor + "," + texto, new object[] { id, nombre });
+        }
+
+        // ---------- MySQL (MariaDB) ----------
+
+        [Fact]
+        public void Servicios_LeeCatalogosDeMariaDBYElServidorRechazaElInsertDelPago()
+        {
+            MySql("DELETE FROM tbCatalogos; DELETE FROM tbPaquetes; DELETE FROM tbtiposervicio; DELETE FROM tbSistemas; DELETE FROM tbClientes; DELETE FROM tbEmpleados; DELETE FROM tbpersonas;" +
+                  "INSERT INTO tbClientes (IdCliente, Nombre, NombreComercial, Numero) VALUES (1, 'ACME SA', 'ACME', 'C001');" +
+                  "INSERT INTO tbpersonas (IdPersona, IdTipoPersona, Nombre, Apellido1, Apellido2) VALUES (1, 1, 'Ana', 'Ruiz', 'Paz');" +
+                  "INSERT INTO tbSistemas (IdSistema, AcronimoSistema, Sistema) VALUES (1, 'CMR', 'Comercial');" +
+                  "INSERT INTO tbtiposervicio (IdTipoServicio, IdSistema, Tiposervicio, Mensualidad) VALUES (1, 1, 'Póliza', 450), (2, 1, 'Nube', 900);" +
+                  "INSERT INTO tbPaquetes (IdPaquete, Paquete, TipoServicio) VALUES (1, 'Básico', 1), (2, 'Plus', 1), (3, 'Nube 10', 2);");
+            FrmServicios f = null;
+            var vistos = Correr(() =>
+            {
+                f = new FrmServicios("");
+                f.Show();
+                var cbCliente = Ui.Campo<ComboBox>(f, "cbCliente");
+                var cbTipo = Ui.Campo<ComboBox>(f, "cbTipoServicio");
+                var cbPaquete = Ui.Campo<ComboBox>(f, "cbPaquete");
+                Assert.Equal("ACME SA", cbCliente.Text);
+                Assert.Equal("Ana Ruiz Paz", Ui.Campo<TextBox>(f, "txtTitular").Text);
+                Assert.Equal(new[] { "Básico", "Plus" }, cbPaquete.Items.Cast<DataRowView>().Select(r => r["Paquete"].ToString()));
+                cbTipo.SelectedIndex = 1;
+                Assert.Equal(new[] { "Nube 10" }, cbPaquete.Items.Cast<DataRowView>().Select(r => r["Paquete"].ToString()));
+                Assert.Equal("900.00", Ui.Campo<TextBox>(f, "txtMonto").Text);
+
+                Ui.Campo<TextBox>(f, "txtAdelanto").Text = "1000";
+                Clic(f, "btnGuardar_Click");
+                Ui.Campo<TextBox>(f, "txtAdelanto").Text = "100";
+                Clic(f, "btnGuardar_Click");
+            });
+            Assert.Equal(2, vistos.Count);
+            Assert.Contains("El adelanto no puede ser mayor al monto.", vistos[0]);
+            // INSERT_CatalogosMySQL arma 31 campos (CatalogoA y Titular dos veces) y un solo valor
+            // por sentencia: MariaDB la rechaza, el formulario muestra su mensaje y no queda ningún pago.
+            Assert.Contains("No fue posible registrar el pago del servicio.", vistos[1]);
+            Assert.Contains("Column count doesn't match value count", vistos[1]);
+            Assert.Equal(0, MySqlEscalar("SELECT COUNT(*) FROM tbCatalogos"));
+        }
+
+        [Fact]
+        public void Servicios_EmpleadosSonPersonasTipo1o2SinRegistroDeEmpleado()
+        {
+            MySql("DELETE FROM tbEmpleados; DELETE FROM tbpersonas;" +
+                  "INSERT INTO tbpersonas (IdPersona, IdTipoPersona, Nombre, Apellido1, Telefono) VALUES (1, 1, 'Ana', 'Ruiz', '555'), (2, 2, 'Beto', 'Sol', ''), (3, 2, 'Ciro', 'Paz', ''), (4, 3, 'Dora', 'Mar', '');" +
+                  "INSERT INTO tbEmpleados (IdPersona) VALUES (3);");
+            DataTable empleados = null;
+            bool error = true;
+            Correr(() =>
+            {
+                var metodos = new ClsMetodosServicios();
+                error = metodos.SELECT_EmpleadosMySQL();
+                empleados = metodos.dtEmpleados;
+            });
+            Assert.False(error);
+            Assert.Equal(new[] { "Ana", "Beto" }, empleados.Rows.Cast<DataRow>().Select(r => r["Nombre"].ToString()).OrderBy(n => n));
+        }
+
+        // ---------- Pantallas del panel (SQL Server ausente) ----------
+
+        [Fact]
+        public void HistorialCitas_EnPanelConsultaAlAbrirYAlCambiarDeClienteYReportaElError()
+        {
+            var vistos = Correr(() =>
+            {
+                var fh5 = new FrmHistorialCitas("7", "5", 2);
+                EnPanel(fh5);
+                new FrmHistorialCitas.DelegateMethodCita(fh5.DelegadoCita).Invoke("8");
+            });
+            Assert.Equal(2, vistos.Count);
+            Assert.All(vistos, v => Assert.Contains("No fue posible consultar las citas.", v));
+        }
+
+        [Fact]
+        public void ClienteMarketing_MuestraElClienteValidaElContactoYReportaElError()
+        {
+            var datosCliente = new string[17];
+            datosCliente[0] = "7"; datosCliente[1] = "C001"; datosCliente[4] = "ACME SA"; datosCliente[6] = "a@acme.mx";
+            var contactos = Tabla("IDContacto,Nombre,Puesto", new object[] { "3", "Luis", "Compras" });
+            DataTable enviados = null;
+            var vistos = Correr(() =>
+            {
+                var fh6 = new FrmClienteMarketing(datosCliente, contactos);
+                fh6.DataSent3 += dt => enviados = dt;
+                EnPanel(fh6);
+                Assert.Equal("ACME SA", Ui.Campo<TextBox>(fh6, "txtRazonSocial").Text);
+                Assert.Equal("a@acme.mx", Ui.Campo<TextBox>(fh6, "txtCorreos").Text);
+                Assert.Equal("Luis", Ui.Campo<DataGridView>(fh6, "dgvContactos").Rows[0].Cells["colNombre"].Value);
+
+                Clic(fh6, "btnEliminar_Click");
+                Clic(fh6, "btnGuardar_Click");
+                Ui.Campo<TextBox>(fh6, "txtNombre").Text = "Marta";
+                Clic(fh6, "btnGuardar_Click");
+
+                var otro = (string[])datosCliente.Clone();
+                otro[4] = "OTRO SA";
+                new FrmClienteMarketing.DelegateMethodCliente(fh6.DelegadoCliente).Invoke(otro);
+                Assert.Equal("OTRO SA", Ui.Campo<TextBox>(fh6, "txtRazonSocial").Text);
+            });
+            Assert.Equal(5, vistos.Count);
+            Assert.Contains("No fue posible consultar los contactos del cliente.", vistos[0]);
+            Assert.Contains("Seleccione el contacto que desea eliminar.", vistos[1]);
+            Assert.Contains("Capture el nombre del contacto.", vistos[2]);
+            Assert.Contains("No fue posible guardar el contacto.", vistos[3]);
+            Assert.Contains("No fue posible consultar los contactos del cliente.", vistos[4]);
+            Assert.Null(enviados);
+        }
+
+        [Fact]
+        public void Soporte_ReportaCatalogosYAgendaSinServidorYCierraSoloCitasSinEvidencia()
+        {
+            var vistos = Correr(() =>
+            {
+                var fh8 = new FrmSoporte("5", 2, "Ana Ruiz");
+                EnPanel(fh8);
+                Assert.Equal("Ana Ruiz", Ui.Campo<Label>(fh8, "lblAsesor").Text);
+
+                var dgv = Ui.Campo<DataGridView>(fh8, "dgvAgenda");
+                dgv.DataSource = Tabla("id,idordenservicio,fecha,horainicio,cliente,evidencia",
+                    new object[] { "1", "41", "2024-05-03", "10:30", "ACME SA", "foto.jpg" },
+                    new object[] { "2", "42", "2024-05-03", "12:00", "OTRO SA", "" });
+                Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 0));
+                Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 1));
+            });
+            Assert.Contains("Tipos de servicio:", vistos[0]);
+            Assert.Contains("No fue posible consultar la agenda del día.", vistos[0]);
+            Assert.Contains("El servicio de esta cita ya fue cerrado.", vistos[1]);
+            Assert.StartsWith("FrmPrecioServicio:", vistos[2]);
+            Assert.Contains("OTRO SA", vistos[2]);
+        }
+
+        // ---------- Diálogos del calendario (SQL Server ausente) ----------
+
+        [Fact]
+        public void NuevaAgenda_ComoLaAbrenCalendarioYDocumentosRevisaLosDatosYReportaElError()
+        {
+            var vistos = Correr(() =>
+            {
+                // Como FrmCalendarioAgenda.tssmiNuevo_Click: cita del cliente.
+                var frm = new FrmNuevaAgenda("2024/05/03", "5", 7, "C001", "ACME SA", "", "", 2, "");
+                frm.mrbDoc.Enabled = false;
+                frm.txtSerieDoc.Enabled = false;
+                frm.txtFolioDoc.Enabled = false;
+                frm.Show();
+                Assert.Equal(new DateTime(2024, 5, 3), frm.dtpFecha.Value.Date);
+                Assert.False(frm.mrbDoc.Checked);
+                Clic(frm, "btnAgendar_Click");
+                Llenar(frm, "cbEstatus", "IDEstatus", "Nombre", "1", "Pendiente");
+                Llenar(frm, "cbClasificacion", "IDClasificacion", "Nombre", "1", "Visita");
+                Ui.Campo<TextBox>(frm, "txtComentario").Text = "Revisar póliza";
+                Clic(frm, "btnAgendar_Click");
+
+                // Como FrmDocumentos.tsmiNuevaCita_Click: cita del documento serie A folio 15.
+                var doc = new FrmNuevaAgenda("2024-05-03", "5", 7, "", "", "A", "15", 2, "4");
+                doc.dtpFecha.Enabled = true;
+                doc.Show();
+                Assert.True(doc.mrbDoc.Checked);
+                Llenar(doc, "cbEstatus", "IDEstatus", "Nombre", "1", "Pendiente");
+                Llenar(doc, "cbClasificacion", "IDClasificacion", "Nombre", "1", "Visita");
+                Ui.Campo<TextBox>(doc, "txtComentario").Text = "Seguimiento";
+                var fin = Ui.Campo<DateTimePicker>(doc, "dtpHoraFinal");
+                fin.Value = Ui.Campo<DateTimePicker>(doc, "dtpHoraInicio").Value;
+                Clic(doc, "btnAgendar_Click");
+                fin.Value = fin.Value.AddHours(1);
+                Clic(doc, "btnAgendar_Click");
+            });
+            Assert.Equal(4, vistos.Count);
+            Assert.Contains("Seleccione el estatus y la clasificación de la cita.", vistos[0]);
+            Assert.Contains("Contacte a soporte", vistos[1]);
+            Assert.Contains("La hora final debe ser mayor a la hora inicial.", vistos[2]);
+            Assert.Contains("No se encontró el documento A 15.", vistos[3]);
+        }
+
+        [Fact]
+        public void ReAgendaHistorialYCitaSoporte_ComoLosAbreElCalendario()
+        {
+            AgendarCitaSoporte soporte = null;
+            var vistos = Correr(() =>
+            {
+                var sinCita = new FrmReAgenda(new StringBuilder(37), "", 0, -1, -1, -1, 7, "5", "Llamar", 1, 1, "ACME SA", 2, 3, "Luis", "555", "", "", "", "a@acme.mx", "");
+                sinCita.Show();
+                Clic(sinCita, "btnReagendar_Click");
+                var frmReAgenda = new FrmReAgenda(new StringBuilder("12"), "2024-05-03", 0, -1, -1, -1, 7, "5", "Llamar", 1, 1, "ACME SA", 2, 3, "Luis", "555", "556", "", "", "a@acme.mx", "");
+                frmReAgenda.Show();
+                Assert.Equal("555 / 556", Ui.Campo<TextBox>(frmReAgenda, "txtTelefonos").Text);
+                Clic(frmReAgenda, "btnReagendar_Click");
+                Ui.Campo<TextBox>(frmReAgenda, "txtComentario").Text = "El cliente pidió otro día";
+                Clic(frmReAgenda, "btnReagendar_Click");
+
+                new FrmHistorialAgenda("12", "5", "ACME SA").Show();
+
+                soporte = new AgendarCitaSoporte("2024/05/03", "2", "5", "7", "ACME SA");
+                soporte.Show();
+                Clic(soporte, "btnAgendar_Click");
+                Llenar(soporte, "cbAsesor", "ID", "Nombre", "9", "Beto");
+                Llenar(soporte, "cbEstatus", "IDEstatus", "Nombre", "1", "Pendiente");
+                Llenar(soporte, "cbClasificacion", "IDClasificacion", "Nombre", "1", "Visita");
+                Ui.Campo<TextBox>(soporte, "txtComentario").Text = "No factura";
+                Clic(soporte, "btnAgendar_Click");
+            });
+            Assert.Equal(6, vistos.Count);
+            Assert.Contains("Seleccione la cita que desea reagendar.", vistos[0]);
+            Assert.Contains("Capture el comentario de la reagenda.", vistos[1]);
+            Assert.Contains("No fue posible reagendar la cita.", vistos[2]);
+            Assert.Contains("No fue posible consultar el historial de la cita.", vistos[3]);
+            Assert.Contains("Seleccione el asesor que atenderá la cita.", vistos[4]);
+            Assert.Contains("Contacte a soporte", vistos[5]);
+            Assert.Equal(0, soporte.citaCreada);
+        }
+    }
+}
