@@ -44,7 +44,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "PermisosUsuarios";
 
-                where = "IDUsuario=" + TextoSQL(IDUsuario);
+                where = "WHERE IDUsuario=" + TextoSQL(IDUsuario);
 
                 setDeleteQuery(tabla, where, con);
 
@@ -123,7 +123,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 tabla = "PermisosUsuarios";
                 campos = "*";
-                where = "PermisosUsuarios.IDUsuario=" + TextoSQL(IDUsuario);
+                where = "WHERE PermisosUsuarios.IDUsuario=" + TextoSQL(IDUsuario);
 
 
                 
@@ -152,7 +152,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 tabla = "Usuarios";
 
-                where = "IDUsuario=" + TextoSQL(IDUsuario);
+                where = "WHERE IDUsuario=" + TextoSQL(IDUsuario);
 
                 setDeleteQuery(tabla, where, con);
 

@@ -39,28 +39,28 @@ namespace SISTEMA_DE_VENTAS.Clases
                 {
                     tabla = "admClientes";
                     campos = "CCODIGOCLIENTE, CRAZONSOCIAL";
-                    where = "CTIPOCLIENTE = 3";
+                    where = "WHERE CTIPOCLIENTE = 3";
                 }
                 
                 if (codigoCliente.Trim().Length > 0 && razonSocial.Trim().Length == 0)
                 {
                     tabla = "admClientes";
                     campos = "CCODIGOCLIENTE, CRAZONSOCIAL";
-                    where = "CCODIGOCLIENTE = @codigoCliente AND CTIPOCLIENTE = 3";
+                    where = "WHERE CCODIGOCLIENTE = @codigoCliente AND CTIPOCLIENTE = 3";
                 }
 
                 if (codigoCliente.Trim().Length == 0 && razonSocial.Trim().Length > 0)
                 {
                     tabla = "admClientes";
                     campos = "CCODIGOCLIENTE, CRAZONSOCIAL";
-                    where = "CRAZONSOCIAL LIKE @razonSocial AND CTIPOCLIENTE = 3";
+                    where = "WHERE CRAZONSOCIAL LIKE @razonSocial AND CTIPOCLIENTE = 3";
                 }
 
                 if (codigoCliente.Trim().Length > 0 && razonSocial.Trim().Length > 0)
                 {
                     tabla = "admClientes";
                     campos = "CCODIGOCLIENTE, CRAZONSOCIAL";
-                    where = "CCODIGOCLIENTE = @codigoCliente AND CRAZONSOCIAL LIKE @razonSocial AND CTIPOCLIENTE = 3";
+                    where = "WHERE CCODIGOCLIENTE = @codigoCliente AND CRAZONSOCIAL LIKE @razonSocial AND CTIPOCLIENTE = 3";
                 }
 
                 dtTablaP = getSelectQueryDataTable(
@@ -98,7 +98,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 // A NULL folio comes back as 0. When the concept has no row at all, the table is
                 // empty instead.
                 campos = "COALESCE(CFOLIO, 0) AS CFOLIO";
-                where = "CIDCONCEPTO = @IDCodigoConcepto";
+                where = "WHERE CIDCONCEPTO = @IDCodigoConcepto";
 
                 dtTablaP = getSelectQueryDataTable(
                                                     tabla,
@@ -139,14 +139,14 @@ namespace SISTEMA_DE_VENTAS.Clases
                 {
                     tabla = "admClientes";
                     campos = "CCODIGOCLIENTE, CNOMBRECLIENTE";
-                    where = "CBANVENTAS = 1";
+                    where = "WHERE CBANVENTAS = 1";
                 }
 
                 if (tipo.Equals("ARTICULOS"))
                 {
                     tabla = "admProductos";
                     campos = "CCODIGOPRODUCTO, CNOMBREPRODUCTO";
-                    where = "CTIPOPRODUCTO = 5";
+                    where = "WHERE CTIPOPRODUCTO = 5";
                 }
 
                 dtTablaP = getSelectQueryDataTable(

@@ -91,7 +91,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "percalm";
                 campos = "cuarea";
-                where = "numarea='" + EscaparTexto(IDArea) + "' and numormardg='" + EscaparTexto(IDUsuario) + "'";
+                where = "WHERE numarea='" + EscaparTexto(IDArea) + "' and numormardg='" + EscaparTexto(IDUsuario) + "'";
                 minutosTotalArea = getSelectQueryInt(tabla, campos, where, con);
             }
             else
@@ -111,7 +111,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "vendor";
                 campos = "*";
-                where = "idpezativo=1";
+                where = "WHERE idpezativo=1";
                 if (IDCliente > 0)
                 {
                     where += string.Format(" and idpezcustomer= {0}", IDCliente);
@@ -366,7 +366,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "ContratosClientesPeriodicos";
                 campos = "Clasificacion";
-                where = "Clasificacion='" + EscaparTexto(clasificacion) + "'";
+                where = "WHERE Clasificacion='" + EscaparTexto(clasificacion) + "'";
                 existeClasificacion = getSelectQueryBoolean(tabla, campos, where, con);
             }
             else
@@ -384,7 +384,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "ContratosClientesClasificacion";
-                where = "IDClasificacion='" + EscaparTexto(IDClasificacion) + "'";
+                where = "WHERE IDClasificacion='" + EscaparTexto(IDClasificacion) + "'";
                 setDeleteQuery(tabla, where, con);
             }
             else
@@ -403,7 +403,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "ContratosClientesClasificacion";
                 campos = "Codigo='" + EscaparTexto(codigo) + "',Nombre='" + EscaparTexto(nombre) + "',CodigoConcepto='" + EscaparTexto(codConcepto) + "'";
-                where = "IDClasificacion='" + EscaparTexto(IDClasificacion) + "'";
+                where = "WHERE IDClasificacion='" + EscaparTexto(IDClasificacion) + "'";
                 setUpdateQuery(tabla, campos, where, con);
             }
             else
@@ -448,7 +448,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 {
                     if (accion.Trim().Equals("Agregar".Trim()))
                     {
-                        where = "Codigo='" + EscaparTexto(codigo) + "' or Nombre='" + EscaparTexto(nombre) + "'";
+                        where = "WHERE Codigo='" + EscaparTexto(codigo) + "' or Nombre='" + EscaparTexto(nombre) + "'";
                     }
                     if (accion.Trim().Equals("Actualizar".Trim()))
                     {
@@ -481,7 +481,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "DocumentosContrato";
                 campos = "IDContrato,IDFacturaCONTPAQ,Tabla,Fecha";
-                where = "IDContrato='" + EscaparTexto(IDContrato) + "'";
+                where = "WHERE IDContrato='" + EscaparTexto(IDContrato) + "'";
                 dtcontratosFacturados = getSelectQueryDataTable(tabla, campos, where, con);
             }
             else

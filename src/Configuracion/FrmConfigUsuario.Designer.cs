@@ -251,7 +251,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.panel4.Location = new System.Drawing.Point(0, 85);
             this.panel4.Name = "panel4";
             this.panel4.Padding = new System.Windows.Forms.Padding(10);
-            this.panel4.Size = new System.Drawing.Size(900, 535);
+            this.panel4.Size = new System.Drawing.Size(900, 525);
             this.panel4.TabIndex = 5;
             // 
             // metroTabControl1
@@ -266,12 +266,13 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.metroTabControl1.Location = new System.Drawing.Point(10, 10);
             this.metroTabControl1.Name = "metroTabControl1";
             this.metroTabControl1.SelectedIndex = 0;
-            this.metroTabControl1.Size = new System.Drawing.Size(880, 515);
+            this.metroTabControl1.Size = new System.Drawing.Size(880, 505);
             this.metroTabControl1.TabIndex = 6;
             this.metroTabControl1.UseSelectable = true;
             // 
             // mtpDatos
             // 
+            this.mtpDatos.BackColor = System.Drawing.Color.White;
             this.mtpDatos.Controls.Add(this.panel3);
             this.mtpDatos.Controls.Add(this.panel2);
             this.mtpDatos.Controls.Add(this.panel1);
@@ -281,7 +282,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.mtpDatos.HorizontalScrollbarSize = 10;
             this.mtpDatos.Location = new System.Drawing.Point(4, 38);
             this.mtpDatos.Name = "mtpDatos";
-            this.mtpDatos.Size = new System.Drawing.Size(872, 473);
+            this.mtpDatos.Size = new System.Drawing.Size(872, 463);
             this.mtpDatos.TabIndex = 0;
             this.mtpDatos.Text = "Datos";
             this.mtpDatos.VerticalScrollbarBarColor = true;
@@ -840,6 +841,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // mtpPermisos
             // 
+            this.mtpPermisos.BackColor = System.Drawing.Color.White;
             this.mtpPermisos.Controls.Add(this.chkbMark_Clientes);
             this.mtpPermisos.Controls.Add(this.chkbMark_Citas);
             this.mtpPermisos.Controls.Add(this.chkbMark_Contratos);
@@ -875,7 +877,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.mtpPermisos.HorizontalScrollbarSize = 10;
             this.mtpPermisos.Location = new System.Drawing.Point(4, 38);
             this.mtpPermisos.Name = "mtpPermisos";
-            this.mtpPermisos.Size = new System.Drawing.Size(872, 473);
+            this.mtpPermisos.Size = new System.Drawing.Size(872, 463);
             this.mtpPermisos.TabIndex = 1;
             this.mtpPermisos.Text = "Permisos";
             this.mtpPermisos.VerticalScrollbarBarColor = true;
@@ -1240,6 +1242,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // mtpPermisosEspeciales
             // 
+            this.mtpPermisosEspeciales.BackColor = System.Drawing.Color.White;
             this.mtpPermisosEspeciales.Controls.Add(this.chkbVisualizarSoloClientesAgente);
             this.mtpPermisosEspeciales.Controls.Add(this.chkbVisualizarSoloDocumentosAgente);
             this.mtpPermisosEspeciales.Controls.Add(this.chkbConsultasMarketing);
@@ -1248,7 +1251,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.mtpPermisosEspeciales.HorizontalScrollbarSize = 10;
             this.mtpPermisosEspeciales.Location = new System.Drawing.Point(4, 38);
             this.mtpPermisosEspeciales.Name = "mtpPermisosEspeciales";
-            this.mtpPermisosEspeciales.Size = new System.Drawing.Size(872, 473);
+            this.mtpPermisosEspeciales.Size = new System.Drawing.Size(872, 463);
             this.mtpPermisosEspeciales.TabIndex = 2;
             this.mtpPermisosEspeciales.Text = "Permisos especiales";
             this.mtpPermisosEspeciales.VerticalScrollbarBarColor = true;
@@ -1292,6 +1295,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // mtpCRM
             // 
+            this.mtpCRM.BackColor = System.Drawing.Color.White;
             this.mtpCRM.Controls.Add(this.PCRMConceptos);
             this.mtpCRM.Controls.Add(this.ChkCRMVisDocsAgente);
             this.mtpCRM.Controls.Add(this.ChkCRMTipoUsuario);
@@ -1300,7 +1304,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.mtpCRM.HorizontalScrollbarSize = 10;
             this.mtpCRM.Location = new System.Drawing.Point(4, 38);
             this.mtpCRM.Name = "mtpCRM";
-            this.mtpCRM.Size = new System.Drawing.Size(872, 473);
+            this.mtpCRM.Size = new System.Drawing.Size(872, 463);
             this.mtpCRM.TabIndex = 3;
             this.mtpCRM.Text = "CRM";
             this.mtpCRM.VerticalScrollbarBarColor = true;
@@ -1332,6 +1336,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // PCRMConceptos
             // 
+            this.PCRMConceptos.BackColor = System.Drawing.Color.White;
             this.PCRMConceptos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.PCRMConceptos.Controls.Add(this.ChkCRMConcepto4);
             this.PCRMConceptos.Controls.Add(this.ChkCRMConcepto3);
@@ -1424,7 +1429,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(900, 620);
+            this.ClientSize = new System.Drawing.Size(900, 610);
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.btnCerrar);
             this.Controls.Add(this.menuStrip1);

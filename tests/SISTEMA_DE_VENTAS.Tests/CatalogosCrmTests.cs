@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -45,11 +47,28 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
         }
 
-        /// <summary>Llama un manejador; si es asíncrono, atiende mensajes hasta que termina.</summary>
+        /// <summary>
+        /// Ejecuta en el hilo de la prueba lo que un await deja pendiente (en Mono el contexto de
+        /// WinForms lo manda al primer hilo de interfaz del proceso, que ya no existe).
+        /// </summary>
+        sealed class Pendientes : SynchronizationContext
+        {
+            public readonly ConcurrentQueue<Action> Cola = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => Cola.Enqueue(() => d(state));
+        }
+
+        /// <summary>Llama un manejador; si es asíncrono, atiende lo pendiente hasta que termina.</summary>
         static void Llamar(Form f, string metodo, params object[] args)
         {
+            var pendientes = new Pendientes();
+            SynchronizationContext.SetSynchronizationContext(pendientes);
             if (Ui.Invocar(f, metodo, args) is Task t)
-                while (!t.IsCompleted) { Application.DoEvents(); Thread.Sleep(10); }
+                while (!t.IsCompleted)
+                {
+                    while (pendientes.Cola.TryDequeue(out Action accion)) accion();
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
         }
 
         static void Nuevo(Form f, string nombre)
@@ -120,7 +139,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 if (f is FrmCampanias)
                 {
                     // El responsable viene de FrmBusquedaUsuarios.
-                    typeof(FrmCampanias).GetField("IdUsuario", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, 1);
+                    typeof(FrmCampanias).GetField("IdUsuario", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, 1);
                     Ui.Campo<TextBox>(f, "txtUsuario").Text = "Usuario Prueba";
                 }
                 Llamar(f, "Guardar");

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -39,11 +40,31 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static void Clic(Form f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
 
-        /// <summary>Atiende mensajes hasta que se cumple la condición (trabajos en segundo plano, async void).</summary>
-        static void Esperar(Func<bool> listo)
+        /// <summary>
+        /// Contexto para lo que vuelve al hilo de la ventana (await de un async void, fin de un
+        /// BackgroundWorker). El WindowsFormsSynchronizationContext de Mono lo manda a un control
+        /// estático creado en el primer hilo que hizo una ventana, y Ui.Run usa un hilo por prueba;
+        /// aquí se encola y Esperar lo corre en el hilo de la prueba.
+        /// </summary>
+        sealed class Cola : SynchronizationContext
+        {
+            readonly ConcurrentQueue<Action> pendientes = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => pendientes.Enqueue(() => d(state));
+            public void Atender() { while (pendientes.TryDequeue(out Action a)) a(); }
+
+            public static Cola Instalar()
+            {
+                var cola = new Cola();
+                SetSynchronizationContext(cola);
+                return cola;
+            }
+        }
+
+        /// <summary>Atiende mensajes y la cola hasta que se cumple la condición.</summary>
+        static void Esperar(Cola cola, Func<bool> listo)
         {
             DateTime fin = DateTime.Now.AddSeconds(60);
-            while (!listo() && DateTime.Now < fin) { Application.DoEvents(); Thread.Sleep(10); }
+            while (!listo() && DateTime.Now < fin) { cola.Atender(); Application.DoEvents(); Thread.Sleep(10); }
         }
 
         // Cada diálogo como lo construye su llamador.
@@ -269,8 +290,9 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Clic(f, "btnSubir_Click");
                 Ui.Campo<TextBox>(f, "txtRuta").Text = archivo;
                 var trabajo = Ui.Campo<System.ComponentModel.BackgroundWorker>(f, "m_oWorker");
+                var cola = Cola.Instalar();
                 Clic(f, "btnSubir_Click");
-                Esperar(() => !trabajo.IsBusy && Ui.Campo<Button>(f, "btnSubir").Enabled);
+                Esperar(cola, () => !trabajo.IsBusy && Ui.Campo<Button>(f, "btnSubir").Enabled);
             });
             File.Delete(archivo);
             Assert.Equal(2, vistos.Count);
@@ -316,15 +338,16 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void ServicioAceptado_SinServidorAvisaAlElegirFecha()
         {
-            int vistos = 0;
-            var mensajes = SinServidor(() =>
+            var avisos = new List<string>();
+            SinServidor(() =>
             {
                 var f = new FrmServicioAceptado("7");
                 f.Show();
+                var cola = Cola.Instalar();
                 Clic(f, "dtpFechaP_CloseUp");
-                Esperar(() => vistos > 0);
-            }, m => vistos++);
-            Assert.Contains("Cierre de caja", Assert.Single(mensajes));
+                Esperar(cola, () => avisos.Count > 0);
+            }, m => avisos.Add(Ui.Campo<string>(m, "msgbox_text")));
+            Assert.Contains("Cierre de caja", Assert.Single(avisos));
         }
 
         #endregion
@@ -361,6 +384,34 @@ namespace SISTEMA_DE_VENTAS.Tests
             });
             Assert.Contains("No se calcularon fechas", Assert.Single(vistos));
             Assert.False(habilitado);
+        }
+
+        #endregion
+
+        #region FrmGenSegV2 (J20)
+
+        [Fact]
+        public void GenSegV2_SeguimientoNuevoPasaPorINSERT_SeguimientoYSinServidorAvisa()
+        {
+            int avisos = 0;
+            var vistos = SinServidor(() =>
+            {
+                var f = new FrmGenSegV2(1);
+                // Lo que GuardarSeguimiento revisa antes de guardar; IdSeguimiento 0 es un seguimiento nuevo.
+                typeof(FrmGenSegV2).GetField("IdCliente", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, 7);
+                typeof(FrmGenSegV2).GetField("IdContacto", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, "3");
+                foreach (string combo in new[] { "CmbNomSeg", "CmbActAReal" })
+                {
+                    var cb = Ui.Campo<ComboBox>(f, combo);
+                    cb.Items.Add("Prueba");
+                    cb.SelectedIndex = 0;
+                }
+                Ui.Campo<DataGridView>(f, "DgvProductos").Rows.Add();
+                var cola = Cola.Instalar();
+                Clic(f, "GuardarSeguimiento");
+                Esperar(cola, () => avisos > 0);
+            }, m => avisos++);
+            Assert.Contains("No se pudo guardar la información del seguimiento", Assert.Single(vistos));
         }
 
         #endregion

@@ -144,7 +144,8 @@ namespace SISTEMA_DE_VENTAS.Tests
                 void Modal(string boton, string forma)
                 {
                     int n = abiertos.Count;
-                    Pulsar(menu, boton);
+                    // Lo que falle dentro de la forma abierta (sin servidor) no es del menú.
+                    try { Pulsar(menu, boton); } catch (Exception) { }
                     if (!abiertos.Skip(n).Contains(forma)) errores.Add(boton + " -> [" + string.Join(",", abiertos.Skip(n)) + "], se esperaba " + forma);
                 }
 

@@ -42,8 +42,10 @@ namespace SISTEMA_DE_VENTAS.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(TimeSpan.FromSeconds(120)))
+                throw new TimeoutException("La prueba sigue esperando tras 120 s: " + string.Join(" / ", shown));
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
             return shown;
         }
