@@ -320,7 +320,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 for (int i = 1; i <= duracion; i++)
                 {
-                    fechasContratos += ((fechasContratos == "") ? fecha.AddMonths(mesAlMes).ToString("MM/dd/yyyy") : "," + (fecha.AddMonths(mesAlMes).ToString("MM/dd/yyyy")));
+                    fechasContratos += ((fechasContratos == "") ? fecha.AddMonths(mesAlMes).ToString("dd/MM/yyyy") : "," + (fecha.AddMonths(mesAlMes).ToString("dd/MM/yyyy")));
                     mesAlMes = mesAlMes + periodo;
                 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -27,6 +28,26 @@ namespace SISTEMA_DE_VENTAS.Tests
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
 
         /// <summary>
+        /// Lo que vuelve al hilo de la ventana (await, fin de un BackgroundWorker): el contexto de
+        /// WinForms de Mono lo manda al primer hilo de interfaz del proceso, y Ui.Run usa uno por
+        /// prueba; aquí se encola y Esperar lo corre en el hilo de la prueba.
+        /// </summary>
+        internal sealed class Cola : SynchronizationContext
+        {
+            [ThreadStatic] internal static Cola Actual;
+            readonly ConcurrentQueue<Action> pendientes = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => pendientes.Enqueue(() => d(state));
+            internal void Atender() { while (pendientes.TryDequeue(out Action a)) a(); }
+
+            /// <summary>Mono vuelve a poner su contexto al crear controles: se instala justo antes de lo asíncrono.</summary>
+            internal static void Instalar()
+            {
+                if (Actual == null) Actual = new Cola();
+                SetSynchronizationContext(Actual);
+            }
+        }
+
+        /// <summary>
         /// Corre la acción en Ui.Run sin servidor (Conexion.ini y Config.ini con timeout de 1 s) y
         /// devuelve cada diálogo descrito; del MessageBox de Mono también su texto, que se dibuja
         /// y no es un control.
@@ -41,11 +62,16 @@ namespace SISTEMA_DE_VENTAS.Tests
             var vistos = new List<string>();
             try
             {
-                Ui.Run(accion, f =>
+                Ui.Run(() =>
+                {
+                    accion();
+                }, f =>
                 {
                     FieldInfo texto = f.GetType().GetField("msgbox_text", Privado);
                     vistos.Add(Ui.Describe(f) + (texto != null ? " | " + texto.GetValue(f) : ""));
                     respuesta?.Invoke(f);
+                    // Un MessageBox abierto desde un hilo del worker solo se cierra en su propio hilo.
+                    if (f.InvokeRequired) f.BeginInvoke((Action)f.Close);
                 });
             }
             finally
@@ -57,9 +83,15 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         internal static void Clic(object f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
 
+        /// <summary>Atiende mensajes y lo pendiente hasta que se cumple la condición (30 s como máximo).</summary>
         internal static void Esperar(Func<bool> listo)
         {
-            for (int i = 0; i < 1500 && !listo(); i++) { Application.DoEvents(); Thread.Sleep(20); }
+            for (int i = 0; i < 1500 && !listo(); i++)
+            {
+                Cola.Actual?.Atender();
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         internal static void Poner(object f, string campo, object valor) => f.GetType().GetField(campo, Privado).SetValue(f, valor);
@@ -72,8 +104,18 @@ namespace SISTEMA_DE_VENTAS.Tests
             return dt;
         }
 
+        /// <summary>Una tabla de 28 columnas de texto, como la de productos del contrato.</summary>
+        static DataTable Renglones(params string[][] filas)
+        {
+            var dt = new DataTable();
+            for (int i = 0; i < 28; i++) dt.Columns.Add("c" + i);
+            foreach (string[] fila in filas) dt.Rows.Add(fila.Select(v => (object)(v ?? "")).ToArray());
+            return dt;
+        }
+
         static T Abrir<T>(T f) where T : Form
         {
+            Cola.Instalar();
             f.Show();
             Application.DoEvents();
             return f;
@@ -119,8 +161,8 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 0; // no es NINGUNO: periódico
                 Ui.Campo<TextBox>(f, "txtDuracion").Text = "1";
                 Ui.Campo<DateTimePicker>(f, "dtpFechaContrato").Value = new DateTime(2024, 1, 15);
-                var dgv = Ui.Campo<DataGridView>(f, "dgvProductos");
-                dgv.Rows.Add(Enumerable.Range(0, dgv.Columns.Count).Select(i => (object)i.ToString()).ToArray());
+                // Los productos llegan a la rejilla como tabla (DataSource), igual que en la forma.
+                Ui.Campo<DataGridView>(f, "dgvProductos").DataSource = Renglones(Enumerable.Range(0, 28).Select(i => i.ToString()).ToArray());
                 Clic(f, "tsmiGuardar_Click");
             }, d =>
             {
@@ -142,10 +184,9 @@ namespace SISTEMA_DE_VENTAS.Tests
             string total = null;
             Ui.Run(() =>
             {
-                var f = new FrmContratos();
+                var f = Abrir(new FrmContratos());
                 var dgv = Ui.Campo<DataGridView>(f, "dgvProductos");
-                dgv.Rows.Add(Enumerable.Repeat((object)"", dgv.Columns.Count).ToArray());
-                dgv.Rows.Add(Enumerable.Repeat((object)"", dgv.Columns.Count).ToArray());
+                dgv.DataSource = Renglones(new string[28], new string[28]);
                 var c = dgv.Rows[0].Cells;
                 c[10].Value = "10"; c[17].Value = "50"; c[19].Value = "10"; c[12].Value = "16";
                 dgv.Rows[1].Cells[21].Value = "100";
@@ -216,6 +257,11 @@ namespace SISTEMA_DE_VENTAS.Tests
                     clas.DisplayMember = "NOMBREUEN";
                     Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 4;
                     Ui.Campo<TextBox>(f, "txtDuracion").Text = "1";
+                    // Mono crea el handle de un control oculto en el primer hilo que le hace Invoke
+                    // (aquí el del worker) y luego se bloquea; en Windows Invoke va al hilo de la forma.
+                    _ = Ui.Campo<Control>(f, "pbBarraProgress").Handle;
+                    _ = Ui.Campo<Control>(f, "lblProceso").Handle;
+                    Cola.Instalar();
                     Clic(f, "tsmiProcesar_Click");
                     var worker = Ui.Campo<BackgroundWorker>(f, "m_oWorkerA");
                     var procesar = Ui.Campo<ToolStripMenuItem>(f, "tsmiProcesar");

@@ -115,10 +115,10 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
         }
 
-        static void Pulsar(Form menu, string boton)
+        static void Pulsar(Control forma, string boton)
         {
             // Lanza Click del control, así se prueba también el enlace del diseñador.
-            Ui.Invocar(Ui.Campo<Control>(menu, boton), "OnClick", EventArgs.Empty);
+            Ui.Invocar(Ui.Campo<Control>(forma, boton), "OnClick", EventArgs.Empty);
             Application.DoEvents();
         }
 
@@ -130,6 +130,9 @@ namespace SISTEMA_DE_VENTAS.Tests
             var errores = new List<string>();
             Ui.Run(() =>
             {
+                // Sin servidor varias formas fallan en su Load; eso no es del menú.
+                System.Threading.ThreadExceptionEventHandler ignorar = (s, e) => { };
+                Application.ThreadException += ignorar;
                 var menu = new FrmMenuPrincipal(Permisos(), "1", Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
                 menu.Show();
                 var plContainer = Ui.Campo<Panel>(menu, "plContainer");
@@ -137,14 +140,14 @@ namespace SISTEMA_DE_VENTAS.Tests
                 string enPanel() => plContainer.Controls.Count > 0 ? plContainer.Controls[0].GetType().Name : "";
                 void Panel(string boton, string forma, string tipo = null)
                 {
-                    Pulsar(menu, boton);
+                    // Lo que falle dentro de la forma abierta (sin servidor) no es del menú: cuenta la forma hospedada.
+                    try { Pulsar(menu, boton); } catch (Exception) { }
                     if (enPanel() != forma) errores.Add(boton + " -> " + enPanel() + ", se esperaba " + forma);
                     else if (tipo != null && Ui.Campo<string>(plContainer.Controls[0], "tipoDocumento") != tipo) errores.Add(boton + ": tipo " + Ui.Campo<string>(plContainer.Controls[0], "tipoDocumento"));
                 }
                 void Modal(string boton, string forma)
                 {
                     int n = abiertos.Count;
-                    // Lo que falle dentro de la forma abierta (sin servidor) no es del menú.
                     try { Pulsar(menu, boton); } catch (Exception) { }
                     if (!abiertos.Skip(n).Contains(forma)) errores.Add(boton + " -> [" + string.Join(",", abiertos.Skip(n)) + "], se esperaba " + forma);
                 }
@@ -171,7 +174,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 txtBuscar.Text = "Siete";
                 Ui.Invocar(menu, "txtBuscar_Click", txtBuscar, EventArgs.Empty);
                 Application.DoEvents();
-                if (grid.Rows.Count != 1) errores.Add("búsqueda: " + grid.Rows.Count + " renglones");
+                if (grid.Rows.Count != 1) errores.Add("búsqueda: " + grid.Rows.Count + " renglones de " + dtClientes.DefaultView.Count + (grid.DataSource == dtClientes ? "" : ", grid sin dtClientes"));
                 else
                 {
                     Ui.Invocar(menu, "dgvClientes_KeyDown", grid, new KeyEventArgs(Keys.Enter));
@@ -208,13 +211,16 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Modal("BtnCamp", "FrmCampanias");
                 Modal("BtnSeguimientos", "FrmSeguimiento");
                 Modal("BtnEtapas", "FrmEtapaVentas");
-                menu.AddFormEnPanelPrueba("FrmDetalladoAgente");
-                if (enPanel() != "FrmDetalladoAgente") errores.Add("FrmDetalladoAgente -> " + enPanel());
-                menu.AddFormEnPanelPrueba("FrmAsignacionSeg");
-                if (enPanel() != "FrmAsignacionSeg") errores.Add("FrmAsignacionSeg -> " + enPanel());
+                // Los botones de FrmAdministrador abren sus pantallas en el panel del menú
+                var admin = plContainer.Controls[0];
+                try { Pulsar(admin, "BtnDetalladoAgente"); } catch (Exception) { }
+                if (enPanel() != "FrmDetalladoAgente") errores.Add("BtnDetalladoAgente -> " + enPanel());
+                try { Pulsar(admin, "BtnAsignacionSeg"); } catch (Exception) { }
+                if (enPanel() != "FrmAsignacionSeg") errores.Add("BtnAsignacionSeg -> " + enPanel());
                 Panel("BtnAbrirCalendarioCRM", "FrmCalendarioAgenda");
                 Panel("BtnAbrirCRM2", "FrmAdministrador");
                 Panel("BtnAbrirCV", "FrmDocumentos", "Facturas Venta");
+                Application.ThreadException -= ignorar;
             }, f =>
             {
                 abiertos.Add(f.GetType().Name);

@@ -1,0 +1,449 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using SISTEMA_DE_VENTAS.Calendario;
+using SISTEMA_DE_VENTAS.Logistica;
+using SISTEMA_DE_VENTAS.Logistica.Extras;
+using SISTEMA_DE_VENTAS.Marketing;
+using SISTEMA_DE_VENTAS.Soporte;
+using Xunit;
+using static SISTEMA_DE_VENTAS.Tests.ContratosExistentesTests;
+
+namespace SISTEMA_DE_VENTAS.Tests
+{
+    /// <summary>
+    /// Calendario, CRM, panel de ventas, recepción de soporte y telemarketing: las pantallas que ya
+    /// estaban en el primer commit, abiertas como las abre su llamador y sin SQL Server.
+    /// </summary>
+    public class FormulariosExistentesTests
+    {
+        /// <summary>Como AddFormEnPanelPrueba: TopLevel false dentro de un panel del menú.</summary>
+        static T EnPanel<T>(T fh) where T : Form
+        {
+            var menu = new Form { Size = new Size(1366, 768) };
+            var plContainer = new Panel { Dock = DockStyle.Fill };
+            menu.Controls.Add(plContainer);
+            menu.Show();
+            fh.TopLevel = false;
+            fh.FormBorderStyle = FormBorderStyle.None;
+            fh.Dock = DockStyle.Fill;
+            plContainer.Controls.Add(fh);
+            Cola.Instalar();
+            fh.Show();
+            return fh;
+        }
+
+        static T Abrir<T>(T f) where T : Form
+        {
+            Cola.Instalar();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static string[] Fila(DataGridView g, int fila) =>
+            g.Rows[fila].Cells.Cast<DataGridViewCell>().Take(7).Select(c => c.Value + "").ToArray();
+
+        // ---------- J36 / J22 Calendario ----------
+
+        [Fact]
+        public void Calendario_ArmaSeisSemanasDesdeElDomingoPasaDeAnioYPideClienteParaCitaDeSoporte()
+        {
+            string[] diciembre = null, enero = null;
+            string titulo = null;
+            Color fueraDelMes = Color.Empty;
+            var vistos = Correr(() =>
+            {
+                var cal = EnPanel(new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45, false));
+                Poner(cal, "anio", 2024);
+                Poner(cal, "mes", 12);
+                cal.GeneraCalendario();
+                var g = Ui.Campo<DataGridView>(cal, "dgvCalendario");
+                Assert.Equal(12, g.Rows.Count);
+                diciembre = Fila(g, 8);
+                fueraDelMes = g.Rows[8].Cells[3].Style.BackColor;
+                Clic(cal, "btnAdelante_Click");
+                enero = Fila(g, 0);
+                titulo = Ui.Campo<Label>(cal, "lbFecha").Text;
+                cal.tipoCita = true;
+                Clic(cal, "tssmiNuevo_Click");
+            });
+            // 1 de diciembre de 2024 es domingo; el 1 de enero de 2025, miércoles.
+            Assert.Equal(new[] { "29", "30", "31", "01", "02", "03", "04" }, diciembre);
+            Assert.Equal(Color.FromArgb(100, 100, 100), fueraDelMes);
+            Assert.Equal(new[] { "29", "30", "31", "01", "02", "03", "04" }, enero);
+            Assert.Equal("ENERO 2025", titulo);
+            Assert.Contains("Para realizar una cita es necesario ir al menú principal", Assert.Single(vistos));
+        }
+
+        [Fact]
+        public void CalendarioCRM_OcultaLosFiltrosYNuevoSeguimientoAbreFrmGenSegV2()
+        {
+            bool filtros = true;
+            var vistos = Correr(() =>
+            {
+                var cal = EnPanel(new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45, true));
+                filtros = cal.chkbArea.Visible || cal.chkbSurtido.Visible;
+                Clic(cal, "TsCRMNuevo_Click");
+            });
+            Assert.False(filtros);
+            Assert.Contains(vistos, v => v.StartsWith("FrmGenSegV2:"));
+        }
+
+        // ---------- J20 Seguimiento CRM: orden de las validaciones ----------
+
+        [Fact]
+        public void GenSegV2_GuardarValidaClienteContactoConceptoActividadYProductosEnOrden()
+        {
+            var vistos = Correr(() =>
+            {
+                var f = Abrir(new FrmGenSegV2(1));
+                Esperar(() => false == Ui.Campo<bool>(f, "IsBackgroundRunning"));
+                void Guardar() => Clic(f, "GuardarSeguimiento");
+                Guardar();
+                Poner(f, "IdCliente", 7);
+                Guardar();
+                Poner(f, "IdContacto", "3");
+                Guardar();
+                var concepto = Ui.Campo<ComboBox>(f, "CmbNomSeg");
+                concepto.DataSource = Tabla("Id,Nombre", new object[] { "1", "Llamada" });
+                concepto.ValueMember = "Id";
+                Guardar();
+                var actividad = Ui.Campo<ComboBox>(f, "CmbActAReal");
+                actividad.DataSource = Tabla("Id,Nombre", new object[] { "1", "Visita" });
+                actividad.ValueMember = "Id";
+                Guardar();
+            });
+            var mensajes = vistos.Where(v => v.StartsWith("FrmMensaje:")).Skip(vistos.Count(v => v.StartsWith("FrmMensaje:")) - 5).ToList();
+            Assert.Contains("Debe asignar un cliente antes de continuar", mensajes[0]);
+            Assert.Contains("Debe asignar un contacto antes de continuar", mensajes[1]);
+            Assert.Contains("Debe seleccionar el concepto del seguimiento", mensajes[2]);
+            Assert.Contains("Debe seleccionar la actividad a realizar", mensajes[3]);
+            Assert.Contains("Debe asignar un producto antes de continuar", mensajes[4]);
+        }
+
+        // ---------- J23 Reasignación de seguimientos ----------
+
+        [Fact]
+        public void AsignacionSeg_EnPanelCargaSinServidorYCalculaElPorcentaje()
+        {
+            var f = (FrmAsignacionSeg)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FrmAsignacionSeg));
+            Assert.Equal("", Ui.Invocar(f, "CalcularPorcentaje", 0m, 0m));
+            Assert.Equal("(25%)", Ui.Invocar(f, "CalcularPorcentaje", 1m, 4m));
+
+            bool cargando = true;
+            int renglones = -1;
+            var vistos = Correr(() =>
+            {
+                var fa = EnPanel(new FrmAsignacionSeg());
+                Esperar(() => !Ui.Campo<bool>(fa, "IsBackgroundRunning"));
+                cargando = Ui.Campo<bool>(fa, "IsBackgroundRunning");
+                renglones = Ui.Campo<DataGridView>(fa, "DgvAgentes").Rows.Count;
+            });
+            // Sin servidor las consultas devuelven tablas vacías sin mensaje de error.
+            Assert.False(cargando);
+            Assert.Empty(vistos);
+            Assert.Equal(0, renglones);
+        }
+
+        // ---------- J25 Datos y contactos del cliente ----------
+
+        [Fact]
+        public void InfoCliente_PideLosDatosDelContactoYSinServidorAvisaQueNoSeGuardo()
+        {
+            var vistos = Correr(() =>
+            {
+                var f = Abrir(new FrmInfoCliente("7"));
+                Esperar(() => !Ui.Campo<bool>(f, "IsBackgroundRunning"));
+                Clic(f, "BtnNuevoCon_Click");
+                Clic(f, "BtnGuardarCon_Click");
+                Ui.Campo<TextBox>(f, "TxtNombreCon").Text = "Luis";
+                Ui.Campo<TextBox>(f, "TxtTelefono1Con").Text = "5555";
+                Ui.Campo<TextBox>(f, "txtCorreoCon").Text = "luis@acme.mx";
+                Cola.Instalar();
+                Clic(f, "BtnGuardarCon_Click");
+                Esperar(() => !Ui.Campo<bool>(f, "IsBackgroundRunning"));
+            });
+            Assert.Equal(2, vistos.Count);
+            Assert.Contains("Ingresar todos los datos requeridos!", vistos[0]);
+            Assert.Contains("El proceso no se concretó.", vistos[1]);
+        }
+
+        // ---------- J26 / J27 Documentos de venta ----------
+
+        [Fact]
+        public void Documentos_CotizacionesSinServidorAvisaYFiltraPorClienteTextoFechaYAgenda()
+        {
+            string titulo = null;
+            string[] visibles = null;
+            var hoy = DateTime.Today;
+            var docs = new DataTable();
+            foreach (string c in "IDCliente,CodigoCliente,RazonSocial,Serie,Documento,Observaciones,Moneda,IDAgente".Split(',')) docs.Columns.Add(c);
+            docs.Columns.Add("Fecha", typeof(DateTime));
+            docs.Columns.Add("IDAgenda", typeof(int));
+            docs.Rows.Add("7", "C001", "ACME SA", "A", "10", "", "MXN", "1", hoy, 0);
+            docs.Rows.Add("7", "C001", "ACME SA", "A", "11", "", "MXN", "1", hoy, 5);   // agendado
+            docs.Rows.Add("8", "C002", "ACME NORTE", "A", "12", "", "MXN", "1", hoy, 0); // otro cliente
+            docs.Rows.Add("7", "C001", "ACME SA", "A", "13", "", "MXN", "1", hoy.AddYears(-1), 0); // fuera de los meses
+            docs.Rows.Add("7", "C001", "OTRO", "B", "14", "", "MXN", "1", hoy, 0);       // no tiene el texto
+            var vistos = Correr(() =>
+            {
+                var fh = EnPanel(new FrmDocumentos("8", "FrmCotizaciones", "1", "adEMPRESA", "", "", "", "Cotizaciones", 1, 1, "EMPRESA", false));
+                var worker = Ui.Campo<BackgroundWorker>(fh, "m_oWorkerA");
+                Esperar(() => Ui.Campo<int>(fh, "FiltroMesesDocs") > 0 && !worker.IsBusy);
+                titulo = Ui.Campo<Label>(fh, "lblDocumentos").Text;
+                Poner(fh, "dtDocumentos", docs);
+                var buscar = Ui.Campo<TextBox>(fh, "txtOtraBusqueda");
+                buscar.Text = "ACME";
+                // El menú cambia de cliente con el delegado.
+                new FrmDocumentos.DelegateMethod(fh.DelegadoDoc).Invoke("7", "", "", "");
+                visibles = docs.DefaultView.Cast<DataRowView>().Select(r => r["Documento"].ToString()).ToArray();
+                buscar.Text = "";
+            });
+            Assert.Equal("COTIZACIONES", titulo);
+            Assert.Contains(vistos, v => v.Contains("No se pudo cargar la lista de Documentos."));
+            Assert.Equal(new[] { "10" }, visibles);
+        }
+
+        [Fact]
+        public void Documentos_EnviarSinDocumentoMarcadoLoPideYConUnoReportaQueNoHayContpaqi()
+        {
+            var docs = new DataTable();
+            docs.Columns.Add("Envio", typeof(bool));
+            for (int i = 1; i < 27; i++) docs.Columns.Add("c" + i);
+            docs.Rows.Add(new object[] { false }.Concat(Enumerable.Range(1, 26).Select(i => (object)"1")).ToArray());
+            var vistos = Correr(() =>
+            {
+                var fh = EnPanel(new FrmDocumentos("7", "FrmFacturas", "1", "adEMPRESA", "a@acme.mx", "", "", "Facturas Venta", 1, 1, "EMPRESA", false));
+                var worker = Ui.Campo<BackgroundWorker>(fh, "m_oWorkerA");
+                Esperar(() => Ui.Campo<int>(fh, "FiltroMesesDocs") > 0 && !worker.IsBusy);
+                Poner(fh, "dtDocumentos", docs);
+                Clic(fh, "btnEnviar_Click");
+                docs.Rows[0]["Envio"] = true;
+                Clic(fh, "btnEnviar_Click");
+            });
+            var mensajes = vistos.Where(v => v.StartsWith("FrmMensaje:")).ToList();
+            Assert.Contains("Verificar que haya un Documento seleccionado", mensajes[mensajes.Count - 2]);
+            // Sin CONTPAQi (no hay la clave del registro que lee setCurrentDirectory) no se genera nada.
+            Assert.StartsWith("FrmMensaje: Aceptar | Error al desplegar ventana de Contpaqi:", mensajes.Last());
+        }
+
+        // ---------- J30 TeamViewer ----------
+
+        [Fact]
+        public void TeamViewer_SinClienteNoRegistraConexionYElMenuFiltraPorClienteYMeses()
+        {
+            string[] visibles = null;
+            var conexiones = new DataTable();
+            conexiones.Columns.Add("IdCliente");
+            conexiones.Columns.Add("IdAgente");
+            conexiones.Columns.Add("Fecha", typeof(DateTime));
+            conexiones.Rows.Add("7", "1", DateTime.Today);
+            conexiones.Rows.Add("8", "1", DateTime.Today);
+            conexiones.Rows.Add("7", "1", DateTime.Today.AddYears(-1));
+            var vistos = Correr(() =>
+            {
+                // Sin Esperar: la carga (tras el await de Load) no arranca. Su aviso de error sale del
+                // hilo del worker y, en Mono, la prueba no siempre puede cerrarlo.
+                var fh3 = EnPanel(new FrmTeamViewer("", "", "1"));
+                Clic(fh3, "btnAddTeamCli_Click");
+                Poner(fh3, "dtTeamViewer", conexiones);
+                fh3.FiltroMesesDocs = 3;
+                new FrmTeamViewer.DelegateMethodTV(fh3.DelegadoTeamV).Invoke("7", "ACME SA");
+                visibles = conexiones.DefaultView.Cast<DataRowView>().Select(r => r["IdCliente"] + "/" + ((DateTime)r["Fecha"]).Year).ToArray();
+            });
+            Assert.EndsWith("Seleccione primero un cliente para establecer el registro.", Assert.Single(vistos));
+            Assert.Equal(new[] { "7/" + DateTime.Today.Year }, visibles);
+        }
+
+        // ---------- J31 Cotización desde contratos ----------
+
+        [Fact]
+        public void ContratoCotizacion_PideAgenteYFiltraContratosPorClienteYAgente()
+        {
+            string[] delCliente = null, delAgente = null;
+            var contratos = Tabla("id,codigo_agente,folio", new object[] { "7", "A1", "1" }, new object[] { "7", "A2", "2" }, new object[] { "8", "A1", "3" });
+            var vistos = Correr(() =>
+            {
+                var fh = EnPanel(new FrmContratoCotizacion("7", "", "C001", "1", "1", 1));
+                var worker = Ui.Campo<BackgroundWorker>(fh, "m_oWorkerA");
+                Esperar(() => !worker.IsBusy);
+                Clic(fh, "btnCrearCotizacion_Click");
+                Poner(fh, "dtConCoti", contratos);
+                Ui.Campo<CheckBox>(fh, "chkbFecha").Checked = false;
+                new FrmContratoCotizacion.DelegateMethodConCoti(fh.DelegadoConCoti).Invoke("7", "A1", "C001");
+                delCliente = contratos.DefaultView.Cast<DataRowView>().Select(r => r["folio"].ToString()).ToArray();
+                Ui.Campo<CheckBox>(fh, "chkbMisContratos").Checked = true;
+                new FrmContratoCotizacion.DelegateMethodConCoti(fh.DelegadoConCoti).Invoke("7", "A1", "C001");
+                delAgente = contratos.DefaultView.Cast<DataRowView>().Select(r => r["folio"].ToString()).ToArray();
+            });
+            Assert.Contains("Selecciona un Cliente que disponga de un Agente Comercial", Assert.Single(vistos, v => v.StartsWith("FrmMensaje:")));
+            Assert.Equal(new[] { "1", "2" }, delCliente);
+            Assert.Equal(new[] { "1" }, delAgente);
+        }
+
+        // ---------- J34 Recepción de soporte ----------
+
+        [Fact]
+        public void Recepcion_ElCalendarioLeMandaElDiaYLaCitaSeConsultaConSuEvidencia()
+        {
+            string dir = Path.GetDirectoryName(Application.ExecutablePath);
+            string evidencia = "prueba-" + Guid.NewGuid().ToString("N") + ".png";
+            string ruta = dir + @"\evidenciasSoporte\" + evidencia; // la misma ruta que arma FrmConsultarServicio
+            using (var bmp = new Bitmap(100, 50)) bmp.Save(ruta);
+            // ACCESO.ini de ClsMetodosSoporte (también el de SqlTableDependency), sin servidor y con 1 s.
+            string acceso = Path.Combine(dir, "ACCESO.ini");
+            File.WriteAllText(acceso, "[DATA]\r\nSERVER=localhost;Connect Timeout=1\r\nUSER=sa\r\nPASS=sa\r\n[ADMINPAQC]\r\nDB=EMPRESA\r\n");
+            string fecha = null;
+            Size zoom = Size.Empty, normal = Size.Empty;
+            try
+            {
+                var vistos = Correr(() =>
+                {
+                    var fh7 = EnPanel(new FrmRecepcion("1", 0, "", "", 1, 45));
+                    Application.DoEvents();
+                    var cal = (FrmCalendarioAgenda)Ui.Campo<Panel>(fh7, "plCalendario").Controls[0];
+                    Ui.Invocar(cal, "ObtenerAgenda", cal, new DataGridViewCellEventArgs(3, 1));
+                    fecha = Ui.Campo<Label>(fh7, "lblFechaSeleccionada").Text;
+
+                    var citas = Ui.Campo<DataGridView>(fh7, "dgvCitas");
+                    int fila = citas.Rows.Add();
+                    foreach (DataGridViewCell c in citas.Rows[fila].Cells) c.Value = "";
+                    citas.Rows[fila].Cells["cCliente"].Value = "ACME SA";
+                    citas.Rows[fila].Cells["cPrimeraFecha"].Value = "2024-01-15";
+                    citas.Rows[fila].Cells["cEvidencia"].Value = evidencia;
+                    Ui.Invocar(fh7, "dgvCitas_CellDoubleClick", citas, new DataGridViewCellEventArgs(0, fila));
+                }, d =>
+                {
+                    if (d is FrmConsultarServicio)
+                    {
+                        var pb = Ui.Campo<PictureBox>(d, "pbEvidencia");
+                        Clic(d, "btnZoomMax_Click");
+                        zoom = pb.Image.Size;
+                        Clic(d, "btnDefault_Click");
+                        normal = pb.Image.Size;
+                    }
+                });
+                Assert.Contains("ACME SA", Assert.Single(vistos, v => v.StartsWith("FrmConsultarServicio:")));
+            }
+            finally
+            {
+                File.Delete(ruta);
+                File.Delete(acceso);
+            }
+            Assert.Matches(@"^\d\d [A-Z]+ \d{4}$", fecha);
+            Assert.Equal(new Size(110, 55), zoom);
+            Assert.Equal(new Size(100, 50), normal);
+        }
+
+        // ---------- J39 Telemarketing ----------
+
+        [Fact]
+        public void Marketing_AbreLaFichaDelClienteYAvisaQueNoPudoCargarLasListas()
+        {
+            var vistos = Correr(() => Clic(Abrir(new FrmMarketing("1")), "tsmiCliente_Click"));
+            Assert.StartsWith("FrmClienteTM:", vistos[0]);
+            Assert.Equal(3, vistos.Count(v => v.EndsWith("No se pudieron cargar los datos")));
+        }
+
+        [Fact]
+        public void Marketing_FechaInicialMayorQueLaFinalAvisaYLaRecorreUnDiaAntes()
+        {
+            string[] filtradas = null;
+            DateTime inicio = DateTime.MinValue;
+            var notas = new DataTable();
+            notas.Columns.Add("cardName");
+            notas.Columns.Add("docDate", typeof(DateTime));
+            foreach (int dia in new[] { 5, 9, 10, 12 }) notas.Rows.Add("ACME", new DateTime(2024, 1, dia));
+            var vistos = Correr(() =>
+            {
+                var f = Abrir(new FrmMarketing("1"));
+                Poner(f, "notas", notas);
+                Poner(f, "fechaCarga", true); // como al final de Load
+                Ui.Campo<CheckBox>(f, "chkFiltroNotas").Checked = true;
+                var ini = Ui.Campo<DateTimePicker>(f, "dtpFechaIniNotas");
+                var fin = Ui.Campo<DateTimePicker>(f, "dtpFechaFinNotas");
+                ini.Value = new DateTime(2024, 1, 1);
+                fin.Value = new DateTime(2024, 1, 10);
+                ini.Value = new DateTime(2024, 1, 12);
+                inicio = ini.Value;
+                filtradas = notas.DefaultView.Cast<DataRowView>().Select(r => ((DateTime)r["docDate"]).Day.ToString()).ToArray();
+            });
+            Assert.EndsWith("La fecha inicial no puede ser mayor que la final", Assert.Single(vistos));
+            Assert.Equal(new DateTime(2024, 1, 9), inicio);
+            Assert.Equal(new[] { "9", "10" }, filtradas);
+        }
+
+        [Fact]
+        public void ClienteTM_SinServidorAvisaYLaNotaPideTextoYDocumentoSiEsSeguimiento()
+        {
+            var vistos = Correr(() =>
+            {
+                var f = Abrir(new FrmClienteTM("1", "dd/MM/yyyy", "103", "7", "3"));
+                Clic(f, "tsmiGuardar_Click");
+                Ui.Campo<RichTextBox>(f, "rtbNota").Text = "Llamar el lunes";
+                Ui.Campo<CheckBox>(f, "chkTipo").Checked = true;
+                Ui.Campo<RadioButton>(f, "rbSeguimiento").Checked = true;
+                Clic(f, "tsmiGuardar_Click");
+                Clic(f, "btnAgregarContacto_Click");
+            });
+            Assert.Equal(3, vistos.Count(v => v.EndsWith("No se pudo consultar la información, intente de nuevo.")));
+            Assert.Contains(vistos, v => v.EndsWith("Escriba el texto de la nota."));
+            Assert.Contains(vistos, v => v.EndsWith("Una nota de seguimiento necesita un documento asociado."));
+            Assert.Contains(vistos, v => v.EndsWith("No se han podido cargar los contactos, intente dar click en el botón refrescar."));
+        }
+
+        [Fact]
+        public void AgregarContacto_ValidaNombreYLongitudesYConsultaEsDeSoloLectura()
+        {
+            DialogResult alta = DialogResult.None;
+            bool soloLectura = false, aceptarVisible = true;
+            var info = new[] { "", "Luis", "5555", "12", "", "luis@acme.mx", "" };
+            var vistos = Correr(() =>
+            {
+                var f = Abrir(new FrmAgregarContacto(false, "7", new string[7], false));
+                Clic(f, "tsmiAceptar_Click");
+                Ui.Campo<TextBox>(f, "txtNomCont").Text = "Luis";
+                Ui.Campo<TextBox>(f, "txtExtCont").Text = "12345678901";
+                Clic(f, "tsmiAceptar_Click");
+                Ui.Campo<TextBox>(f, "txtExtCont").Text = "12";
+                Clic(f, "tsmiAceptar_Click");
+                alta = f.DialogResult;
+
+                var consulta = Abrir(new FrmAgregarContacto(false, "0", info, true));
+                soloLectura = Ui.Campo<TextBox>(consulta, "txtNomCont").ReadOnly && Ui.Campo<TextBox>(consulta, "txtNomCont").Text == "Luis";
+                aceptarVisible = Ui.Campo<ToolStripMenuItem>(consulta, "tsmiAceptar").Visible;
+            });
+            Assert.Equal(2, vistos.Count);
+            Assert.EndsWith("El campo nombre no puede estar vacío", vistos[0]);
+            Assert.EndsWith("El campo extensión no puede ser mayor a 10 caracteres", vistos[1]);
+            Assert.Equal(DialogResult.OK, alta);
+            Assert.True(soloLectura);
+            Assert.False(aceptarVisible);
+        }
+
+        [Fact]
+        public void CatalogoContactos_SinServidorAvisaYNingunoDevuelveOkSinContacto()
+        {
+            DialogResult resultado = DialogResult.None;
+            string id = null;
+            bool agregar = true;
+            var vistos = Correr(() =>
+            {
+                var f = Abrir(new FrmCatalogoContactos("7"));
+                agregar = Ui.Campo<ToolStripMenuItem>(f, "tsmiAgregar").Enabled;
+                Clic(f, "tsmiNinguno_Click");
+                resultado = f.DialogResult;
+                id = f.idContacto;
+            });
+            Assert.EndsWith("No se han podido cargar los contactos, intente dar click en el botón refrescar.", Assert.Single(vistos));
+            Assert.False(agregar);
+            Assert.Equal(DialogResult.OK, resultado);
+            Assert.Equal("", id);
+        }
+    }
+}
