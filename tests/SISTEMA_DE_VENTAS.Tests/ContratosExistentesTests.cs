@@ -39,6 +39,17 @@ namespace SISTEMA_DE_VENTAS.Tests
             public override void Post(SendOrPostCallback d, object state) => pendientes.Enqueue(() => d(state));
             internal void Atender() { while (pendientes.TryDequeue(out Action a)) a(); }
 
+            /// <summary>Espera lo primero que quede pendiente y solo eso corre.</summary>
+            internal static void AtenderUno()
+            {
+                for (int i = 0; i < 1500; i++)
+                {
+                    Application.DoEvents();
+                    if (Actual.pendientes.TryDequeue(out Action a)) { a(); return; }
+                    Thread.Sleep(20);
+                }
+            }
+
             /// <summary>Mono vuelve a poner su contexto al crear controles: se instala justo antes de lo asíncrono.</summary>
             internal static void Instalar()
             {

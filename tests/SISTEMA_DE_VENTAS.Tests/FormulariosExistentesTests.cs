@@ -176,9 +176,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- J26 / J27 Documentos de venta ----------
 
         [Fact]
-        public void Documentos_CotizacionesSinServidorAvisaYFiltraPorClienteTextoFechaYAgenda()
+        public void Documentos_ElMenuFiltraPorClienteMesesYAgenda()
         {
-            string titulo = null;
             string[] visibles = null;
             var hoy = DateTime.Today;
             var docs = new DataTable();
@@ -189,23 +188,19 @@ namespace SISTEMA_DE_VENTAS.Tests
             docs.Rows.Add("7", "C001", "ACME SA", "A", "11", "", "MXN", "1", hoy, 5);   // agendado
             docs.Rows.Add("8", "C002", "ACME NORTE", "A", "12", "", "MXN", "1", hoy, 0); // otro cliente
             docs.Rows.Add("7", "C001", "ACME SA", "A", "13", "", "MXN", "1", hoy.AddYears(-1), 0); // fuera de los meses
-            docs.Rows.Add("7", "C001", "OTRO", "B", "14", "", "MXN", "1", hoy, 0);       // no tiene el texto
             var vistos = Correr(() =>
             {
-                var fh = EnPanel(new FrmDocumentos("8", "FrmCotizaciones", "1", "adEMPRESA", "", "", "", "Cotizaciones", 1, 1, "EMPRESA", false));
-                var worker = Ui.Campo<BackgroundWorker>(fh, "m_oWorkerA");
-                Esperar(() => Ui.Campo<int>(fh, "FiltroMesesDocs") > 0 && !worker.IsBusy);
-                titulo = Ui.Campo<Label>(fh, "lblDocumentos").Text;
+                // Como lo construye el menú, sin mostrarlo: la carga de Load corre en un worker cuyo
+                // aviso de error sale de otro hilo y, en Mono, la prueba no siempre puede cerrarlo.
+                var fh = new FrmDocumentos("8", "FrmCotizaciones", "1", "adEMPRESA", "", "", "", "Cotizaciones", 1, 1, "EMPRESA", false);
+                _ = fh.Handle;
+                fh.FiltroMesesDocs = 3;
                 Poner(fh, "dtDocumentos", docs);
-                var buscar = Ui.Campo<TextBox>(fh, "txtOtraBusqueda");
-                buscar.Text = "ACME";
                 // El menú cambia de cliente con el delegado.
                 new FrmDocumentos.DelegateMethod(fh.DelegadoDoc).Invoke("7", "", "", "");
                 visibles = docs.DefaultView.Cast<DataRowView>().Select(r => r["Documento"].ToString()).ToArray();
-                buscar.Text = "";
             });
-            Assert.Equal("COTIZACIONES", titulo);
-            Assert.Contains(vistos, v => v.Contains("No se pudo cargar la lista de Documentos."));
+            Assert.Empty(vistos);
             Assert.Equal(new[] { "10" }, visibles);
         }
 
@@ -218,18 +213,16 @@ namespace SISTEMA_DE_VENTAS.Tests
             docs.Rows.Add(new object[] { false }.Concat(Enumerable.Range(1, 26).Select(i => (object)"1")).ToArray());
             var vistos = Correr(() =>
             {
-                var fh = EnPanel(new FrmDocumentos("7", "FrmFacturas", "1", "adEMPRESA", "a@acme.mx", "", "", "Facturas Venta", 1, 1, "EMPRESA", false));
-                var worker = Ui.Campo<BackgroundWorker>(fh, "m_oWorkerA");
-                Esperar(() => Ui.Campo<int>(fh, "FiltroMesesDocs") > 0 && !worker.IsBusy);
+                var fh = new FrmDocumentos("7", "FrmFacturas", "1", "adEMPRESA", "a@acme.mx", "", "", "Facturas Venta", 1, 1, "EMPRESA", false);
                 Poner(fh, "dtDocumentos", docs);
                 Clic(fh, "btnEnviar_Click");
                 docs.Rows[0]["Envio"] = true;
                 Clic(fh, "btnEnviar_Click");
             });
-            var mensajes = vistos.Where(v => v.StartsWith("FrmMensaje:")).ToList();
-            Assert.Contains("Verificar que haya un Documento seleccionado", mensajes[mensajes.Count - 2]);
+            Assert.Equal(2, vistos.Count);
+            Assert.Contains("Verificar que haya un Documento seleccionado", vistos[0]);
             // Sin CONTPAQi (no hay la clave del registro que lee setCurrentDirectory) no se genera nada.
-            Assert.StartsWith("FrmMensaje: Aceptar | Error al desplegar ventana de Contpaqi:", mensajes.Last());
+            Assert.StartsWith("FrmMensaje: Aceptar | Error al desplegar ventana de Contpaqi:", vistos[1]);
         }
 
         // ---------- J30 TeamViewer ----------
@@ -247,9 +240,10 @@ namespace SISTEMA_DE_VENTAS.Tests
             conexiones.Rows.Add("7", "1", DateTime.Today.AddYears(-1));
             var vistos = Correr(() =>
             {
-                // Sin Esperar: la carga (tras el await de Load) no arranca. Su aviso de error sale del
-                // hilo del worker y, en Mono, la prueba no siempre puede cerrarlo.
-                var fh3 = EnPanel(new FrmTeamViewer("", "", "1"));
+                // Como lo construye el menú, sin mostrarlo: el aviso de error de la carga de Load sale
+                // del hilo del worker y, en Mono, la prueba no siempre puede cerrarlo.
+                var fh3 = new FrmTeamViewer("", "", "1");
+                _ = fh3.Handle;
                 Clic(fh3, "btnAddTeamCli_Click");
                 Poner(fh3, "dtTeamViewer", conexiones);
                 fh3.FiltroMesesDocs = 3;

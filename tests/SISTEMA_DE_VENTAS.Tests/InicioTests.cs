@@ -122,111 +122,133 @@ namespace SISTEMA_DE_VENTAS.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Mono manda todo Post de WindowsFormsSynchronizationContext al primer hilo de interfaz del
+        /// proceso; los eventos del BackgroundWorker del menú deben volver al hilo de esta prueba.
+        /// </summary>
+        sealed class ContextoDelHilo : SynchronizationContext
+        {
+            readonly Control control = new Control();
+            public ContextoDelHilo() { control.CreateControl(); }
+            public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+            public override void Send(SendOrPostCallback d, object state) => control.Invoke(d, state);
+            public override SynchronizationContext CreateCopy() => this;
+        }
+
         [Fact]
         public void MenuAbreLaPantallaDeCadaSeccion()
         {
             Ui.ConexionSinServidor();
             var abiertos = new List<string>();
             var errores = new List<string>();
-            Ui.Run(() =>
+            // Sin servidor varias formas fallan en su Load; eso no es del menú.
+            ThreadExceptionEventHandler ignorar = (s, e) => { };
+            try
             {
-                // Sin servidor varias formas fallan en su Load; eso no es del menú.
-                System.Threading.ThreadExceptionEventHandler ignorar = (s, e) => { };
-                Application.ThreadException += ignorar;
-                var menu = new FrmMenuPrincipal(Permisos(), "1", Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
-                menu.Show();
-                var plContainer = Ui.Campo<Panel>(menu, "plContainer");
-                Esperar(() => plContainer.Visible);
-                string enPanel() => plContainer.Controls.Count > 0 ? plContainer.Controls[0].GetType().Name : "";
-                void Panel(string boton, string forma, string tipo = null)
+                Ui.Run(() =>
                 {
-                    // Lo que falle dentro de la forma abierta (sin servidor) no es del menú: cuenta la forma hospedada.
-                    try { Pulsar(menu, boton); } catch (Exception) { }
-                    if (enPanel() != forma) errores.Add(boton + " -> " + enPanel() + ", se esperaba " + forma);
-                    else if (tipo != null && Ui.Campo<string>(plContainer.Controls[0], "tipoDocumento") != tipo) errores.Add(boton + ": tipo " + Ui.Campo<string>(plContainer.Controls[0], "tipoDocumento"));
-                }
-                void Modal(string boton, string forma)
+                    Application.ThreadException += ignorar;
+                    var menu = new FrmMenuPrincipal(Permisos(), "1", Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
+                    SynchronizationContext.SetSynchronizationContext(new ContextoDelHilo());
+                    menu.Show();
+                    var plContainer = Ui.Campo<Panel>(menu, "plContainer");
+                    Esperar(() => plContainer.Visible);
+                    string enPanel() => plContainer.Controls.Count > 0 ? plContainer.Controls[0].GetType().Name : "";
+                    void Panel(string boton, string forma, string tipo = null)
+                    {
+                        // Lo que falle dentro de la forma abierta (sin servidor) no es del menú: cuenta la forma hospedada.
+                        try { Pulsar(menu, boton); } catch (Exception) { }
+                        if (enPanel() != forma) errores.Add(boton + " -> " + enPanel() + ", se esperaba " + forma);
+                        else if (tipo != null && Ui.Campo<string>(plContainer.Controls[0], "tipoDocumento") != tipo) errores.Add(boton + ": tipo " + Ui.Campo<string>(plContainer.Controls[0], "tipoDocumento"));
+                    }
+                    void Modal(string boton, string forma)
+                    {
+                        int n = abiertos.Count;
+                        try { Pulsar(menu, boton); } catch (Exception) { }
+                        if (!abiertos.Skip(n).Contains(forma)) errores.Add(boton + " -> [" + string.Join(",", abiertos.Skip(n)) + "], se esperaba " + forma);
+                    }
+
+                    // Sección de inicio (primer permiso: Facturas)
+                    if (enPanel() != "FrmDocumentos") errores.Add("inicio -> " + enPanel());
+                    Panel("btnPedidos", "FrmDocumentos", "Pedidos");
+                    Panel("btnCotizaciones", "FrmDocumentos", "Cotizaciones");
+                    Panel("btnRemisiones", "FrmDocumentos", "Remisiones");
+                    Panel("btnTeamViewer", "FrmTeamViewer");
+                    Panel("btnContratosCotizacion", "FrmContratoCotizacion");
+                    Panel("btnHistorialCitas", "FrmHistorialCitas");
+                    Panel("btnClientesM", "FrmClienteMarketing");
+                    Panel("btnRecepción", "FrmRecepcion");
+                    Panel("btnSoporte", "FrmSoporte");
+                    Panel("btnFacturas", "FrmDocumentos", "Facturas Venta");
+
+                    // Elegir un cliente de la búsqueda llega a la pantalla abierta
+                    var dtClientes = Ui.Campo<DataTable>(menu, "dtClientes");
+                    var grid = Ui.Campo<DataGridView>(menu, "dgvClientes");
+                    foreach (DataGridViewColumn c in grid.Columns) dtClientes.Columns.Add(c.DataPropertyName);
+                    dtClientes.Rows.Add(dtClientes.Columns.Cast<DataColumn>().Select(c => c.Ordinal == 0 ? "7" : c.Ordinal == 2 ? "Cliente Siete" : "").ToArray());
+                    var txtBuscar = Ui.Campo<TextBox>(menu, "txtBuscar");
+                    txtBuscar.Text = "Siete";
+                    Ui.Invocar(menu, "txtBuscar_Click", txtBuscar, EventArgs.Empty);
+                    Application.DoEvents();
+                    if (grid.Rows.Count != 1) errores.Add("búsqueda: " + grid.Rows.Count + " renglones de " + dtClientes.DefaultView.Count + (grid.DataSource == dtClientes ? "" : ", grid sin dtClientes"));
+                    else
+                    {
+                        Ui.Invocar(menu, "dgvClientes_KeyDown", grid, new KeyEventArgs(Keys.Enter));
+                        if (Ui.Campo<string>(plContainer.Controls[0], "IDClienteC") != "7") errores.Add("el cliente no llegó a FrmDocumentos");
+                    }
+
+                    Modal("btnClientes", "FrmClientes");
+                    Modal("btnContratos", "FrmContratos");
+                    Modal("btnClasificacion", "FrmClasificaciones");
+                    Modal("btnClasificacionCita", "FrmClasifCita");
+                    Modal("btnEstatusCita", "FrmEstatusCitas");
+                    Modal("btnFacturacion", "FrmFacturacion");
+                    Modal("btnMarketing", "FrmMarketing");
+                    Modal("btnLiberacion", "FrmLiberacion");
+                    Modal("btnBitacora", "FrmBitacora");
+                    Modal("btnConfigAcceso", "FrmConfigAcceso");
+                    Modal("btnConfigUsuarios", "FrmConfigUsuario");
+                    Modal("btnConfigFacturacion", "FrmConfigFacturacion");
+                    Modal("btnConfigLicencia", "FrmLicencia");
+                    Modal("btnConfigOtras", "FrmConfigOtras");
+                    Modal("btnConfigEnvioCorreo", "FrmConfigCorreo");
+                    Modal("btnAcercaDe", "FrmAcercaDe");
+                    Modal("button1", "FrmGenSegV2");
+                    Pulsar(menu, "metroButton1");
+                    if (!Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "FrmServicios")) errores.Add("metroButton1 no abrió FrmServicios");
+
+                    // Vista CRM (administrador) y sus pantallas
+                    Panel("BtnAbrirCRM2", "FrmAdministrador");
+                    Pulsar(menu, "btnCatalogos");
+                    if (!Ui.Campo<Control>(menu, "PlContCatalogosCRM").Visible) errores.Add("btnCatalogos en CRM no abrió PlContCatalogosCRM");
+                    Modal("FrmFuenteCliente", "FrmFuenteCliente");
+                    Modal("BtnProbabilidad", "FrmProbabilidad");
+                    Modal("BtnActividades", "FrmActividades");
+                    Modal("BtnCamp", "FrmCampanias");
+                    Modal("BtnSeguimientos", "FrmSeguimiento");
+                    Modal("BtnEtapas", "FrmEtapaVentas");
+                    // Los botones de FrmAdministrador abren sus pantallas en el panel del menú
+                    var admin = plContainer.Controls[0];
+                    try { Pulsar(admin, "BtnDetalladoAgente"); } catch (Exception) { }
+                    if (enPanel() != "FrmDetalladoAgente") errores.Add("BtnDetalladoAgente -> " + enPanel());
+                    try { Pulsar(admin, "BtnAsignacionSeg"); } catch (Exception) { }
+                    if (enPanel() != "FrmAsignacionSeg") errores.Add("BtnAsignacionSeg -> " + enPanel());
+                    Panel("BtnAbrirCalendarioCRM", "FrmCalendarioAgenda");
+                    Panel("BtnAbrirCRM2", "FrmAdministrador");
+                    Panel("BtnAbrirCV", "FrmDocumentos", "Facturas Venta");
+                }, f =>
                 {
-                    int n = abiertos.Count;
-                    try { Pulsar(menu, boton); } catch (Exception) { }
-                    if (!abiertos.Skip(n).Contains(forma)) errores.Add(boton + " -> [" + string.Join(",", abiertos.Skip(n)) + "], se esperaba " + forma);
-                }
-
-                // Sección de inicio (primer permiso: Facturas)
-                if (enPanel() != "FrmDocumentos") errores.Add("inicio -> " + enPanel());
-                Panel("btnPedidos", "FrmDocumentos", "Pedidos");
-                Panel("btnCotizaciones", "FrmDocumentos", "Cotizaciones");
-                Panel("btnRemisiones", "FrmDocumentos", "Remisiones");
-                Panel("btnTeamViewer", "FrmTeamViewer");
-                Panel("btnContratosCotizacion", "FrmContratoCotizacion");
-                Panel("btnHistorialCitas", "FrmHistorialCitas");
-                Panel("btnClientesM", "FrmClienteMarketing");
-                Panel("btnRecepción", "FrmRecepcion");
-                Panel("btnSoporte", "FrmSoporte");
-                Panel("btnFacturas", "FrmDocumentos", "Facturas Venta");
-
-                // Elegir un cliente de la búsqueda llega a la pantalla abierta
-                var dtClientes = Ui.Campo<DataTable>(menu, "dtClientes");
-                var grid = Ui.Campo<DataGridView>(menu, "dgvClientes");
-                foreach (DataGridViewColumn c in grid.Columns) dtClientes.Columns.Add(c.DataPropertyName);
-                dtClientes.Rows.Add(dtClientes.Columns.Cast<DataColumn>().Select(c => c.Ordinal == 0 ? "7" : c.Ordinal == 2 ? "Cliente Siete" : "").ToArray());
-                var txtBuscar = Ui.Campo<TextBox>(menu, "txtBuscar");
-                txtBuscar.Text = "Siete";
-                Ui.Invocar(menu, "txtBuscar_Click", txtBuscar, EventArgs.Empty);
-                Application.DoEvents();
-                if (grid.Rows.Count != 1) errores.Add("búsqueda: " + grid.Rows.Count + " renglones de " + dtClientes.DefaultView.Count + (grid.DataSource == dtClientes ? "" : ", grid sin dtClientes"));
-                else
-                {
-                    Ui.Invocar(menu, "dgvClientes_KeyDown", grid, new KeyEventArgs(Keys.Enter));
-                    if (Ui.Campo<string>(plContainer.Controls[0], "IDClienteC") != "7") errores.Add("el cliente no llegó a FrmDocumentos");
-                }
-
-                Modal("btnClientes", "FrmClientes");
-                Modal("btnContratos", "FrmContratos");
-                Modal("btnClasificacion", "FrmClasificaciones");
-                Modal("btnClasificacionCita", "FrmClasifCita");
-                Modal("btnEstatusCita", "FrmEstatusCitas");
-                Modal("btnFacturacion", "FrmFacturacion");
-                Modal("btnMarketing", "FrmMarketing");
-                Modal("btnLiberacion", "FrmLiberacion");
-                Modal("btnBitacora", "FrmBitacora");
-                Modal("btnConfigAcceso", "FrmConfigAcceso");
-                Modal("btnConfigUsuarios", "FrmConfigUsuario");
-                Modal("btnConfigFacturacion", "FrmConfigFacturacion");
-                Modal("btnConfigLicencia", "FrmLicencia");
-                Modal("btnConfigOtras", "FrmConfigOtras");
-                Modal("btnConfigEnvioCorreo", "FrmConfigCorreo");
-                Modal("btnAcercaDe", "FrmAcercaDe");
-                Modal("button1", "FrmGenSegV2");
-                Pulsar(menu, "metroButton1");
-                if (!Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "FrmServicios")) errores.Add("metroButton1 no abrió FrmServicios");
-
-                // Vista CRM (administrador) y sus pantallas
-                Panel("BtnAbrirCRM2", "FrmAdministrador");
-                Pulsar(menu, "btnCatalogos");
-                if (!Ui.Campo<Control>(menu, "PlContCatalogosCRM").Visible) errores.Add("btnCatalogos en CRM no abrió PlContCatalogosCRM");
-                Modal("FrmFuenteCliente", "FrmFuenteCliente");
-                Modal("BtnProbabilidad", "FrmProbabilidad");
-                Modal("BtnActividades", "FrmActividades");
-                Modal("BtnCamp", "FrmCampanias");
-                Modal("BtnSeguimientos", "FrmSeguimiento");
-                Modal("BtnEtapas", "FrmEtapaVentas");
-                // Los botones de FrmAdministrador abren sus pantallas en el panel del menú
-                var admin = plContainer.Controls[0];
-                try { Pulsar(admin, "BtnDetalladoAgente"); } catch (Exception) { }
-                if (enPanel() != "FrmDetalladoAgente") errores.Add("BtnDetalladoAgente -> " + enPanel());
-                try { Pulsar(admin, "BtnAsignacionSeg"); } catch (Exception) { }
-                if (enPanel() != "FrmAsignacionSeg") errores.Add("BtnAsignacionSeg -> " + enPanel());
-                Panel("BtnAbrirCalendarioCRM", "FrmCalendarioAgenda");
-                Panel("BtnAbrirCRM2", "FrmAdministrador");
-                Panel("BtnAbrirCV", "FrmDocumentos", "Facturas Venta");
+                    abiertos.Add(f.GetType().Name);
+                    // Cancelar la licencia cierra el hilo (btnLicencia_Click): se acepta.
+                    if (f.GetType().Name == "FrmLicencia") f.DialogResult = DialogResult.OK;
+                });
+            }
+            finally
+            {
                 Application.ThreadException -= ignorar;
-            }, f =>
-            {
-                abiertos.Add(f.GetType().Name);
-                // Cancelar la licencia cierra el hilo (btnLicencia_Click): se acepta.
-                if (f.GetType().Name == "FrmLicencia") f.DialogResult = DialogResult.OK;
-            });
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
             Assert.Empty(errores);
         }
     }
