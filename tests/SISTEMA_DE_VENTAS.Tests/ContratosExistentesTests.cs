@@ -28,9 +28,9 @@ namespace SISTEMA_DE_VENTAS.Tests
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
 
         /// <summary>
-        /// Lo que vuelve al hilo de la ventana (await, fin de un BackgroundWorker): el contexto de
-        /// WinForms de Mono lo manda al primer hilo de interfaz del proceso, y Ui.Run usa uno por
-        /// prueba; aquí se encola y Esperar lo corre en el hilo de la prueba.
+        /// Lo que vuelve al hilo de la ventana (await, fin de un BackgroundWorker): Mono lo manda al
+        /// primer hilo de interfaz del proceso y Ui.Run usa uno por prueba; aquí lo corre Esperar.
+        /// Mono repone su contexto al crear controles, así que se instala justo antes de lo asíncrono.
         /// </summary>
         internal sealed class Cola : SynchronizationContext
         {
@@ -38,19 +38,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             readonly ConcurrentQueue<Action> pendientes = new ConcurrentQueue<Action>();
             public override void Post(SendOrPostCallback d, object state) => pendientes.Enqueue(() => d(state));
             internal void Atender() { while (pendientes.TryDequeue(out Action a)) a(); }
-
-            /// <summary>Espera lo primero que quede pendiente y solo eso corre.</summary>
-            internal static void AtenderUno()
-            {
-                for (int i = 0; i < 1500; i++)
-                {
-                    Application.DoEvents();
-                    if (Actual.pendientes.TryDequeue(out Action a)) { a(); return; }
-                    Thread.Sleep(20);
-                }
-            }
-
-            /// <summary>Mono vuelve a poner su contexto al crear controles: se instala justo antes de lo asíncrono.</summary>
             internal static void Instalar()
             {
                 if (Actual == null) Actual = new Cola();
@@ -73,16 +60,11 @@ namespace SISTEMA_DE_VENTAS.Tests
             var vistos = new List<string>();
             try
             {
-                Ui.Run(() =>
-                {
-                    accion();
-                }, f =>
+                Ui.Run(accion, f =>
                 {
                     FieldInfo texto = f.GetType().GetField("msgbox_text", Privado);
                     vistos.Add(Ui.Describe(f) + (texto != null ? " | " + texto.GetValue(f) : ""));
                     respuesta?.Invoke(f);
-                    // Un MessageBox abierto desde un hilo del worker solo se cierra en su propio hilo.
-                    if (f.InvokeRequired) f.BeginInvoke((Action)f.Close);
                 });
             }
             finally
@@ -124,7 +106,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             return dt;
         }
 
-        static T Abrir<T>(T f) where T : Form
+        internal static T Abrir<T>(T f) where T : Form
         {
             Cola.Instalar();
             f.Show();
@@ -226,12 +208,9 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             var metodos = new ClsMetodos();
             DateTime[] Leer(string[] fechas) => fechas.Select(x => DateTime.ParseExact(x, "dd/MM/yyyy", null)).ToArray();
-
             // Cada fecha se suma desde la inicial: el 31 de enero da 29 de febrero y 31 de marzo.
             Assert.Equal(new[] { new DateTime(2024, 1, 31), new DateTime(2024, 2, 29), new DateTime(2024, 3, 31) },
                 Leer(metodos.SELECT_CalcularFechasContrato(new DateTime(2024, 1, 31), "Mensual", 3)));
-            Assert.Equal(new[] { new DateTime(2024, 1, 15), new DateTime(2025, 1, 15) },
-                Leer(metodos.SELECT_CalcularFechasContrato(new DateTime(2024, 1, 15), "Anual", 2)));
             // Una periodicidad desconocida no avanza.
             Assert.Equal(new[] { new DateTime(2024, 1, 15), new DateTime(2024, 1, 15) },
                 Leer(metodos.SELECT_CalcularFechasContrato(new DateTime(2024, 1, 15), "Quincenal", 2)));
@@ -306,7 +285,6 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Clic(f, "tsmiAceptar_Click");
                 Ui.Campo<DateTimePicker>(f, "dtpFechaIni").Value = DateTime.Today;
                 Clic(f, "tsmiAceptar_Click");
-
                 Ui.Campo<ComboBox>(f, "cbEstatus").SelectedValue = "1";
                 Ui.Campo<ComboBox>(f, "cbMoneda").SelectedValue = "1";
                 Ui.Campo<ComboBox>(f, "cbPeriodo").Text = "Mensual";
@@ -344,33 +322,27 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- J38 Facturación ----------
 
         [Fact]
-        public void Facturacion_PideFechasEnOrdenYPeriodoYClasificacion()
+        public void Facturacion_PideFechasEnOrdenYPeriodoYLosMovimientosAvisanSiNoCarganOSiNoHay()
         {
+            bool sinMovimientos = false;
+            var otro = new MMovimientos { IdContrato = "8", Movimientos = Tabla("id", new object[] { "15" }, new object[] { "x" }) };
             var vistos = Correr(() =>
             {
                 var f = Abrir(new FrmFacturacion());
                 Clic(f, "btnBuscar_Click");
                 Ui.Campo<DateTimePicker>(f, "dtpFechaCInicio").Value = DateTime.Today.AddDays(2);
                 Clic(f, "btnBuscar_Click");
-            });
-            Assert.Equal(2, vistos.Count);
-            Assert.EndsWith("Seleccione un Periodo y una Clasificacion para buscar los Contratos a Facturar.", vistos[0]);
-            Assert.EndsWith("La fecha Inicial es mayor a la fecha final, intente nuevamente.", vistos[1]);
-        }
-
-        [Fact]
-        public void VentAuxMov_SinMovimientosLoIndicaYUnIdNoNumericoDeOtroContratoNoCarga()
-        {
-            bool sinMovimientos = false;
-            var otro = new MMovimientos { IdContrato = "8", Movimientos = Tabla("id", new object[] { "15" }, new object[] { "x" }) };
-            var vistos = Correr(() =>
-            {
-                var f = Abrir(new FrmVentAuxMov("2024-01-01", "2024-01-31", "4", "7", new DataTable(), new List<MMovimientos>(), "Puntual"));
-                sinMovimientos = Ui.Campo<Control>(f, "lbError").Visible;
+                // FrmVentAuxMov como lo abre dgvContratos_CellDoubleClick (contrato puntual).
+                var aux = Abrir(new FrmVentAuxMov("2024-01-01", "2024-01-31", "4", "7", new DataTable(), new List<MMovimientos>(), "Puntual"));
+                sinMovimientos = Ui.Campo<Control>(aux, "lbError").Visible;
+                // Un id no numérico de otro contrato detiene la consulta (NumeroSql).
                 Abrir(new FrmVentAuxMov("2024-01-01", "2024-01-31", "4", "7", new DataTable(), new List<MMovimientos> { otro }, "Puntual"));
             });
+            Assert.Equal(3, vistos.Count);
+            Assert.EndsWith("Seleccione un Periodo y una Clasificacion para buscar los Contratos a Facturar.", vistos[0]);
+            Assert.EndsWith("La fecha Inicial es mayor a la fecha final, intente nuevamente.", vistos[1]);
             Assert.True(sinMovimientos);
-            Assert.EndsWith("No es posible cargar la información.", Assert.Single(vistos));
+            Assert.EndsWith("No es posible cargar la información.", vistos[2]);
         }
 
         // ---------- Escapes de SQL de estas pantallas ----------

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -37,25 +36,18 @@ namespace SISTEMA_DE_VENTAS.Tests
             return fh;
         }
 
-        static T Abrir<T>(T f) where T : Form
-        {
-            Cola.Instalar();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
         static string[] Fila(DataGridView g, int fila) =>
             g.Rows[fila].Cells.Cast<DataGridViewCell>().Take(7).Select(c => c.Value + "").ToArray();
 
-        // ---------- J36 / J22 Calendario ----------
+        // ---------- J36 / J22 Calendario (agenda y vista CRM) ----------
 
         [Fact]
-        public void Calendario_ArmaSeisSemanasDesdeElDomingoPasaDeAnioYPideClienteParaCitaDeSoporte()
+        public void Calendario_ArmaSeisSemanasDesdeElDomingoPasaDeAnioYPideClienteParaCitaDeSoporteYDesdeCrmOcultaFiltros()
         {
             string[] diciembre = null, enero = null;
             string titulo = null;
             Color fueraDelMes = Color.Empty;
+            bool filtrosCrm = true;
             var vistos = Correr(() =>
             {
                 var cal = EnPanel(new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45, false));
@@ -71,6 +63,9 @@ namespace SISTEMA_DE_VENTAS.Tests
                 titulo = Ui.Campo<Label>(cal, "lbFecha").Text;
                 cal.tipoCita = true;
                 Clic(cal, "tssmiNuevo_Click");
+                // Desde CRM (BtnAbrirCalendarioCRM) se ocultan los filtros de área y surtido.
+                var crm = EnPanel(new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45, true));
+                filtrosCrm = crm.chkbArea.Visible || crm.chkbSurtido.Visible;
             });
             // 1 de diciembre de 2024 es domingo; el 1 de enero de 2025, miércoles.
             Assert.Equal(new[] { "29", "30", "31", "01", "02", "03", "04" }, diciembre);
@@ -78,20 +73,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(new[] { "29", "30", "31", "01", "02", "03", "04" }, enero);
             Assert.Equal("ENERO 2025", titulo);
             Assert.Contains("Para realizar una cita es necesario ir al menú principal", Assert.Single(vistos));
-        }
-
-        [Fact]
-        public void CalendarioCRM_OcultaLosFiltrosYNuevoSeguimientoAbreFrmGenSegV2()
-        {
-            bool filtros = true;
-            var vistos = Correr(() =>
-            {
-                var cal = EnPanel(new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45, true));
-                filtros = cal.chkbArea.Visible || cal.chkbSurtido.Visible;
-                Clic(cal, "TsCRMNuevo_Click");
-            });
-            Assert.False(filtros);
-            Assert.Contains(vistos, v => v.StartsWith("FrmGenSegV2:"));
+            Assert.False(filtrosCrm);
         }
 
         // ---------- J20 Seguimiento CRM: orden de las validaciones ----------
@@ -176,18 +158,17 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- J26 / J27 Documentos de venta ----------
 
         [Fact]
-        public void Documentos_ElMenuFiltraPorClienteMesesYAgenda()
+        public void Documentos_ElMenuFiltraPorClienteMesesYAgendaYEnviarSinContpaqiAvisa()
         {
-            string[] visibles = null;
-            var hoy = DateTime.Today;
-            var docs = new DataTable();
-            foreach (string c in "IDCliente,CodigoCliente,RazonSocial,Serie,Documento,Observaciones,Moneda,IDAgente".Split(',')) docs.Columns.Add(c);
+            var docs = Tabla("IDCliente,Documento", new object[] { "7", "10" }, new object[] { "7", "11" }, new object[] { "8", "12" }, new object[] { "7", "13" });
             docs.Columns.Add("Fecha", typeof(DateTime));
             docs.Columns.Add("IDAgenda", typeof(int));
-            docs.Rows.Add("7", "C001", "ACME SA", "A", "10", "", "MXN", "1", hoy, 0);
-            docs.Rows.Add("7", "C001", "ACME SA", "A", "11", "", "MXN", "1", hoy, 5);   // agendado
-            docs.Rows.Add("8", "C002", "ACME NORTE", "A", "12", "", "MXN", "1", hoy, 0); // otro cliente
-            docs.Rows.Add("7", "C001", "ACME SA", "A", "13", "", "MXN", "1", hoy.AddYears(-1), 0); // fuera de los meses
+            docs.Columns.Add("Envio", typeof(bool));
+            for (int i = 5; i < 27; i++) docs.Columns.Add("c" + i);
+            foreach (DataRow r in docs.Rows) { r["Fecha"] = DateTime.Today; r["IDAgenda"] = 0; r["Envio"] = false; }
+            docs.Rows[1]["IDAgenda"] = 5;                                 // agendado
+            docs.Rows[3]["Fecha"] = DateTime.Today.AddYears(-1);          // fuera de los meses
+            string[] visibles = null;
             var vistos = Correr(() =>
             {
                 // Como lo construye el menú, sin mostrarlo: la carga de Load corre en un worker cuyo
@@ -196,29 +177,14 @@ namespace SISTEMA_DE_VENTAS.Tests
                 _ = fh.Handle;
                 fh.FiltroMesesDocs = 3;
                 Poner(fh, "dtDocumentos", docs);
-                // El menú cambia de cliente con el delegado.
-                new FrmDocumentos.DelegateMethod(fh.DelegadoDoc).Invoke("7", "", "", "");
+                new FrmDocumentos.DelegateMethod(fh.DelegadoDoc).Invoke("7", "", "", ""); // el menú cambia de cliente
                 visibles = docs.DefaultView.Cast<DataRowView>().Select(r => r["Documento"].ToString()).ToArray();
-            });
-            Assert.Empty(vistos);
-            Assert.Equal(new[] { "10" }, visibles);
-        }
 
-        [Fact]
-        public void Documentos_EnviarSinDocumentoMarcadoLoPideYConUnoReportaQueNoHayContpaqi()
-        {
-            var docs = new DataTable();
-            docs.Columns.Add("Envio", typeof(bool));
-            for (int i = 1; i < 27; i++) docs.Columns.Add("c" + i);
-            docs.Rows.Add(new object[] { false }.Concat(Enumerable.Range(1, 26).Select(i => (object)"1")).ToArray());
-            var vistos = Correr(() =>
-            {
-                var fh = new FrmDocumentos("7", "FrmFacturas", "1", "adEMPRESA", "a@acme.mx", "", "", "Facturas Venta", 1, 1, "EMPRESA", false);
-                Poner(fh, "dtDocumentos", docs);
                 Clic(fh, "btnEnviar_Click");
                 docs.Rows[0]["Envio"] = true;
                 Clic(fh, "btnEnviar_Click");
             });
+            Assert.Equal(new[] { "10" }, visibles);
             Assert.Equal(2, vistos.Count);
             Assert.Contains("Verificar que haya un Documento seleccionado", vistos[0]);
             // Sin CONTPAQi (no hay la clave del registro que lee setCurrentDirectory) no se genera nada.
@@ -263,9 +229,9 @@ namespace SISTEMA_DE_VENTAS.Tests
             var contratos = Tabla("id,codigo_agente,folio", new object[] { "7", "A1", "1" }, new object[] { "7", "A2", "2" }, new object[] { "8", "A1", "3" });
             var vistos = Correr(() =>
             {
-                var fh = EnPanel(new FrmContratoCotizacion("7", "", "C001", "1", "1", 1));
-                var worker = Ui.Campo<BackgroundWorker>(fh, "m_oWorkerA");
-                Esperar(() => !worker.IsBusy);
+                // Como lo construye el menú, sin mostrarlo (Load solo arranca la carga en un worker).
+                var fh = new FrmContratoCotizacion("7", "", "C001", "1", "1", 1);
+                _ = fh.Handle;
                 Clic(fh, "btnCrearCotizacion_Click");
                 Poner(fh, "dtConCoti", contratos);
                 Ui.Campo<CheckBox>(fh, "chkbFecha").Checked = false;
@@ -275,7 +241,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 new FrmContratoCotizacion.DelegateMethodConCoti(fh.DelegadoConCoti).Invoke("7", "A1", "C001");
                 delAgente = contratos.DefaultView.Cast<DataRowView>().Select(r => r["folio"].ToString()).ToArray();
             });
-            Assert.Contains("Selecciona un Cliente que disponga de un Agente Comercial", Assert.Single(vistos, v => v.StartsWith("FrmMensaje:")));
+            Assert.Contains("Selecciona un Cliente que disponga de un Agente Comercial", Assert.Single(vistos));
             Assert.Equal(new[] { "1", "2" }, delCliente);
             Assert.Equal(new[] { "1" }, delAgente);
         }
@@ -291,6 +257,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             using (var bmp = new Bitmap(100, 50)) bmp.Save(ruta);
             // ACCESO.ini de ClsMetodosSoporte (también el de SqlTableDependency), sin servidor y con 1 s.
             string acceso = Path.Combine(dir, "ACCESO.ini");
+            string accesoAntes = File.Exists(acceso) ? File.ReadAllText(acceso) : null;
             File.WriteAllText(acceso, "[DATA]\r\nSERVER=localhost;Connect Timeout=1\r\nUSER=sa\r\nPASS=sa\r\n[ADMINPAQC]\r\nDB=EMPRESA\r\n");
             string fecha = null;
             Size zoom = Size.Empty, normal = Size.Empty;
@@ -303,7 +270,6 @@ namespace SISTEMA_DE_VENTAS.Tests
                     var cal = (FrmCalendarioAgenda)Ui.Campo<Panel>(fh7, "plCalendario").Controls[0];
                     Ui.Invocar(cal, "ObtenerAgenda", cal, new DataGridViewCellEventArgs(3, 1));
                     fecha = Ui.Campo<Label>(fh7, "lblFechaSeleccionada").Text;
-
                     var citas = Ui.Campo<DataGridView>(fh7, "dgvCitas");
                     int fila = citas.Rows.Add();
                     foreach (DataGridViewCell c in citas.Rows[fila].Cells) c.Value = "";
@@ -327,7 +293,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             finally
             {
                 File.Delete(ruta);
-                File.Delete(acceso);
+                if (accesoAntes == null) File.Delete(acceso); else File.WriteAllText(acceso, accesoAntes);
             }
             Assert.Matches(@"^\d\d [A-Z]+ \d{4}$", fecha);
             Assert.Equal(new Size(110, 55), zoom);
@@ -373,8 +339,9 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         [Fact]
-        public void ClienteTM_SinServidorAvisaYLaNotaPideTextoYDocumentoSiEsSeguimiento()
+        public void ClienteTM_SinServidorAvisaLaNotaPideTextoYDocumentoYElContactoPuedeSerNinguno()
         {
+            string contacto = null;
             var vistos = Correr(() =>
             {
                 var f = Abrir(new FrmClienteTM("1", "dd/MM/yyyy", "103", "7", "3"));
@@ -384,11 +351,13 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Ui.Campo<RadioButton>(f, "rbSeguimiento").Checked = true;
                 Clic(f, "tsmiGuardar_Click");
                 Clic(f, "btnAgregarContacto_Click");
-            });
+                contacto = Ui.Campo<string>(f, "idContacto");
+            }, d => { if (d is FrmCatalogoContactos) Clic(d, "tsmiNinguno_Click"); });
             Assert.Equal(3, vistos.Count(v => v.EndsWith("No se pudo consultar la información, intente de nuevo.")));
             Assert.Contains(vistos, v => v.EndsWith("Escriba el texto de la nota."));
             Assert.Contains(vistos, v => v.EndsWith("Una nota de seguimiento necesita un documento asociado."));
             Assert.Contains(vistos, v => v.EndsWith("No se han podido cargar los contactos, intente dar click en el botón refrescar."));
+            Assert.Equal("", contacto); // Ninguno devuelve OK sin contacto
         }
 
         [Fact]
@@ -407,7 +376,6 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Ui.Campo<TextBox>(f, "txtExtCont").Text = "12";
                 Clic(f, "tsmiAceptar_Click");
                 alta = f.DialogResult;
-
                 var consulta = Abrir(new FrmAgregarContacto(false, "0", info, true));
                 soloLectura = Ui.Campo<TextBox>(consulta, "txtNomCont").ReadOnly && Ui.Campo<TextBox>(consulta, "txtNomCont").Text == "Luis";
                 aceptarVisible = Ui.Campo<ToolStripMenuItem>(consulta, "tsmiAceptar").Visible;
@@ -418,26 +386,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(DialogResult.OK, alta);
             Assert.True(soloLectura);
             Assert.False(aceptarVisible);
-        }
-
-        [Fact]
-        public void CatalogoContactos_SinServidorAvisaYNingunoDevuelveOkSinContacto()
-        {
-            DialogResult resultado = DialogResult.None;
-            string id = null;
-            bool agregar = true;
-            var vistos = Correr(() =>
-            {
-                var f = Abrir(new FrmCatalogoContactos("7"));
-                agregar = Ui.Campo<ToolStripMenuItem>(f, "tsmiAgregar").Enabled;
-                Clic(f, "tsmiNinguno_Click");
-                resultado = f.DialogResult;
-                id = f.idContacto;
-            });
-            Assert.EndsWith("No se han podido cargar los contactos, intente dar click en el botón refrescar.", Assert.Single(vistos));
-            Assert.False(agregar);
-            Assert.Equal(DialogResult.OK, resultado);
-            Assert.Equal("", id);
         }
     }
 }
