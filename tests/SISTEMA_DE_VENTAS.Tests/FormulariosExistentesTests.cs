@@ -254,7 +254,10 @@ namespace SISTEMA_DE_VENTAS.Tests
             string dir = Path.GetDirectoryName(Application.ExecutablePath);
             string evidencia = "prueba-" + Guid.NewGuid().ToString("N") + ".png";
             string ruta = dir + @"\evidenciasSoporte\" + evidencia; // la misma ruta que arma FrmConsultarServicio
-            using (var bmp = new Bitmap(100, 50)) bmp.Save(ruta);
+            // Con MONO_IOMAP la ruta con barras invertidas es la carpeta evidenciasSoporte; sin él, el nombre literal.
+            string carpeta = Path.Combine(dir, "evidenciasSoporte");
+            Directory.CreateDirectory(carpeta);
+            using (var bmp = new Bitmap(100, 50)) { bmp.Save(Path.Combine(carpeta, evidencia)); bmp.Save(ruta); }
             // ACCESO.ini de ClsMetodosSoporte (también el de SqlTableDependency), sin servidor y con 1 s.
             string acceso = Path.Combine(dir, "ACCESO.ini");
             string accesoAntes = File.Exists(acceso) ? File.ReadAllText(acceso) : null;
@@ -293,6 +296,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             finally
             {
                 File.Delete(ruta);
+                File.Delete(Path.Combine(carpeta, evidencia));
                 if (accesoAntes == null) File.Delete(acceso); else File.WriteAllText(acceso, accesoAntes);
             }
             Assert.Matches(@"^\d\d [A-Z]+ \d{4}$", fecha);
