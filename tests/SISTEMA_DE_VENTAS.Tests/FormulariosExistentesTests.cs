@@ -148,7 +148,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Ui.Campo<TextBox>(f, "txtCorreoCon").Text = "luis@acme.mx";
                 Cola.Instalar();
                 Clic(f, "BtnGuardarCon_Click");
-                Esperar(() => !Ui.Campo<bool>(f, "IsBackgroundRunning"));
+                Esperar(() => Ui.Vistos.Count >= 2);
             });
             Assert.Equal(2, vistos.Count);
             Assert.Contains("Ingresar todos los datos requeridos!", vistos[0]);

@@ -15,12 +15,16 @@ namespace SISTEMA_DE_VENTAS.Tests
     /// </summary>
     internal static class Ui
     {
+        /// <summary>The dialogs described so far by the Ui.Run of this thread.</summary>
+        [ThreadStatic] public static List<string> Vistos;
+
         public static List<string> Run(Action action, Action<Form> answer = null)
         {
             var shown = new List<string>();
             Exception error = null;
             var thread = new Thread(() =>
             {
+                Vistos = shown;
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
