@@ -83,8 +83,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             var vistos = Correr(() =>
             {
-                var f = Abrir(new FrmGenSegV2(1));
-                Esperar(() => false == Ui.Campo<bool>(f, "IsBackgroundRunning"));
+                // Sin mostrarse: sus cargas asíncronas del Load no corren, las validaciones no las usan.
+                var f = new FrmGenSegV2(1);
                 void Guardar() => Clic(f, "GuardarSeguimiento");
                 Guardar();
                 Poner(f, "IdCliente", 7);
