@@ -1,7 +1,7 @@
 using System;
+using SISTEMA_DE_VENTAS.Catalogos.Busqueda;
 using System.Collections.Generic;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 
 namespace SISTEMA_DE_VENTAS
@@ -62,26 +62,7 @@ namespace SISTEMA_DE_VENTAS
             DataTable dt = dgvClientes.DataSource as DataTable;
             if (dt == null)
                 return;
-            dt.DefaultView.RowFilter = Condicion("IDCuenta", txtCuenta.Text) + " AND " + Condicion("Nombre_Apellido", txtNombre.Text);
-        }
-
-        /// <summary>
-        /// Texto para un LIKE de RowFilter: la comilla se duplica y [ ] * % se encierran entre
-        /// corchetes, así "50%" busca "50[%]".
-        /// </summary>
-        private static string Condicion(string columna, string texto)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in texto.Trim())
-            {
-                if (c == '\'')
-                    sb.Append("''");
-                else if (c == '[' || c == ']' || c == '*' || c == '%')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return string.Format("convert([{0}], System.String) like '%{1}%'", columna, sb);
+            dt.DefaultView.RowFilter = FiltroBusqueda.Condicion("IDCuenta", txtCuenta.Text) + " AND " + FiltroBusqueda.Condicion("Nombre_Apellido", txtNombre.Text);
         }
 
         private void btnLimpiar_Click(object sender, EventArgs e)

@@ -58,25 +58,21 @@ namespace SISTEMA_DE_VENTAS.Utilerias
 
         /// <summary>
         /// Log rows created from desde (inclusive) to hasta (exclusive), newest first. No data
-        /// method reads the log, so the query is here, on the connection data of Conexion.ini
-        /// (the same values and the same connection string as ClsMetodos.ConexionSQL).
+        /// method reads the log, so the query is here, on the company connection of Conexion.ini
+        /// that ClsMetodos opens.
         /// </summary>
         private DataTable SELECT_Bitacora(DateTime desde, DateTime hasta)
         {
             metodos = new ClsMetodos();
-            if (metodos.SELECT_ArchivoAcceso())
+            SqlConnection con = metodos.AbrirConexion(false);
+            if (con == null)
                 throw new InvalidOperationException(metodos.mensaje);
 
-            string[] datosAA = metodos.datosAA;
-            if (datosAA[0].Trim().Length == 0 || datosAA[1].Trim().Length == 0 || datosAA[2].Trim().Length == 0 || datosAA[5].Trim().Length == 0)
-                throw new InvalidOperationException("Faltan datos de conexión en el archivo Conexion.ini.");
-
-            string conexion = "Password = " + datosAA[2] + ";Persist Security Info = True; User ID = " + datosAA[1] + ";Initial Catalog = " + datosAA[5] + ";Data Source = " + datosAA[0] + "";
             string query = "SELECT ID, created_at AS Fecha, Usuario_ID, Cliente_ID, Tabla, Tipo, Accion, Extra, Extra_ID " +
                            "FROM AYABitacora WHERE created_at >= @desde AND created_at < @hasta ORDER BY created_at DESC, ID DESC";
 
             DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(conexion))
+            using (con)
             using (SqlCommand cmd = new SqlCommand(query, con))
             {
                 cmd.Parameters.Add("@desde", SqlDbType.DateTime).Value = desde;

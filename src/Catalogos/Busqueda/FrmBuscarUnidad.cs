@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 
 namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
@@ -61,26 +60,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
             DataTable dt = dgvUnidades.DataSource as DataTable;
             if (dt == null)
                 return;
-            dt.DefaultView.RowFilter = Condicion(dt.Columns[0], txtClave.Text) + " AND " + Condicion(dt.Columns[1], txtNombre.Text);
-        }
-
-        /// <summary>
-        /// Texto para un LIKE de RowFilter: la comilla se duplica y [ ] * % se encierran entre
-        /// corchetes, así "50%" busca "50[%]".
-        /// </summary>
-        private static string Condicion(DataColumn columna, string texto)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in texto.Trim())
-            {
-                if (c == '\'')
-                    sb.Append("''");
-                else if (c == '[' || c == ']' || c == '*' || c == '%')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return string.Format("convert([{0}], System.String) like '%{1}%'", columna.ColumnName, sb);
+            dt.DefaultView.RowFilter = FiltroBusqueda.Condicion(dt.Columns[0].ColumnName, txtClave.Text) + " AND " + FiltroBusqueda.Condicion(dt.Columns[1].ColumnName, txtNombre.Text);
         }
 
         private void btnLimpiar_Click(object sender, EventArgs e)

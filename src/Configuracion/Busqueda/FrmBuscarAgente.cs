@@ -1,7 +1,7 @@
 using SISTEMA_DE_VENTAS.Clases;
 using System;
+using SISTEMA_DE_VENTAS.Catalogos.Busqueda;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 
 namespace SISTEMA_DE_VENTAS.Configuracion.Busqueda
@@ -66,26 +66,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion.Busqueda
             DataTable dt = dgvAgentes.DataSource as DataTable;
             if (dt == null)
                 return;
-            dt.DefaultView.RowFilter = Condicion(dt.Columns[1], txtCodigo.Text) + " AND " + Condicion(dt.Columns[2], txtNombre.Text);
-        }
-
-        /// <summary>
-        /// Texto para un LIKE de RowFilter: la comilla se duplica y [ ] * % se encierran entre
-        /// corchetes, así "50%" busca "50[%]".
-        /// </summary>
-        private static string Condicion(DataColumn columna, string texto)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in texto.Trim())
-            {
-                if (c == '\'')
-                    sb.Append("''");
-                else if (c == '[' || c == ']' || c == '*' || c == '%')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return string.Format("convert([{0}], System.String) like '%{1}%'", columna.ColumnName, sb);
+            dt.DefaultView.RowFilter = FiltroBusqueda.Condicion(dt.Columns[1].ColumnName, txtCodigo.Text) + " AND " + FiltroBusqueda.Condicion(dt.Columns[2].ColumnName, txtNombre.Text);
         }
 
         private void btnLimpiar_Click(object sender, EventArgs e)
