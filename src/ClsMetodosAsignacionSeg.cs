@@ -119,7 +119,6 @@ namespace SISTEMA_DE_VENTAS {
 
                     tablaSB.AppendLine("     ventaprom3.ComercialProm3.dbo.Seguimientos  ");
                     campoSB.AppendLine("      IdAgenteAsignado = " + idAgente );
-                    // The WHERE keyword is written here because this text is passed on as given.
                     whereSB.AppendLine("    WHERE  IdSeguimiento IN("+ ids + ") ");
                    
                     MetodosCRM.setUpdateQuery(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);

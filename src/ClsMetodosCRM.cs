@@ -198,7 +198,7 @@ namespace SISTEMA_DE_VENTAS
             this.error = false;
             try
             {
-                CUERPO_INTRUCCION = "UPDATE " + recibeTabla + " SET " + recibeCampos + " WHERE " + recibeWhere;
+                CUERPO_INTRUCCION = "UPDATE " + recibeTabla + " SET " + Clases.ClsMetodos.SinClave(recibeCampos, "SET") + " WHERE " + Clases.ClsMetodos.SinClave(recibeWhere, "WHERE");
                 Command = new SqlCommand(CUERPO_INTRUCCION, recibeConexion);
                 Reader = Command.ExecuteReader();
                 if (Reader != null)
@@ -224,7 +224,7 @@ namespace SISTEMA_DE_VENTAS
         }
         internal void setDeleteQuery(string recibeTabla, string recibeWhere, SqlConnection recibeConexion)
         {
-            string CUERPO_INTRUCCION = "DELETE FROM " + recibeTabla + " WHERE " + recibeWhere;
+            string CUERPO_INTRUCCION = "DELETE FROM " + recibeTabla + " WHERE " + Clases.ClsMetodos.SinClave(recibeWhere, "WHERE");
             try
             {
                 Command = new SqlCommand(CUERPO_INTRUCCION, recibeConexion);
@@ -258,7 +258,7 @@ namespace SISTEMA_DE_VENTAS
                 {
                     recibeConexion.Open();
                 }
-                string CUERPO_INTRUCCION = "SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere;
+                string CUERPO_INTRUCCION = "SELECT " + Clases.ClsMetodos.SinClave(recibeCampos, "SELECT") + " FROM " + Clases.ClsMetodos.SinClave(recibeTabla, "FROM") + Clases.ClsMetodos.CondicionWhere(recibeWhere);
                 Command = new SqlCommand(CUERPO_INTRUCCION, recibeConexion);
                 SqlDataAdapter da = new SqlDataAdapter(Command);
                 da.Fill(tabla);
@@ -327,7 +327,7 @@ namespace SISTEMA_DE_VENTAS
                 {
                     recibeConexion.Open();
                 }
-                CUERPO_INTRUCCION = "SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere;
+                CUERPO_INTRUCCION = "SELECT " + Clases.ClsMetodos.SinClave(recibeCampos, "SELECT") + " FROM " + Clases.ClsMetodos.SinClave(recibeTabla, "FROM") + Clases.ClsMetodos.CondicionWhere(recibeWhere);
                 command = new SqlCommand(CUERPO_INTRUCCION, recibeConexion);
                 reader = command.ExecuteReader();
                 if (reader.Read())
@@ -368,7 +368,7 @@ namespace SISTEMA_DE_VENTAS
                 {
                     recibeConexion.Open();
                 }
-                CUERPO_INTRUCCION = "SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere;
+                CUERPO_INTRUCCION = "SELECT " + Clases.ClsMetodos.SinClave(recibeCampos, "SELECT") + " FROM " + Clases.ClsMetodos.SinClave(recibeTabla, "FROM") + Clases.ClsMetodos.CondicionWhere(recibeWhere);
                 Command = new SqlCommand(CUERPO_INTRUCCION, recibeConexion);
                 Reader = Command.ExecuteReader();
                 if (Reader.Read())
@@ -397,7 +397,7 @@ namespace SISTEMA_DE_VENTAS
         internal int getSelectQueryInt(string recibeTabla, string recibeCampos, string recibeWhere, SqlConnection recibeConexion)
         {
             int result = 0;
-            string CUERPO_INTRUCCION = "SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere;
+            string CUERPO_INTRUCCION = "SELECT " + Clases.ClsMetodos.SinClave(recibeCampos, "SELECT") + " FROM " + Clases.ClsMetodos.SinClave(recibeTabla, "FROM") + Clases.ClsMetodos.CondicionWhere(recibeWhere);
             try
             {
                 Command = new SqlCommand(CUERPO_INTRUCCION, recibeConexion);

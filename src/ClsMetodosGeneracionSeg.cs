@@ -59,7 +59,7 @@ namespace SISTEMA_DE_VENTAS
                     con = MetodosCRM.GetConexionSQLComercial("");
                     campoSB.AppendLine("	CLI_ORI.Clasif_IdClasif	AS ID, ");
                     campoSB.AppendLine("	CLI_ORI.Clasif_Descripcion AS NOMBRE ");
-                    campoSB.AppendLine("	FROM SYSCLISYSTARIFAS AS CLI_ORI ");
+                    tablaSB.AppendLine("	FROM SYSCLISYSTARIFAS AS CLI_ORI ");
                     tablaSB.AppendLine("    WHERE CLI_ORI.Activo = 1 AND CLI_ORI.SysCli_IdClasif = 3");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
@@ -248,7 +248,7 @@ namespace SISTEMA_DE_VENTAS
                 {
                     con = new SqlConnection();
                     con = MetodosCRM.GetConexionSQLComercial("");
-                    campoSB.AppendLine("	[IdSeguimiento] FROM ");
+                    campoSB.AppendLine("	[IdSeguimiento] ");
                     tablaSB.AppendLine("	[dbo].[SEGSeguimientosAClientesProspectos] ");
                     NumSeg = MetodosCRM.getSelectQueryInt(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
 

@@ -71,7 +71,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 tabla= "PermisosUsuarios";
                 campos="Clientes_Cat="+ TextoSQL(clientes_Cat) +",Contratos_Cat="+ TextoSQL(contratos_Cat) +",Clasificacion_Cat="+ TextoSQL(clasificacion_Cat) +",ClasificacionCitas_Cat="+ TextoSQL(clasificacionCitas_Cat) +",EstatusCitas_Cat="+ TextoSQL(estatusCitas_Cat) +",Facturacion_Log="+ TextoSQL(facturacion_Log) +",Marketing_Log="+ TextoSQL(marketing_Log) +",LibCont_Util="+ TextoSQL(libCont_Util) +",Bitacora_Util="+ TextoSQL(bitacora_Util) +",Acceso_Config="+ TextoSQL(acceso_Config) +",Usuarios_Config="+ TextoSQL(usuarios_Config) +",Facturacion_Config="+ TextoSQL(facturacion_Config) +",Licencia_Config="+ TextoSQL(licencia_Config) +",OtrasConfig_Config="+ TextoSQL(otras_Config) +",Marketing="+ TextoSQL(marketing) +"";
-                where= "IDUsuario=" + TextoSQL(IDUsuario);
+                where= "WHERE IDUsuario=" + TextoSQL(IDUsuario);
                 setUpdateQuery(tabla, campos, where, con);
 
 

@@ -270,6 +270,18 @@ namespace SISTEMA_DE_VENTAS.Clases
         
         //MÉTODOS PARA INTERACTUAR CON LA BASE DE DATOS
 
+        //QUITA LA PALABRA CLAVE (SELECT, FROM, SET, WHERE) CON LA QUE EL LLAMADOR YA EMPIEZA SU TEXTO, PORQUE EL MÉTODO LA AGREGA
+        internal static string SinClave(string texto, string clave)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(texto ?? "", @"^\s*" + clave + @"\b", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Trim();
+        }
+        //AGREGA EL WHERE SOLO CUANDO HAY CONDICIÓN
+        internal static string CondicionWhere(string recibeWhere)
+        {
+            string condicion = SinClave(recibeWhere, "WHERE");
+            return condicion.Length > 0 ? " WHERE " + condicion : "";
+        }
+
         //SELECCIONAR DATOS
         //--SIRVE PARA SELECT CON UN TABLE ADAPTER(SECCION 1 ,PRODUCTOS), LLENA UN DATATABLE INFORMACIÓN
         public DataTable getSelectQueryDataTableCon(string recibeTabla, string recibeCampos, string recibeWhere, ref bool error)
@@ -279,7 +291,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             LeerArchivoAcceso();
             con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
             DataTable dt = new DataTable();
-            string query = "SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere;
+            string query = "SELECT " + recibeCampos + " FROM " + recibeTabla + CondicionWhere(recibeWhere);
             try
             {
                 Command = new SqlCommand(query, con);
@@ -322,7 +334,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             LeerArchivoAcceso();
             con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
             DataTable dt = new DataTable();
-            string query = "SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere;
+            string query = "SELECT " + recibeCampos + " FROM " + recibeTabla + CondicionWhere(recibeWhere);
             try
             {
                 Command = new SqlCommand(query, con);
@@ -445,7 +457,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             LeerArchivoAcceso();
             con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
-            string obtenerDato = getSelectQueryString(recibeTabla, recibeCampos, recibeWhere, con);
+            string obtenerDato = getSelectQueryString(recibeTabla, recibeCampos, CondicionWhere(recibeWhere), con);
 
             con.Close();
 
@@ -551,7 +563,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             LeerArchivoAcceso();
             con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
-            int obtenerDato = getSelectQueryInt(recibeTabla, recibeCampos, recibeWhere, con);
+            int obtenerDato = getSelectQueryInt(recibeTabla, recibeCampos, CondicionWhere(recibeWhere), con);
 
             con.Close();
 
@@ -617,7 +629,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             con = new SqlConnection();
             LeerArchivoAcceso();
             con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
-            formato = getSelectQueryString("SISTEMA", "FORMATO", "FORMATO = 'SISTEMA'", con);
+            formato = getSelectQueryString("SISTEMA", "FORMATO", "WHERE FORMATO = 'SISTEMA'", con);
 
             if (formato == "DD/MM/AAAA")
             {

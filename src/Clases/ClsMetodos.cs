@@ -218,7 +218,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "ContratosClientesPeriodicosTemp";
-                where = "1=1";
+                where = "WHERE 1=1";
                 setDeleteQuery(tabla, where, con);
             }
             else
@@ -259,7 +259,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla = "MovimientosContratosClientesPeriodicos";
                 campos = "Codigo,IDDocumento,Documento";
-                where = " Codigo in (SELECT Codigo FROM dbo.ContratosClientesPeriodicos WHERE [IDResultado]= '" + EscaparTexto(codigoContrato) + "') ";
+                where = "WHERE Codigo in (SELECT Codigo FROM dbo.ContratosClientesPeriodicos WHERE [IDResultado]= '" + EscaparTexto(codigoContrato) + "') ";
                 dtMovimientosTemp = getSelectQueryDataTable(tabla, campos,where,con);
             }
             else
@@ -452,7 +452,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                     }
                     if (accion.Trim().Equals("Actualizar".Trim()))
                     {
-                        where = " IDClasificacion<>'" + EscaparTexto(IDClasificacion) + "' and (Codigo='" + EscaparTexto(codigo) + "' or Nombre='" + EscaparTexto(nombre) + "')";
+                        where = "WHERE IDClasificacion<>'" + EscaparTexto(IDClasificacion) + "' and (Codigo='" + EscaparTexto(codigo) + "' or Nombre='" + EscaparTexto(nombre) + "')";
                     }
 
                     existeClasificacion = getSelectQueryBoolean(tabla, campos, where, con);
