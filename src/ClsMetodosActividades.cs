@@ -55,8 +55,8 @@ namespace SISTEMA_DE_VENTAS
                     con = new SqlConnection();
                     this.con = MetodosCRM.GetConexionSQLComercial("");
 
-                    this.campoSB.AppendLine("Actividad.IDActividad");
-                    this.campoSB.AppendLine("Actividad.DescActiv");
+                    this.campoSB.AppendLine("Actividad.IDActividad,");
+                    this.campoSB.AppendLine("Actividad.DescActiv,");
                     this.campoSB.AppendLine("Actividad.NomActiv");
 
                     this.tablaSB.AppendLine("Actividad");
@@ -95,11 +95,11 @@ namespace SISTEMA_DE_VENTAS
                     con = new SqlConnection();
                     this.con = MetodosCRM.GetConexionSQLComercial("");
                     this.tablaSB.AppendLine("Actividad");
-                    this.campoSB.AppendLine("Actividad.NomActiv");
+                    this.campoSB.AppendLine("Actividad.NomActiv,");
                     this.campoSB.AppendLine("Actividad.DescActiv");
                     // The values must follow the same order as the columns above, NomActiv first
                     // and then DescActiv.
-                    this.contenidoSB.AppendLine("'" + EscaparTexto(NomActiv) + "' ");
+                    this.contenidoSB.AppendLine("'" + EscaparTexto(NomActiv) + "', ");
                     this.contenidoSB.AppendLine("'" + EscaparTexto(DescActiv) + "' ");
                     this.MetodosCRM.setInsertQuery(this.tablaSB.ToString(), this.campoSB.ToString(), this.contenidoSB.ToString(), this.con);
                     // The flag is reset here on success so that an earlier failure does not carry

@@ -84,8 +84,8 @@ namespace SISTEMA_DE_VENTAS
                     con = MetodosCRM.GetConexionSQLComercial();
                     #region SE GUARDAN LOS CAMPOS EN EL STRINGBUILDER
                     // Each column goes on its own line because the builders use AppendLine.
-                    campoSB.AppendLine("idseguimiento");
-                    campoSB.AppendLine("nomseguimiento");
+                    campoSB.AppendLine("idseguimiento,");
+                    campoSB.AppendLine("nomseguimiento,");
                     campoSB.AppendLine("decripcion");
                     #endregion
                     #region SE GUARDA LA TABLA EN EL STRINGBUILDER
@@ -131,12 +131,12 @@ namespace SISTEMA_DE_VENTAS
                     tablaSB.AppendLine("crmseguimientos");
                     #endregion
                     #region SE GUARDAN LOS CAMPOS EN EL STRINGBUILDER
-                    campoSB.AppendLine("nomseguimiento");
+                    campoSB.AppendLine("nomseguimiento,");
                     campoSB.AppendLine("decripcion");
                     #endregion
                     #region SE GUARDA EL CONTENIDO EN EL STRINGBUILDER
                     // Values must stay in the same order as the columns listed above.
-                    contenidoSB.AppendLine("'" + EscaparTexto(NomSeguimiento) + "'");
+                    contenidoSB.AppendLine("'" + EscaparTexto(NomSeguimiento) + "',");
                     contenidoSB.AppendLine("'" + EscaparTexto(DescSeguimiento) + "'");
                     #endregion
                     //ejecutar consulta
@@ -181,7 +181,7 @@ namespace SISTEMA_DE_VENTAS
                     tablaSB.AppendLine("crmseguimientos");
                     #endregion
                     #region SE GUARDAN LOS CAMPOS EN EL STRINGBUILDER
-                    campoSB.AppendLine("nomseguimiento='" + EscaparTexto(NomSeguimiento) + "'");
+                    campoSB.AppendLine("nomseguimiento='" + EscaparTexto(NomSeguimiento) + "',");
                     campoSB.AppendLine("decripcion='" + EscaparTexto(DescSeguimiento) + "'");
                     #endregion
                     #region SE GUARDA EL WHERE EN EL STRINGBUILDER
