@@ -115,11 +115,11 @@ namespace SISTEMA_DE_VENTAS.Calendario
             campos.Add("fecha", "");
             campos.Add("horainicio", "");
             campos.Add(string.Format("(CASE WHEN (fechaInicio < '{0}' AND fechaFinal > '{0}') THEN '24:00'" +
-                " WHEN (fechaInicio < '{0}' AND fechaFinal = '{0}') THEN DATE_FORMAT(`horaFinal`,'%H:%i') " +
-                " WHEN (fechaInicio = '{0}' AND fechaFinal > '{0}') THEN DATE_FORMAT(`horaInicio`,'%H:%i') " +
+                " WHEN (fechaInicio < '{0}' AND fechaFinal = '{0}') THEN CONVERT(VARCHAR(5), horaFinal, 108) " +
+                " WHEN (fechaInicio = '{0}' AND fechaFinal > '{0}') THEN CONVERT(VARCHAR(5), horaInicio, 108) " +
                 " ELSE MOVA0.totalhoras END) AS totalhoras", minutos), "");
             sCommand.AppendLine("SELECT IDCalendario, Op, IDDocumento, IDContrato, IDOrdenServicio, cliente.Nombre, cliente.Nombre AS clienteC, usuario.Nombre AS usuario, calendario.fechaInicio, horaInicio, fechaFinal, horaFinal, calendario.Descripcion, calendario.Comentarios, calEstatusC.Nombre AS estatus, calClasificacion.Nombre AS clasificacion, areaTrabajo.Nombre AS area, contacto.Nombre AS contacto, calSistemaC.Nombre AS sistema, calTipoServicio.Nombre AS tipoDocumento, evidencia, prioridad FROM calendario");
-            sCommand.AppendLine("INNER JOIN cliente ON calendario.IDCliente = cliente.IDCliente INNER JOIN usuario ON calendario.IDUsuario = usuario.IDUsuario INNER JOIN calEstatusC ON calendario.IDStatusC = calEstatusC.IDEstatus INNER JOIN calClasificacion ON calendario.IDClasificacion = calClasificacion.IDClasificacion INNER JOIN areaTrabajo ON calendario.IDArea = areaTrabajo.IDArea INNER JOIN contacto ON calendario.IDContacto = contacto.IDContacto INNER JOIN calSistemaC ON calendario.IDSistema = calSistemaC.IDSistema INNER JOIN calTipoServicio ON calendario.IDTipoServicio = calTipoServicio.IDTipoServicio INNER JOIN (SELECT MOV.*, (CASE WHEN time_format(TIMEDIFF(MOV.horaFinal, MOV.horaInicio), '%H:%i') < '00:30' THEN '00:30' ELSE time_format(TIMEDIFF(MOV.horaFinal, MOV.horaInicio), '%H:%i') END) as totalhoras FROM calendario MOV INNER JOIN cliente UMS on UMS.IDCliente=MOV.IDCliente ) AS MOVA0 ON MOVA0.IDCalendario = calendario.IDCalendario");
+            sCommand.AppendLine("INNER JOIN cliente ON calendario.IDCliente = cliente.IDCliente INNER JOIN usuario ON calendario.IDUsuario = usuario.IDUsuario INNER JOIN calEstatusC ON calendario.IDStatusC = calEstatusC.IDEstatus INNER JOIN calClasificacion ON calendario.IDClasificacion = calClasificacion.IDClasificacion INNER JOIN areaTrabajo ON calendario.IDArea = areaTrabajo.IDArea INNER JOIN contacto ON calendario.IDContacto = contacto.IDContacto INNER JOIN calSistemaC ON calendario.IDSistema = calSistemaC.IDSistema INNER JOIN calTipoServicio ON calendario.IDTipoServicio = calTipoServicio.IDTipoServicio INNER JOIN (SELECT MOV.*, (CASE WHEN CONVERT(VARCHAR(5), DATEADD(MINUTE, DATEDIFF(MINUTE, MOV.horaInicio, MOV.horaFinal), 0), 108) < '00:30' THEN '00:30' ELSE CONVERT(VARCHAR(5), DATEADD(MINUTE, DATEDIFF(MINUTE, MOV.horaInicio, MOV.horaFinal), 0), 108) END) as totalhoras FROM calendario MOV INNER JOIN cliente UMS on UMS.IDCliente=MOV.IDCliente ) AS MOVA0 ON MOVA0.IDCalendario = calendario.IDCalendario");
             lCondicion.Add(string.Format("((YEAR(calendario.fechaInicio) = {0} AND MONTH(calendario.fechaInicio) = {1}) OR (YEAR(calendario.fechaFinal) = {0} AND MONTH(calendario.fechaFinal) = {1}))", anio, mes));
             lCondicion.Add(string.Format("((calendario.fechaInicio BETWEEN '{0}-{1}-01' AND '{0}-{1}-{2}') OR (calendario.fechaFinal BETWEEN '{0}-{1}-01' AND '{0}-{1}-{2}'))", anio, mes, diaFinal));
             lCondicion.Add("calendario.Activo = 1");
@@ -416,7 +416,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
             campos.Add("cliente", "");
             campos.Add("idusuario", "");
             campos.Add("horainicio", "");
-            campos.Add("LEAST(horafinal, '" + EscaparTexto(horaActual) + "') AS horafinal", "");
+            campos.Add("(CASE WHEN horafinal < '" + EscaparTexto(horaActual) + "' THEN horafinal ELSE '" + EscaparTexto(horaActual) + "' END) AS horafinal", "");
             sCommand.AppendLine("SELECT cliente.Nombre AS cliente, calendario.IDUsuario AS idusuario, horaInicio, horaFinal FROM calendario");
             sCommand.AppendLine("INNER JOIN cliente");
             sCommand.AppendLine("ON calendario.IDCliente = cliente.IDCliente");
@@ -531,7 +531,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                     lCondicion.Add("Folio = '" + EscaparTexto(cFolio) + "'");
                     lCondicion.Add("IDTipoDocumento = '" + EscaparTexto(tipoDocumento) + "'");
                     sCommand.AppendLine("SELECT IDDocumentoE AS Id, Nombre, Folio FROM documento");
-                    sCommand.AppendLine("WHERE(Activo = 1)");
+                    lCondicion.Add("(Activo = 1)");
                     break;
                 case 2:
                     campos.Add("Id", "");
@@ -540,13 +540,14 @@ namespace SISTEMA_DE_VENTAS.Calendario
                     campos.Add("Activo", "");
                     lCondicion.Add("Nombre LIKE '%" + EscaparTexto(cBusqueda) + "%'");
                     sCommand.AppendLine("SELECT idordenservicio AS Id, Descripcion AS nombre, folio, activo FROM ordenservicio");
-                    sCommand.AppendLine("WHERE(ordenservicio.rentabilidad = 0)");
+                    lCondicion.Add("(ordenservicio.rentabilidad = 0)");
                     break;
                 case 3:
                     campos.Add("Id", "");
                     campos.Add("Nombre", "");
                     lCondicion.Add("Nombre LIKE '%" + EscaparTexto(cBusqueda) + "%'");
-                    sCommand.AppendLine("SELECT idcontratoenca AS Id, Nombre, activo FROM contratoenca WHERE (contratoenca.Rentabilidad = 0)");
+                    lCondicion.Add("(contratoenca.Rentabilidad = 0)");
+                    sCommand.AppendLine("SELECT idcontratoenca AS Id, Nombre, activo FROM contratoenca");
                     break;
             }
             lQuery.Add(new MQuery
@@ -578,7 +579,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
             campos.Add("fecha", "");
             campos.Add("horainicio", "");
             campos.Add("descripcion", "");
-            campos.Add("comentario", "");
+            campos.Add("Comentarios AS comentario", "");
             sCommand.AppendLine("calendario");
             lCondicion.Add("IDUsuario = " + idUsuario);
             lCondicion.Add("IDCalendario = '" + EscaparTexto(cBusqueda) + "'");

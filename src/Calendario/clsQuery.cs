@@ -36,8 +36,9 @@ namespace SISTEMA_DE_VENTAS.Calendario
                             }
                         }
                     }
-                    String where = (whr.Count > 0) ? " WHERE " + String.Join("", whr) : "";
-                    query = "SELECT " + String.Join(",", cmp) + " FROM " + tbl.ToUpper() + " " + where ;
+                    String where = (whr.Count > 0) ? " WHERE " + String.Join(" AND ", whr) : "";
+                    //la tabla puede ser ya una consulta completa (SELECT ... FROM ... INNER JOIN ...): sus columnas son las que se leen
+                    query = tbl.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) ? tbl + where : "SELECT " + String.Join(",", cmp) + " FROM " + tbl.ToUpper() + " " + where ;
                     SqlCommand sqlcom = new SqlCommand(query, conn);
                     SqlDataAdapter sda = new SqlDataAdapter(sqlcom);
                     DataTable dt = new DataTable();
@@ -66,7 +67,6 @@ namespace SISTEMA_DE_VENTAS.Calendario
             whr.Clear();
             tbl = "";
             query = "";
-            List<String> value = new List<string>();
             SqlDataReader sqlread = null;
             if (transac.Count > 0)
             {
@@ -75,8 +75,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 {
                     foreach (KeyValuePair<String, String> q in element.campos)
                     {
-                       cmp.Add(q.Key + "=@p" + value.Count + " ");
-                       value.Add(q.Value);
+                       cmp.Add(q.Key + "=" + q.Value + " ");
                     }
                     tbl = element.table;
                     foreach (String wh in element.condicion)
@@ -84,16 +83,12 @@ namespace SISTEMA_DE_VENTAS.Calendario
                         whr.Add(wh);
                     }
                 }
-                String where = (whr.Count > 0) ? " WHERE " + String.Join("", whr) : "";
+                String where = (whr.Count > 0) ? " WHERE " + String.Join(" AND ", whr) : "";
                 query = "UPDATE " + tbl.ToUpper() + " SET " + String.Join(",", cmp) + " " + where;
             }
             try
             {
                 SqlCommand sqlcom = new SqlCommand(query, conn);
-                for (int i = 0; i < value.Count; i++)
-                {
-                    sqlcom.Parameters.AddWithValue("@p" + i, value[i] ?? "");
-                }
                 sqlread = sqlcom.ExecuteReader();
                 result = true;
                 sqlread.Close();
@@ -111,7 +106,6 @@ namespace SISTEMA_DE_VENTAS.Calendario
             tbl = "";
             query = "";
             List<String> key = new List<string>();
-            List<String> value = new List<string>();
             List<String> names = new List<string>();
             SqlDataReader sqlread = null;
 
@@ -124,8 +118,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                     foreach (KeyValuePair<String, String> q in element.campos)
                     {
                         key.Add(q.Key);
-                        names.Add("@p" + value.Count);
-                        value.Add(q.Value);
+                        names.Add(q.Value);
                     }
                     tbl = element.table;
                 }
@@ -134,10 +127,6 @@ namespace SISTEMA_DE_VENTAS.Calendario
             try
             {
                 SqlCommand sqlcom = new SqlCommand(query, conn);
-                for (int i = 0; i < value.Count; i++)
-                {
-                    sqlcom.Parameters.AddWithValue(names[i], value[i] ?? "");
-                }
                 sqlread = sqlcom.ExecuteReader();
                 result = true;
                 sqlread.Close();
@@ -173,7 +162,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                     }
                 }
 
-                String where = (whr.Count > 0) ? " WHERE " + String.Join("", whr) : "";
+                String where = (whr.Count > 0) ? " WHERE " + String.Join(" AND ", whr) : "";
                 query = "DELETE FROM " + tbl + " " + where;
             }
             try
