@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using SISTEMA_DE_VENTAS.Calendario;
+using SISTEMA_DE_VENTAS.Catalogos;
+using SISTEMA_DE_VENTAS.Clases;
+using SISTEMA_DE_VENTAS.Modelos;
+using Xunit;
+
+namespace SISTEMA_DE_VENTAS.Tests
+{
+    /// <summary>
+    /// Las sentencias que arman los métodos de datos compartidos antes de enviarlas. Sin SQL Server
+    /// cada llamada termina en el error de conexión; el texto se lee del método que lo armó.
+    /// </summary>
+    public class DatosTests
+    {
+        /// <summary>El texto en una línea, con un espacio entre palabras.</summary>
+        static string Una(string sql) => Regex.Replace(sql, @"\s+", " ").Trim();
+
+        /// <summary>Sin cadena de conexión: clsQuery arma la sentencia y falla al enviarla.</summary>
+        static SqlConnection SinServidor => new SqlConnection();
+
+        // ---------- Calendario (clsQuery, como lo llama clsFuncionesCalendario) ----------
+
+        [Fact]
+        public void Calendario_ConsultaDelDiaEsLaSentenciaConSusCondicionesUnidasConAnd()
+        {
+            // Como AgendaDiaB: la tabla es ya una consulta completa.
+            var query = new clsQuery();
+            var resultado = new List<MMovimientos>();
+            bool exito = true;
+            query.select(new List<MQuery> { new MQuery
+            {
+                table = "SELECT cliente.Nombre AS Cliente, horaInicio FROM calendario INNER JOIN cliente ON calendario.IDCliente = cliente.IDCliente\r\n",
+                campos = new Dictionary<string, string> { { "Cliente", "" }, { "horainicio", "" } },
+                condicion = new List<string> { "(Fecha = '2024-01-15 00:00:00')", "calendario.Activo = 1" }
+            } }, ref resultado, ref exito, SinServidor);
+
+            Assert.False(exito);
+            Assert.Equal("SELECT cliente.Nombre AS Cliente, horaInicio FROM calendario INNER JOIN cliente ON calendario.IDCliente = cliente.IDCliente" +
+                " WHERE (Fecha = '2024-01-15 00:00:00') AND calendario.Activo = 1", Una(Ui.Campo<string>(query, "query")));
+        }
+
+        [Fact]
+        public void Calendario_BajaDeCitaActualizaConSusValoresYCondicionesUnidasConAnd()
+        {
+            // Como EliminarCita.
+            var query = new clsQuery();
+            bool exito = true;
+            query.update(new List<MQuery> { new MQuery
+            {
+                table = "calendario",
+                campos = new Dictionary<string, string> { { "Activo", "0" } },
+                condicion = new List<string> { "IDCalendario = '5'", "Evidencia = ''" }
+            } }, ref exito, SinServidor);
+
+            Assert.False(exito);
+            Assert.Equal("UPDATE CALENDARIO SET Activo=0 WHERE IDCalendario = '5' AND Evidencia = ''", Una(Ui.Campo<string>(query, "query")));
+        }
+
+        [Fact]
+        public void Calendario_AgendarInsertaLosValoresComoLosEscribeElCalendario()
+        {
+            // Como Agendar: textos entre comillas, números y GETDATE().
+            var query = new clsQuery();
+            bool exito = true;
+            query.insert(new List<MQuery> { new MQuery
+            {
+                table = "calendario\r\n",
+                campos = new Dictionary<string, string> { { "Fecha", "'2024-01-15'" }, { "HoraInicio", "'09:00'" }, { "FechaSync", "GETDATE()" }, { "IDArea", "3" } }
+            } }, ref exito, SinServidor);
+
+            Assert.False(exito);
+            Assert.Equal("INSERT INTO calendario (Fecha,HoraInicio,FechaSync,IDArea) VALUES ('2024-01-15','09:00',GETDATE(),3)", Una(Ui.Campo<string>(query, "query")));
+        }
+
+        // ---------- ClsMetodosCRM (la sentencia queda en su Command antes de enviarse) ----------
+
+        static string UltimaSentencia(ClsMetodosCRM crm) => Una(Ui.Campo<SqlCommand>(crm, "Command").CommandText);
+
+        [Fact]
+        public async Task Campania_EliminarLlevaUnSoloWhere()
+        {
+            var campanias = new ClsMetodosCampania();
+            await campanias.DELETE_Camp("5");
+            Assert.Equal("DELETE FROM TBCAMPANIACRM WHERE IDCAMP='5'", UltimaSentencia(Ui.Campo<ClsMetodosCRM>(campanias, "MetodosCRM")));
+        }
+
+        [Fact]
+        public async Task AsignacionSeg_ReasignarLlevaUnSoloWhere()
+        {
+            var asignacion = new ClsMetodosAsignacionSeg();
+            await asignacion.UPDATE_Agente("3", "1, 2");
+            Assert.Equal("UPDATE ventaprom3.ComercialProm3.dbo.Seguimientos SET IdAgenteAsignado = 3 WHERE IdSeguimiento IN(1,2)",
+                UltimaSentencia(Ui.Campo<ClsMetodosCRM>(asignacion, "MetodosCRM")));
+        }
+
+        // ---------- ClsMetodos ----------
+
+        [Fact]
+        public void VentAuxMov_MovimientosDelContratoLlevanUnSoloWhere()
+        {
+            // getSelectQueryDataTableCon pone el WHERE; FrmVentAuxMov lo escribe también.
+            Ui.ConexionSinServidor();
+            string sentencia = null;
+            Ui.Run(() =>
+            {
+                var f = new FrmVentAuxMov("2024-01-01", "2024-01-31", "4", "7", new DataTable(), new List<MMovimientos>(), "Puntual");
+                f.Show();
+                Application.DoEvents();
+                sentencia = Una(Ui.Campo<SqlCommand>(Ui.Campo<ClsMetodos>(f, "metodos"), "Command").CommandText);
+            });
+            Assert.Contains("ON Par_Cod_UniMed = id_unidad WHERE CVE_CONCEPTO_CPTO = 4 AND", sentencia);
+        }
+
+        [Fact]
+        public void PermisosUsuarios_ActualizarLlevaWhere()
+        {
+            Ui.ConexionSinServidor();
+            var metodos = new ClsMetodos();
+            metodos.UPDATE_PermisosUsuarios("7", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1");
+            Assert.EndsWith(",Marketing='1' WHERE IDUsuario='7'", Una(Ui.Campo<SqlCommand>(metodos, "Command").CommandText));
+        }
+    }
+}
