@@ -67,6 +67,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
             whr.Clear();
             tbl = "";
             query = "";
+            List<String> value = new List<string>();
             SqlDataReader sqlread = null;
             if (transac.Count > 0)
             {
@@ -75,7 +76,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 {
                     foreach (KeyValuePair<String, String> q in element.campos)
                     {
-                       cmp.Add(q.Key + "=" + q.Value + " ");
+                       cmp.Add(q.Key + "=" + Parametro(q.Value, value) + " ");
                     }
                     tbl = element.table;
                     foreach (String wh in element.condicion)
@@ -89,6 +90,10 @@ namespace SISTEMA_DE_VENTAS.Calendario
             try
             {
                 SqlCommand sqlcom = new SqlCommand(query, conn);
+                for (int i = 0; i < value.Count; i++)
+                {
+                    sqlcom.Parameters.AddWithValue("@p" + i, value[i] ?? "");
+                }
                 sqlread = sqlcom.ExecuteReader();
                 result = true;
                 sqlread.Close();
@@ -106,6 +111,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
             tbl = "";
             query = "";
             List<String> key = new List<string>();
+            List<String> value = new List<string>();
             List<String> names = new List<string>();
             SqlDataReader sqlread = null;
 
@@ -118,7 +124,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                     foreach (KeyValuePair<String, String> q in element.campos)
                     {
                         key.Add(q.Key);
-                        names.Add(q.Value);
+                        names.Add(Parametro(q.Value, value));
                     }
                     tbl = element.table;
                 }
@@ -127,6 +133,10 @@ namespace SISTEMA_DE_VENTAS.Calendario
             try
             {
                 SqlCommand sqlcom = new SqlCommand(query, conn);
+                for (int i = 0; i < value.Count; i++)
+                {
+                    sqlcom.Parameters.AddWithValue("@p" + i, value[i] ?? "");
+                }
                 sqlread = sqlcom.ExecuteReader();
                 result = true;
                 sqlread.Close();
@@ -136,6 +146,14 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 Console.WriteLine(e.Message);
                 result = false;
             }
+        }
+        //el calendario escribe cada valor como literal de SQL ('texto', número o GETDATE()): GETDATE() va en la sentencia, el resto como parámetro, sin sus comillas
+        private static String Parametro(String literal, List<String> value)
+        {
+            if (literal == "GETDATE()") return literal;
+            literal = literal ?? "";
+            value.Add(literal.Length > 1 && literal.StartsWith("'") && literal.EndsWith("'") ? literal.Substring(1, literal.Length - 2).Replace("''", "'") : literal);
+            return "@p" + (value.Count - 1);
         }
         public void delete(List<MQuery> transac, ref Boolean result, SqlConnection conn)
         {

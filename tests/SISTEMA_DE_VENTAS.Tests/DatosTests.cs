@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
@@ -8,6 +9,7 @@ using SISTEMA_DE_VENTAS.Calendario;
 using SISTEMA_DE_VENTAS.Catalogos;
 using SISTEMA_DE_VENTAS.Clases;
 using SISTEMA_DE_VENTAS.Modelos;
+using HarmonyLib;
 using Xunit;
 
 namespace SISTEMA_DE_VENTAS.Tests
@@ -23,6 +25,14 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         /// <summary>Sin cadena de conexión: clsQuery arma la sentencia y falla al enviarla.</summary>
         static SqlConnection SinServidor => new SqlConnection();
+
+        static string[] parametros;
+        /// <summary>Lee los parámetros de la sentencia y no la envía.</summary>
+        static bool Enviada(SqlCommand __instance)
+        {
+            parametros = __instance.Parameters.Cast<SqlParameter>().Select(p => p.ParameterName + "=" + p.Value).ToArray();
+            throw new System.InvalidOperationException("sin servidor");
+        }
 
         // ---------- Calendario (clsQuery, como lo llama clsFuncionesCalendario) ----------
 
@@ -59,23 +69,30 @@ namespace SISTEMA_DE_VENTAS.Tests
             } }, ref exito, SinServidor);
 
             Assert.False(exito);
-            Assert.Equal("UPDATE CALENDARIO SET Activo=0 WHERE IDCalendario = '5' AND Evidencia = ''", Una(Ui.Campo<string>(query, "query")));
+            Assert.Equal("UPDATE CALENDARIO SET Activo=@p0 WHERE IDCalendario = '5' AND Evidencia = ''", Una(Ui.Campo<string>(query, "query")));
         }
 
         [Fact]
         public void Calendario_AgendarInsertaLosValoresComoLosEscribeElCalendario()
         {
-            // Como Agendar: textos entre comillas, números y GETDATE().
+            // Como Agendar: textos entre comillas, números y GETDATE(); los valores van como parámetros.
             var query = new clsQuery();
             bool exito = true;
-            query.insert(new List<MQuery> { new MQuery
+            var h = new Harmony("tests.datos");
+            h.Patch(AccessTools.Method(typeof(SqlCommand), "ExecuteReader", new System.Type[0]), new HarmonyMethod(typeof(DatosTests), nameof(Enviada)));
+            try
             {
-                table = "calendario\r\n",
-                campos = new Dictionary<string, string> { { "Fecha", "'2024-01-15'" }, { "HoraInicio", "'09:00'" }, { "FechaSync", "GETDATE()" }, { "IDArea", "3" } }
-            } }, ref exito, SinServidor);
+                query.insert(new List<MQuery> { new MQuery
+                {
+                    table = "calendario\r\n",
+                    campos = new Dictionary<string, string> { { "Fecha", "'2024-01-15'" }, { "Comentarios", "'O''Brien'" }, { "FechaSync", "GETDATE()" }, { "IDArea", "3" } }
+                } }, ref exito, SinServidor);
+            }
+            finally { h.UnpatchAll(h.Id); }
 
             Assert.False(exito);
-            Assert.Equal("INSERT INTO calendario (Fecha,HoraInicio,FechaSync,IDArea) VALUES ('2024-01-15','09:00',GETDATE(),3)", Una(Ui.Campo<string>(query, "query")));
+            Assert.Equal("INSERT INTO calendario (Fecha,Comentarios,FechaSync,IDArea) VALUES (@p0,@p1,GETDATE(),@p2)", Una(Ui.Campo<string>(query, "query")));
+            Assert.Equal(new[] { "@p0=2024-01-15", "@p1=O'Brien", "@p2=3" }, parametros);
         }
 
         // ---------- ClsMetodosCRM (la sentencia queda en su Command antes de enviarse) ----------
