@@ -369,7 +369,10 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 			// metodos must already be assigned when this runs. CargarClasificaciones, which
 			// creates an instance, is only called after this line, so moving this line earlier or
 			// dropping the call before it leaves metodos null.
-			formatoFecha = metodos.getFormatoFechaSql();
+			// getFormatoFechaSql gives the SQL Server style (103, 110 or 111); the dates are written
+			// in the .NET format of that style.
+			string estiloFecha = metodos.getFormatoFechaSql();
+			formatoFecha = estiloFecha == "103" ? "dd/MM/yyyy" : estiloFecha == "110" ? "MM-dd-yyyy" : estiloFecha == "111" ? "yyyy/MM/dd" : estiloFecha;
 			CargarClasificaciones();
 			configDGVMovimientos();
 		}
@@ -417,9 +420,9 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 							// Only the first row of the result is used.
 							IDCliente = metodos.dtTablaP.Rows[0][0].ToString();
 							txtRazonSocial.Text = metodos.dtTablaP.Rows[0][2].ToString();
-							// The payment method comes from the contratos table filtered by this
+							// The payment method comes from this client's contracts, filtered by the
 							// client's ID. It needs IDCliente set first.
-							metodoPag = metodos.getStringCon("METODODEPAGO", "contratos", "IDCliente = " + IDCliente);
+							metodoPag = metodos.getStringCon("Ventas_Vendedores_Contratos", "VVCFMETODOPAGO", "WHERE VVCFIDCLIENTEPROVEEDOR = " + IDCliente);
 							BuscarContratosCliente();
 						}
 						else
@@ -465,7 +468,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 				txtRazonSocial.Text = ventanaBC.dgvClientes.Rows[ventanaBC.dgvClientes.SelectedCells[0].RowIndex].Cells[2].Value.ToString();
 				// This reuses the existing metodos instance rather than creating one, so it
 				// depends on an earlier load or lookup having set it.
-				metodoPag = metodos.getStringCon("METODODEPAGO", "contratos", "IDCliente = " + IDCliente);
+				metodoPag = metodos.getStringCon("Ventas_Vendedores_Contratos", "VVCFMETODOPAGO", "WHERE VVCFIDCLIENTEPROVEEDOR = " + IDCliente);
 				BuscarContratosCliente();
 			}
 		}

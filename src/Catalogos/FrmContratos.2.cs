@@ -168,7 +168,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                 if (!error)
                                 {
                                     //Consulta el codigo de contrato para utilizarlo en el alta de los movimientos
-                                    IDCintratoTemp = metodos.getStringCon("idContrato", "contratosClientes", "numeroContrato='" + (txtCodigoCliente.Text + "-" + txtCodigoContrato.Text.Trim() + "-" + ContratoTemp).Replace("'", "''") + "'");
+                                    IDCintratoTemp = metodos.getStringCon("Ventas_Vendedores_Contratos", "VVCFID", "WHERE VVCFCODIGOCONTRATO='" + (txtCodigoCliente.Text + "-" + txtCodigoContrato.Text.Trim() + "-" + ContratoTemp).Replace("'", "''") + "'");
 
                                     if (!IDCintratoTemp.Equals(""))
                                     {
@@ -349,7 +349,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
         private void tsmiEliminar_Click(object sender, EventArgs e)
         {
 
-            int CantidadRegistros = metodos.getIntCon("COUNT(*)", "pagosrealizados", "contratoFK=" + IDContrato);
+            int CantidadRegistros = metodos.getIntCon("pagosrealizados", "COUNT(*)", "WHERE contratoFK=" + IDContrato);
 
             if (CantidadRegistros > 0)
             {
@@ -436,7 +436,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     rtbObservacionesContrato.Text = dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[11].Value.ToString();
                     txtTotalContrato.Text = string.Format(@"{0}", (object)dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[12].Value.ToString());
                     cbClasificacion.Text = dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[14].Value.ToString();
-                    if (dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[13].Value.ToString().Equals("$"))
+                    if (dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[13].Value.ToString().Equals("1"))
                     {
                         rbPesos.Checked = true;
                     }

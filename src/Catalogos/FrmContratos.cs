@@ -331,8 +331,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (metodos.dtTablaP.Rows.Count > 0)
                     {
                         cbMetodoPago.DataSource = metodos.dtTablaP;
-                        cbMetodoPago.DisplayMember = "Name";
-                        cbMetodoPago.ValueMember = "PaymentMethodID";
+                        cbMetodoPago.DisplayMember = "CDESCRIPCION";
+                        cbMetodoPago.ValueMember = "CCODIGO";
                         // Binds the list without preselecting any method.
                         cbMetodoPago.SelectedIndex = -1;
                     }

@@ -80,12 +80,12 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
                 //Datos necesarios para la ejecución
-                tabla = "Ventas_Vendedores_Contratos_Movimientos";
+                tabla = "MovimientosContratosClientes";
 
                 //Insertar la clave y los valores en un diccionario para despues separarlos en diferentes variables
                 foreach (KeyValuePair<string, Object> item in data)
                 {
-                    keys.Add(item.Key);
+                    keys.Add(Columna(item.Key));
 
                     values.Add(item.Value.ToString());
                 }

@@ -45,7 +45,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 if (codigoCliente.Trim().Length > 0 && razonSocial.Trim().Length == 0)
                 {
                     tabla = "admClientes";
-                    campos = "CCODIGOCLIENTE, CRAZONSOCIAL";
+                    campos = "CIDCLIENTEPROVEEDOR, CCODIGOCLIENTE, CRAZONSOCIAL";
                     where = "WHERE CCODIGOCLIENTE = @codigoCliente AND CTIPOCLIENTE = 3";
                 }
 
