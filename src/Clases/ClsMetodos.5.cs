@@ -218,8 +218,8 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 // Three modes, chosen by codigoITabla and select. An empty code lists the whole
                 // table, select "ID" matches code plus ID, and select "" matches the code alone
-                // with the six data columns. select is only read when the code is filled, and then
-                // it must be non-null.
+                // with the ID and the six data columns. select is only read when the code is
+                // filled, and then it must be non-null.
                 if (codigoITabla.Trim().Length == 0)
                 {
                     con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
@@ -243,7 +243,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                     con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
                     tabla = "periodicidad_iva";
-                    campos = "[codigoI_tabla], [clave_ISOP5025], [Anual],[Semestral],[Cuatrimestral],[Mensual]";
+                    campos = "[ID], [codigoI_tabla], [clave_ISOP5025], [Anual],[Semestral],[Cuatrimestral],[Mensual]";
                     where = "WHERE [codigoI_tabla] = @codigoITabla";
                 }
 

@@ -50,7 +50,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
             // Runs on every keystroke, so each change of the text is a new database query.
             metodos = new ClsMetodos();
             //Busca algún registro de la tabla de periodicidad por código identificador que se encuentran en la base de datos
-            error = metodos.SELECT_TablasPeriodicidad(txtCodigoIdentif.Text, "codigo_identif");
+            error = metodos.SELECT_TablasPeriodicidad(txtCodigoIdentif.Text, "");
             if (error == false)
             {
                 if (metodos.dtTablaP != null)
@@ -77,8 +77,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
                 // The caller reads validar together with codigoIBuscar after the form closes.
                 validar = true;
                 // With FullRowSelect any selected cell points to the whole row; the code is taken
-                // from its first column.
-                codigoIBuscar = dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells[0].Value.ToString();
+                // from its codigoI_tabla column.
+                codigoIBuscar = dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells["codigoI_tabla"].Value.ToString();
                 Close();
             }
         }
@@ -98,7 +98,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
             if (dgvTablaPeriodicidad.Rows.Count > 0)
             {
                 validar = true;
-                codigoIBuscar = dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells[0].Value.ToString();
+                codigoIBuscar = dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells["codigoI_tabla"].Value.ToString();
                 Close();
             }
         }
@@ -109,7 +109,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
             if (dgvTablaPeriodicidad.Rows.Count > 0)
             {
                 validar = true;
-                codigoIBuscar = dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells[0].Value.ToString();
+                codigoIBuscar = dgvTablaPeriodicidad.Rows[dgvTablaPeriodicidad.SelectedCells[0].RowIndex].Cells["codigoI_tabla"].Value.ToString();
                 Close();
             }
         }
