@@ -76,8 +76,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if(metodos.dtTablaP.Rows.Count > 0)
                     {
                         cbMetodoPago.DataSource = metodos.dtTablaP;
-                        cbMetodoPago.DisplayMember = "metodo";
-                        cbMetodoPago.ValueMember = "idMetodoPago";
+                        cbMetodoPago.DisplayMember = "CDESCRIPCION";
+                        cbMetodoPago.ValueMember = "CCODIGO";
                         cbMetodoPago.SelectedIndex = -1;
                     }
                 }
@@ -99,8 +99,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (metodos.dtClasificacion != null && metodos.dtClasificacion.Rows.Count > 0)
                     {
                         cbClasificacion.DataSource = metodos.dtClasificacion;
-                        cbClasificacion.ValueMember = "NOMBREUEN";
-                        cbClasificacion.DisplayMember = "NOMBREUEN";
+                        cbClasificacion.ValueMember = "Nombre";
+                        cbClasificacion.DisplayMember = "Nombre";
 
                     }
                 }
@@ -238,19 +238,19 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 
                     if (MONEDACONTRATO.Trim().Equals("USD"))
                     {
-                        MONEDACONTRATO = "1";
+                        MONEDACONTRATO = "0";
                     }
                     if (MONEDACONTRATO.Trim().Equals("MXN"))
                     {
-                        MONEDACONTRATO = "2";
+                        MONEDACONTRATO = "1";
                     }
                     if (MONEDAPRODUCTO.Trim().Equals("USD"))
                     {
-                        MONEDAPRODUCTO = "1";
+                        MONEDAPRODUCTO = "0";
                     }
                     if (MONEDAPRODUCTO.Trim().Equals("MXN"))
                     {
-                        MONEDAPRODUCTO = "2";
+                        MONEDAPRODUCTO = "1";
                     }
                    
                     if(noContrato <= 900)

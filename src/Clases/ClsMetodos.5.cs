@@ -633,9 +633,8 @@ namespace SISTEMA_DE_VENTAS.Clases
 
         private void setInsertQueryMultiple(string recibeTabla, string recibeCampos, string recibeContenido, SqlConnection recibeConexion)
         {
-            // recibeContenido follows the column list directly, so it must hold its own VALUES
-            // rows or a SELECT, for example "VALUES (1,'a'),(2,'b')".
-            string query = "INSERT INTO " + recibeTabla + "(" + recibeCampos + ") " + recibeContenido;
+            // recibeContenido holds the rows that follow VALUES, for example "(1,'a'),(2,'b')".
+            string query = "INSERT INTO " + recibeTabla + "(" + recibeCampos + ") VALUES " + recibeContenido;
 
             try
             {
