@@ -70,8 +70,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Extra
             txtCodigoCliIni.ReadOnly = true;
             txtCodigoCliFin.ReadOnly = true;
 
-            DataTable datos = metodos.getSelectQueryDataTableCon("clientes,empresa","SELECT clientes.idCliente,codigo_cliente, "
-                + "date_format(inicio_operaciones,'" + sysFormat + "') AS 'fecha_ini',empresa.nombre,empresa.RFC ",
+            DataTable datos = metodos.getSelectQueryDataTableCon("clientes,empresa","clientes.idCliente,codigo_cliente, "
+                + "FORMAT(inicio_operaciones,'" + sysFormat + "') AS 'fecha_ini',empresa.nombre,empresa.RFC ",
                 " idEmpresa=1 AND inicio_operaciones IS NOT NULL ORDER BY fecha_ini DESC ", ref error);
 
             if (!error)
@@ -90,8 +90,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Extra
                         txtCodigoCliFin.Text = datos.Rows[filaFin][1].ToString();
                     }
 
-                    // ParseExact expects the text produced by date_format to match sysFormat
-                    // exactly.
+                    // ParseExact expects the text produced by FORMAT to match sysFormat exactly.
                     if (!datos.Rows[0][2].ToString().Equals(""))
                     {
                         dtpFechaIni.Value = DateTime.ParseExact(datos.Rows[0][2].ToString(), sysFormat, null);
@@ -146,7 +145,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Extra
 
             // Only names are loaded, not ids, because the filter matches on the name.
             cbClasificacion.Items.Add("(Selecciona)");
-            DataTable clasificaciones = metodos.getSelectQueryDataTableCon("catalogo_clasificacion", "SELECT idClasificacion,nombre ", "", ref error);
+            DataTable clasificaciones = metodos.getSelectQueryDataTableCon("catalogo_clasificacion", "idClasificacion,nombre ", "", ref error);
             if (!error)
             {
                 if (clasificaciones != null && clasificaciones.Rows.Count > 0)
@@ -178,7 +177,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Extra
                 // Both BETWEEN bounds are inclusive. Every id between the two clients is included,
                 // not just the two ends. If the start id is greater than the end id, no rows come
                 // back.
-                DataTable datos = metodos.getSelectQueryDataTableCon("CONTRATOS_CLIENTE", "SELECT CONTRATOS_CLIENTE.*,date_format(fecha,'" + sysFormat + "') AS 'fecha_cont' ",
+                DataTable datos = metodos.getSelectQueryDataTableCon("CONTRATOS_CLIENTE", "CONTRATOS_CLIENTE.*,FORMAT(fecha,'" + sysFormat + "') AS 'fecha_cont' ",
                     "idCliente BETWEEN " + idClienteIni.ToString() + " AND " + idClienteFin.ToString() +
                     " AND fecha BETWEEN '" + dtpFechaIni.Value.ToString(sqlFormat) + "' AND '" + dtpFechaFin.Value.ToString(sqlFormat) + "' " + filtro +
                     " ORDER BY fecha DESC", ref error);
@@ -199,7 +198,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Extra
                                 clga_movs += row[12].ToString();
                             }
 
-                            clga = metodos.getSelectQueryDataTableCon("CLGA_MOVIMIENTOS, empresa", "SELECT CLGA_MOVIMIENTOS.*, monto*tipo_cambio AS 'monto_moneda' ", " idContrato IN (" + clga_movs + ") ", ref error);
+                            clga = metodos.getSelectQueryDataTableCon("CLGA_MOVIMIENTOS, empresa", "CLGA_MOVIMIENTOS.*, monto*tipo_cambio AS 'monto_moneda' ", " idContrato IN (" + clga_movs + ") ", ref error);
                         }
                     }
 
