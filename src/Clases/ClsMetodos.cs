@@ -364,9 +364,9 @@ namespace SISTEMA_DE_VENTAS.Clases
             if (servidor.Trim().Length > 0 && usuario.Trim().Length > 0 && pass.Trim().Length > 0 && BDEmpresa.Trim().Length > 0)
             {
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
-                tabla = "ContratosClientesPeriodicos";
-                campos = "Clasificacion";
-                where = "WHERE Clasificacion='" + EscaparTexto(clasificacion) + "'";
+                tabla = "Ventas_Vendedores_Contratos";
+                campos = "VVCFCLASIFICACION";
+                where = "WHERE VVCFCLASIFICACION='" + EscaparTexto(clasificacion) + "'";
                 existeClasificacion = getSelectQueryBoolean(tabla, campos, where, con);
             }
             else
