@@ -117,7 +117,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                 MessageBox.Show("No se ha capturado el tipo de cambio del dia.", "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
-            concepPred = cambio = metodos.getStringCon("ConfigFacturacion", "ConceptoCliente", "");
+            concepPred = cambio = metodos.getStringCon("ConfigFacturacion", "codigoConcepto", "");
             cbConcepFact.SelectedValue = concepPred;
         }
         private void CargarConcepto()
@@ -268,7 +268,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 
                 dt = metodos.getSelectQueryDataTableCon(tablaSB.ToString(), camposSB.ToString(), whereSB.ToString(), ref error);
 
-                if (comprobarSeleccion(dgvContratos, 1))
+                if (comprobarSeleccion(dgvContratos, 0))
                 {
                     error = metodos.SELECT_ConfigFacturacion();
                     if (!error)
@@ -281,10 +281,10 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 
                             fecha = DateTime.Today;
                             concepto = this.cbConcepFact.SelectedValue.ToString().Trim();
-                            codigoAlmacen = metodos.dtTablaConfigFacturacion.Rows[0][8].ToString();
-                            observacion = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0][9].ToString());
-                            pasSellos = metodos.dtTablaConfigFacturacion.Rows[0][10].ToString();
-                            facturar = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0][11].ToString());
+                            codigoAlmacen = metodos.dtTablaConfigFacturacion.Rows[0][7].ToString();
+                            observacion = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0][10].ToString());
+                            pasSellos = metodos.dtTablaConfigFacturacion.Rows[0][9].ToString();
+                            facturar = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0][8].ToString());
 
                             if (dt != null && !error)
                             {
@@ -316,15 +316,15 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                         {
                                             List<string> idUsado = new List<string>();
                                             pgbProgreso.Value += increm;
-                                            if (gridRow.Cells[1].Value.ToString().Equals("1"))
+                                            if (gridRow.Cells[0].Value.ToString().Equals("1"))
                                             {
-                                                string idContrato = gridRow.Cells[2].Value.ToString();
-                                                codigoCliente = gridRow.Cells[5].Value.ToString();
-                                                moneda = gridRow.Cells[17].Value.ToString();
-                                                formaPago = gridRow.Cells[10].Value.ToString();
+                                                string idContrato = gridRow.Cells[1].Value.ToString();
+                                                codigoCliente = gridRow.Cells[4].Value.ToString();
+                                                moneda = gridRow.Cells[16].Value.ToString();
+                                                formaPago = gridRow.Cells[9].Value.ToString();
                                                 if (facturar == 0 || !this.cbPeriodoContrato.Text.Trim().Equals("Puntual"))
                                                 {
-                                                    observacionStr = gridRow.Cells[15].Value.ToString();
+                                                    observacionStr = gridRow.Cells[14].Value.ToString();
                                                 }
 
                                                 DataTable Relaciones = new DataTable();
@@ -334,13 +334,13 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                 Relaciones.Columns.Add();
                                                 Relaciones.Columns.Add();
 
-                                                if (gridRow.Cells[9].Value.ToString().Equals("Efectivo"))
+                                                if (gridRow.Cells[8].Value.ToString().Equals("Efectivo"))
                                                 {
                                                     error = funcionesSDK.AltaDocumento(serie, folio, moneda, codigoCliente, concepto, fecha, agente, tipoCambio, 0, totalContrato, ref sFolio, observacionStr, formaPago);
 
                                                     if (!error)
                                                     {
-                                                        error = metodos.SELECT_MovimientosContratosClientes(gridRow.Cells[2].Value.ToString());
+                                                        error = metodos.SELECT_MovimientosContratosClientes(gridRow.Cells[1].Value.ToString());
                                                         double precio = 0;
                                                         string PrecioDolar = "";
                                                         if (metodos.dtTablaCon != null)
@@ -371,7 +371,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                             codigosprod = string.Join(",", idUsado);
                                                         }
 
-                                                        string codigoProducto = gridRow.Cells[4].Value.ToString();
+                                                        string codigoProducto = gridRow.Cells[3].Value.ToString();
                                                         error = metodos.SELECT_TotalUnidadesProductoCONTPAQiComercial(cbConcepto.SelectedValue.ToString(), codigoProducto, PrecioDolar, dtpFechaCInicio.Value.ToString(fFecha), dtpFechaCFin.Value.ToString(fFecha), this.cbPeriodoContrato.Text.Trim(), codigosprod);
 
                                                         if (this.cbPeriodoContrato.Text.Trim().Equals("Puntual".Trim()))
@@ -467,7 +467,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                                     if (!this.cbPeriodoContrato.Text.Trim().Equals("Puntual".Trim()))
                                                                     {
                                                                         string insertD = metodos.getStringCon("Documentos", "id_documento", "serie_documento = " + "'" + serie + "'" + "AND folio = " + sFolio.ToString());
-                                                                        metodos.setInsertQueryCon("ContratosFacturados", "(id_documento, idContratoFacturado, Ejercicio, Periodo, idcontrato, Imprimir)", "0,0," + string.Format("{0},", gridRow.Cells[2].Value) + insertD + ",'" + gridRow.Cells["Periodo"].Value.ToString() + "','" + DateTime.Today.ToString(fFecha) + "'");
+                                                                        metodos.setInsertQueryCon("ContratosFacturados", "(id_documento, idContratoFacturado, Ejercicio, Periodo, idcontrato, Imprimir)", "0,0," + string.Format("{0},", gridRow.Cells[1].Value) + insertD + ",'" + gridRow.Cells["Periodo"].Value.ToString() + "','" + DateTime.Today.ToString(fFecha) + "'");
                                                                     }
                                                                     else
                                                                     {
@@ -516,9 +516,9 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                         MessageBox.Show("Error al Crear Documento.\r\n" + funcionesSDK.sMensaje?.ToString(), "AVISO", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                                     }
                                                 }
-                                                else if (gridRow.Cells[9].Value.ToString().Equals("Cheque"))
+                                                else if (gridRow.Cells[8].Value.ToString().Equals("Cheque"))
                                                 {
-                                                    error = metodos.SELECT_MovimientosContratosClientes(gridRow.Cells[2].Value.ToString());
+                                                    error = metodos.SELECT_MovimientosContratosClientes(gridRow.Cells[1].Value.ToString());
                                                     double precio = 0;
                                                     string PrecioDolar = "";
                                                     if (metodos.dtTablaCon != null)
@@ -549,7 +549,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                         codigosprod = string.Join(",", idUsado);
                                                     }
 
-                                                    string codigoProducto = gridRow.Cells[4].Value.ToString();
+                                                    string codigoProducto = gridRow.Cells[3].Value.ToString();
                                                     error = metodos.SELECT_TotalUnidadesProductoCONTPAQiComercial(cbConcepto.SelectedValue.ToString(), codigoProducto, PrecioDolar, dtpFechaCInicio.Value.ToString(fFecha), dtpFechaCFin.Value.ToString(fFecha), this.cbPeriodoContrato.Text.Trim(), codigosprod);
                                                     metodos.SELECT_Documento_Origen_Movimientos(cbConcepto.SelectedValue.ToString(), codigoProducto, PrecioDolar, dtpFechaCInicio.Value.ToString(fFecha), dtpFechaCFin.Value.ToString(fFecha), codigosprod);
 
@@ -692,7 +692,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                         }
                                                     }
                                                 }
-                                                else if (gridRow.Cells[9].Value.ToString().Equals("Web"))
+                                                else if (gridRow.Cells[8].Value.ToString().Equals("Web"))
                                                 {
                                                     error = false;
                                                     DataTable dtMovimientosContrato = new DataTable();
@@ -709,7 +709,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                     dtMovimientosContrato = metodos.getSelectQueryDataTableCon(tablaMov.ToString(), camposMov.ToString(), whereMov.ToString(), ref error);
 
                                                     string codigosprod = "";
-                                                    string codigoProducto = gridRow.Cells[4].Value.ToString();
+                                                    string codigoProducto = gridRow.Cells[3].Value.ToString();
                                                     if (Movimientos != null && Movimientos.Find(x => x.IdContrato == idContrato) != null)
                                                     {
                                                         foreach (DataRow dr in Movimientos.Find(x => x.IdContrato == idContrato).Movimientos.Rows)
@@ -770,7 +770,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 
                                                                 if (!error)
                                                                 {
-                                                                    error = metodos.SELECT_MovimientosContratosClientes(gridRow.Cells[2].Value.ToString());
+                                                                    error = metodos.SELECT_MovimientosContratosClientes(gridRow.Cells[1].Value.ToString());
                                                                     string PrecioDolar = "";
                                                                     string periodo = gridRow.Cells["Periodo"].Value.ToString();
                                                                     if (metodos.dtTablaCon != null)
@@ -872,22 +872,22 @@ namespace SISTEMA_DE_VENTAS.Catalogos
         {
             if (e.RowIndex >= 0 && e.ColumnIndex == 0 && this.cbPeriodoContrato.Text.Equals("Puntual"))
             {
-                dgvContratos.Rows[e.RowIndex].Cells[1].Value = !Convert.ToBoolean(dgvContratos.Rows[e.RowIndex].Cells[1].Value);
-                if (Convert.ToBoolean(dgvContratos.Rows[e.RowIndex].Cells[1].Value)){
-                    string idContrato = dgvContratos.Rows[e.RowIndex].Cells[2].Value.ToString();
+                dgvContratos.Rows[e.RowIndex].Cells[0].Value = !Convert.ToBoolean(dgvContratos.Rows[e.RowIndex].Cells[0].Value);
+                if (Convert.ToBoolean(dgvContratos.Rows[e.RowIndex].Cells[0].Value)){
+                    string idContrato = dgvContratos.Rows[e.RowIndex].Cells[1].Value.ToString();
                     dgvContratos.EndEdit();
                     if (Movimientos.Find(itm => itm.IdContrato == idContrato) != null)
                     {
                         if (!(Movimientos.Find(x => x.IdContrato == idContrato).Movimientos.Rows.Count > 0))
                         {
                             MessageBox.Show("Primero comprueba los movimientos", "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            dgvContratos.Rows[e.RowIndex].Cells[1].Value = false;
+                            dgvContratos.Rows[e.RowIndex].Cells[0].Value = false;
                         }
                     }
                     else
                     {
                         MessageBox.Show("Primero comprueba los movimientos", "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        dgvContratos.Rows[e.RowIndex].Cells[1].Value = false;
+                        dgvContratos.Rows[e.RowIndex].Cells[0].Value = false;
                     }
                 }
             }
@@ -939,14 +939,14 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                 {
                     foreach (DataGridViewRow row in dgvContratos.Rows)
                     {
-                        row.Cells[1].Value = true;
+                        row.Cells[0].Value = true;
                     }
                 }
                 else
                 {
                     foreach (DataGridViewRow row in dgvContratos.Rows)
                     {
-                        row.Cells[1].Value = false;
+                        row.Cells[0].Value = false;
                     }
                 }
             }
@@ -978,7 +978,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
             {
                 if(e.RowIndex > -1)
                 {
-                    string idContrato = dgvContratos.Rows[e.RowIndex].Cells[2].Value.ToString();
+                    string idContrato = dgvContratos.Rows[e.RowIndex].Cells[1].Value.ToString();
                     DataTable dtMov = new DataTable();
                     DataTable dt = Movimientos.Find(itm => itm.IdContrato == idContrato) != null ? Movimientos.Find(itm => itm.IdContrato == idContrato).Movimientos : null;
                     if (dt != null)
@@ -986,7 +986,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                         dtMov = dt;
                     }
 
-                    FrmVentAuxMov FVAM = new FrmVentAuxMov(dtpFechaCInicio.Value.ToString(fFecha), dtpFechaCFin.Value.ToString(fFecha), cbConcepto.SelectedValue.ToString().Trim(), dgvContratos[2, dgvContratos.CurrentRow.Index].Value.ToString(), dtMov , Movimientos , this.cbPeriodoContrato.Text.Trim() , 0);
+                    FrmVentAuxMov FVAM = new FrmVentAuxMov(dtpFechaCInicio.Value.ToString(fFecha), dtpFechaCFin.Value.ToString(fFecha), cbConcepto.SelectedValue.ToString().Trim(), dgvContratos[1, dgvContratos.CurrentRow.Index].Value.ToString(), dtMov , Movimientos , this.cbPeriodoContrato.Text.Trim() , 0);
                     FVAM.ShowDialog();
                     if (!FVAM.estatusMarcarFacturado)
                     {
@@ -1011,16 +1011,16 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                         {
                             if (!(Movimientos.Find(x => x.IdContrato == idContrato).Movimientos.Rows.Count > 0))
                             {
-                                dgvContratos.Rows[e.RowIndex].Cells[1].Value = false;
+                                dgvContratos.Rows[e.RowIndex].Cells[0].Value = false;
                             }
                             else
                             {
-                                dgvContratos.Rows[e.RowIndex].Cells[1].Value = true;
+                                dgvContratos.Rows[e.RowIndex].Cells[0].Value = true;
                             }
                         }
                         else
                         {
-                            dgvContratos.Rows[e.RowIndex].Cells[1].Value = false;
+                            dgvContratos.Rows[e.RowIndex].Cells[0].Value = false;
                         }
                     }
                 }
@@ -1242,11 +1242,11 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                         string idContrato = contrato["IDContrato"].ToString();
                         string idCliente = contrato["IDCliente"].ToString();
                         DataTable dtMov = SELECT_MovimientosContratosPer(idContrato, idCliente, ref errorMov);
-                        concepto = chkSelecConcep.Checked ? cbConcepFact.SelectedValue.ToString().Trim() : metodos.dtTablaConfigFacturacion.Rows[0]["ConceptoCliente"].ToString();
+                        concepto = chkSelecConcep.Checked ? cbConcepFact.SelectedValue.ToString().Trim() : metodos.dtTablaConfigFacturacion.Rows[0]["codigoConcepto"].ToString();
                         codigoAlmacen = metodos.dtTablaConfigFacturacion.Rows[0]["CodigoAlmacen"].ToString();
                         facturar = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0]["Facturar"].ToString());
                         pasSellos = metodos.dtTablaConfigFacturacion.Rows[0]["PasSellos"].ToString();
-                        observacion = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0]["Observacion"].ToString());
+                        observacion = int.Parse(metodos.dtTablaConfigFacturacion.Rows[0]["pedidoObs"].ToString());
                         AsignarDatosMovtos(dtMov, errorMov, ref agente, ref codigoAlmacenMov, ref codigoAlmacen);
 
                         if (concepto.Trim().Length > 0)

@@ -169,7 +169,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                 camposSB.AppendLine("Par_Nombre_UniMed, ");
                 camposSB.AppendLine("Cpt_Serie, ");
                 camposSB.AppendLine("Cpt_Folio, ");
-                camposSB.AppendLine("CONVERT(VARCHAR(10), Cpt_Fecha, " + sysFormat + ") AS Cpt_Fecha, ");
+                camposSB.AppendLine("FORMAT(Cpt_Fecha, '" + sysFormat + "') AS Cpt_Fecha, ");
                 camposSB.AppendLine("Par_Cod_Inventario, ");
                 camposSB.AppendLine("Cpt_ALMACEN, ");
                 camposSB.AppendLine("Par_Cod_UniMed, ");
@@ -223,7 +223,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 
                         foreach (DataRow movRow in movsDT.Rows)
                         {
-                            if (movRow[0].ToString().Equals(item[6].ToString()))
+                            if (movRow[0].ToString().Equals(item[0].ToString()))
                             {
                                 check = true;
                                 countMov++;
