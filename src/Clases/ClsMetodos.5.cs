@@ -45,7 +45,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 if (codigoCliente.Trim().Length > 0 && razonSocial.Trim().Length == 0)
                 {
                     tabla = "admClientes";
-                    campos = "CCODIGOCLIENTE, CRAZONSOCIAL";
+                    campos = "CIDCLIENTEPROVEEDOR, CCODIGOCLIENTE, CRAZONSOCIAL";
                     where = "WHERE CCODIGOCLIENTE = @codigoCliente AND CTIPOCLIENTE = 3";
                 }
 
@@ -218,8 +218,8 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 // Three modes, chosen by codigoITabla and select. An empty code lists the whole
                 // table, select "ID" matches code plus ID, and select "" matches the code alone
-                // with the six data columns. select is only read when the code is filled, and then
-                // it must be non-null.
+                // with the ID and the six data columns. select is only read when the code is
+                // filled, and then it must be non-null.
                 if (codigoITabla.Trim().Length == 0)
                 {
                     con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
@@ -243,7 +243,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                     con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
                     tabla = "periodicidad_iva";
-                    campos = "[codigoI_tabla], [clave_ISOP5025], [Anual],[Semestral],[Cuatrimestral],[Mensual]";
+                    campos = "[ID], [codigoI_tabla], [clave_ISOP5025], [Anual],[Semestral],[Cuatrimestral],[Mensual]";
                     where = "WHERE [codigoI_tabla] = @codigoITabla";
                 }
 
@@ -633,9 +633,8 @@ namespace SISTEMA_DE_VENTAS.Clases
 
         private void setInsertQueryMultiple(string recibeTabla, string recibeCampos, string recibeContenido, SqlConnection recibeConexion)
         {
-            // recibeContenido follows the column list directly, so it must hold its own VALUES
-            // rows or a SELECT, for example "VALUES (1,'a'),(2,'b')".
-            string query = "INSERT INTO " + recibeTabla + "(" + recibeCampos + ") " + recibeContenido;
+            // recibeContenido holds the rows that follow VALUES, for example "(1,'a'),(2,'b')".
+            string query = "INSERT INTO " + recibeTabla + "(" + recibeCampos + ") VALUES " + recibeContenido;
 
             try
             {
