@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace SISTEMA_DE_VENTAS
@@ -6,26 +8,19 @@ namespace SISTEMA_DE_VENTAS
     partial class ClsMetodosGeneracionSeg
     {
         /// <summary>
-        /// Monedas que ofrece el seguimiento, en el orden en que se insertan en el combo; la sexta
-        /// (Peso mexicano) es la que queda seleccionada. Se llena con BuscarDivisa.
+        /// Monedas que ofrece el seguimiento, en el orden en que las devuelve SELECT_Monedas. Se
+        /// llena con BuscarDivisa.
         /// </summary>
         public List<string> Divisas = new List<string>();
 
         /// <summary>
-        /// Llena Divisas con las monedas del seguimiento.
+        /// Llena Divisas con los nombres de las monedas activas (SELECT_Monedas).
         /// </summary>
         public void BuscarDivisa()
         {
             Divisas.Clear();
-            Divisas.AddRange(new[]
-            {
-                "Dólar americano",
-                "Euro",
-                "Dólar canadiense",
-                "Libra esterlina",
-                "Yen japonés",
-                "Peso mexicano"
-            });
+            foreach (DataRow row in Task.Run(() => SELECT_Monedas()).Result.Rows)
+                Divisas.Add(row["MONEDA"].ToString());
         }
 
         /// <summary>

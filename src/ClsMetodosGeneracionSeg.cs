@@ -59,8 +59,8 @@ namespace SISTEMA_DE_VENTAS
                     con = MetodosCRM.GetConexionSQLComercial("");
                     campoSB.AppendLine("	CLI_ORI.Clasif_IdClasif	AS ID, ");
                     campoSB.AppendLine("	CLI_ORI.Clasif_Descripcion AS NOMBRE ");
-                    campoSB.AppendLine("	FROM SYSCLISYSTARIFAS AS CLI_ORI ");
-                    tablaSB.AppendLine("    WHERE CLI_ORI.Activo = 1 AND CLI_ORI.SysCli_IdClasif = 3");
+                    tablaSB.AppendLine("	SYSCLISYSTARIFAS AS CLI_ORI ");
+                    whereSB.AppendLine("    CLI_ORI.Activo = 1 AND CLI_ORI.SysCli_IdClasif = 3");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
@@ -92,7 +92,8 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine("	TIPOSEG.[IdSeguimiento]	        AS ID, ");
                     campoSB.AppendLine("	TIPOSEG.[Nombre] AS NOMBRE, ");
                     campoSB.AppendLine("	COALESCE(TIPOSEG.[NoRecluperado],0) AS NORECUPERADO ");
-                    tablaSB.AppendLine("	FROM SEGTiposDeSeguimiento AS TIPOSEG     WHERE TIPOSEG.StatusReg = 1 ");
+                    tablaSB.AppendLine("	SEGTiposDeSeguimiento AS TIPOSEG ");
+                    whereSB.AppendLine("    TIPOSEG.StatusReg = 1 ");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
@@ -124,7 +125,8 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine("	[IdProbabilidad]         AS ID, ");
                     campoSB.AppendLine("	[PorcentajeProbabilidad] AS NOMBRE, ");
                     campoSB.AppendLine("	1 as HAB ");
-                    tablaSB.AppendLine("	FROM [dbo].[SEGPorcentajeDeProbabilidad]     WHERE StatusReg = 1 ORDER BY [IdProbabilidad] ASC");
+                    tablaSB.AppendLine("	[dbo].[SEGPorcentajeDeProbabilidad] ");
+                    whereSB.AppendLine("    StatusReg = 1 ORDER BY [IdProbabilidad] ASC");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
@@ -156,7 +158,8 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine("	[IdActARealizar]     AS ID, ");
                     campoSB.AppendLine("	[Nombre]             AS NOMBRE,");
                     campoSB.AppendLine("	1 AS HAB ");
-                    tablaSB.AppendLine("	FROM [dbo].[SEGActividadARealizar]    WHERE StatusReg = 1 ORDER BY [IdActARealizar] ASC");
+                    tablaSB.AppendLine("	[dbo].[SEGActividadARealizar] ");
+                    whereSB.AppendLine("    StatusReg = 1 ORDER BY [IdActARealizar] ASC");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
@@ -188,7 +191,8 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine("	[IdCampania]     AS ID, ");
                     campoSB.AppendLine("	[NombreCampania] AS NOMBRE,");
                     campoSB.AppendLine("	1 AS HAB ");
-                    tablaSB.AppendLine("	FROM [dbo].[SEGCatCampanias]    WHERE StatusReg = 1 ORDER BY NombreCampania ASC");
+                    tablaSB.AppendLine("	[dbo].[SEGCatCampanias] ");
+                    whereSB.AppendLine("    StatusReg = 1 ORDER BY NombreCampania ASC");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
@@ -218,8 +222,8 @@ namespace SISTEMA_DE_VENTAS
                     con = new SqlConnection();
                     con = MetodosCRM.GetConexionSQLComercial("");
                     campoSB.AppendLine("	CONCAT(usu.Nombre, ' ', usu.Apellido) AS Nombre_Usu ");
-                    tablaSB.AppendLine("	FROM ControlUsuarios AS usu ");
-                    whereSB.AppendLine($"    WHERE usu.IdUsuario = {IdUsuario} ");
+                    tablaSB.AppendLine("	ControlUsuarios AS usu ");
+                    whereSB.AppendLine($"    usu.IdUsuario = {IdUsuario} ");
                     NombreUsu = MetodosCRM.getSelectQueryString(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
             }
@@ -248,7 +252,7 @@ namespace SISTEMA_DE_VENTAS
                 {
                     con = new SqlConnection();
                     con = MetodosCRM.GetConexionSQLComercial("");
-                    campoSB.AppendLine("	[IdSeguimiento] FROM ");
+                    campoSB.AppendLine("	MAX([IdSeguimiento]) ");
                     tablaSB.AppendLine("	[dbo].[SEGSeguimientosAClientesProspectos] ");
                     NumSeg = MetodosCRM.getSelectQueryInt(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
 
@@ -288,8 +292,8 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine("	[Descripcion]                   AS DESCRIPCION, ");
                     campoSB.AppendLine("	COALESCE([SegActARealizar_IdActARealizar],0) AS ActRealizar, ");
                     campoSB.AppendLine("	COALESCE([IdTipoSeguimiento_Catalogo],0)     AS Tipo_Seg ");
-                    tablaSB.AppendLine("	FROM [dbo].[SEGConceptosHoraActividad] ");
-                    whereSB.AppendLine("    WHERE StatusReg = 1");
+                    tablaSB.AppendLine("	[dbo].[SEGConceptosHoraActividad] ");
+                    whereSB.AppendLine("    StatusReg = 1");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });
@@ -378,8 +382,8 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine("	[IdMoneda] AS ID, ");
                     campoSB.AppendLine("	[Nombre]   AS MONEDA, ");
                     campoSB.AppendLine("	[Activo] ");
-                    tablaSB.AppendLine("	FROM [dbo].[16-SYSTemporalMonedas] ");
-                    whereSB.AppendLine("    WHERE Activo = 1");
+                    tablaSB.AppendLine("	[dbo].[16-SYSTemporalMonedas] ");
+                    whereSB.AppendLine("    Activo = 1");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });

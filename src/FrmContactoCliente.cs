@@ -99,7 +99,7 @@ namespace SISTEMA_DE_VENTAS
                 if (TxtFiltrar.Text.Trim().Length > 0)
                 {
                     string Texto = EscaparFiltro(TxtFiltrar.Text.Trim());
-                    Filtro = "Nombre like '%" + Texto + "%' or Telefono like '%" + Texto + "%'";
+                    Filtro = "Nombre like '%" + Texto + "%' or Telefono1 like '%" + Texto + "%'";
                 }
                 dtContactos.DefaultView.RowFilter = Filtro;
             }
@@ -475,7 +475,7 @@ namespace SISTEMA_DE_VENTAS
             // cNombre
             // 
             this.cNombre.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.cNombre.DataPropertyName = "cNombre";
+            this.cNombre.DataPropertyName = "Nombre";
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
             this.cNombre.DefaultCellStyle = dataGridViewCellStyle3;
             this.cNombre.HeaderText = "cNombre";
@@ -485,7 +485,7 @@ namespace SISTEMA_DE_VENTAS
             // cTelefono1
             // 
             this.cTelefono1.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
-            this.cTelefono1.DataPropertyName = "cTelefono1";
+            this.cTelefono1.DataPropertyName = "Telefono1";
             this.cTelefono1.HeaderText = "Teléfono 1";
             this.cTelefono1.Name = "cTelefono1";
             this.cTelefono1.ReadOnly = true;
@@ -494,7 +494,7 @@ namespace SISTEMA_DE_VENTAS
             // cTelefono2
             // 
             this.cTelefono2.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
-            this.cTelefono2.DataPropertyName = "cTelefono2";
+            this.cTelefono2.DataPropertyName = "Telefono2";
             this.cTelefono2.HeaderText = "Teléfono 2";
             this.cTelefono2.Name = "cTelefono2";
             this.cTelefono2.ReadOnly = true;
@@ -521,7 +521,7 @@ namespace SISTEMA_DE_VENTAS
             // cCorreo
             // 
             this.cCorreo.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
-            this.cCorreo.DataPropertyName = "cCorreo";
+            this.cCorreo.DataPropertyName = "Correo1";
             dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleLeft;
             this.cCorreo.DefaultCellStyle = dataGridViewCellStyle4;
             this.cCorreo.HeaderText = "Correo";

@@ -41,7 +41,7 @@ namespace SISTEMA_DE_VENTAS
             await CargarProbabilidades(); // Cargar los datos de la tabla Probabilidades
             await CargarActARealizar(); // Cargar los datos de la tabla Actividad a Realizar
             await CargarCampania(); // Cargar los datos de la tabla Campañas
-            await CargarNumeroSeg(); // Cargar los datos de la tabla Número de Seguimiento
+            await ObtenerNumSeguimiento(); // Cargar los datos de la tabla Número de Seguimiento
             await LlenarCmbCon(); // Cargar los datos de la tabla Conceptos
             await LlenarCmbMon(); // Cargar los datos de la tabla Monedas
             // The loaders report their own errors and their results are ignored, so one failed
@@ -73,7 +73,7 @@ namespace SISTEMA_DE_VENTAS
 
                 // DisplayMember and ValueMember are set before DataSource so the list binds
                 // straight to the named columns.
-                CmbFCliente.DisplayMember = "Fuente";
+                CmbFCliente.DisplayMember = "NOMBRE";
                 CmbFCliente.ValueMember = "Id";
                 CmbFCliente.DataSource = dtCmb;
                 // Binding selects the first row by default. Clearing the selection leaves the
@@ -100,7 +100,7 @@ namespace SISTEMA_DE_VENTAS
                     return false;
                 }
 
-                CmbNomSeg.DisplayMember = "NomSeguimiento";
+                CmbNomSeg.DisplayMember = "NOMBRE";
                 CmbNomSeg.ValueMember = "Id";
                 CmbNomSeg.DataSource = dtCmb;
                 CmbNomSeg.SelectedIndex = -1;
@@ -126,14 +126,14 @@ namespace SISTEMA_DE_VENTAS
                     return false;
                 }
 
-                CmbProb.DisplayMember = "Probabilidad";
+                CmbProb.DisplayMember = "NOMBRE";
                 CmbProb.ValueMember = "Id";
                 CmbProb.DataSource = dtCmb;
                 CmbProb.SelectedIndex = -1;
                 // The smallest probability is chosen by comparing the column's text and only then
                 // converted. Text that is not a number makes Convert throw, and the catch below
                 // reports it.
-                BUDProb.Minimum = Convert.ToDecimal(dtCmb.AsEnumerable().Min(row => row.Field<string>("Probabilidad")));
+                BUDProb.Minimum = Convert.ToDecimal(dtCmb.AsEnumerable().Min(row => row.Field<string>("NOMBRE")));
 
                 return true;
             }
@@ -157,7 +157,7 @@ namespace SISTEMA_DE_VENTAS
                     return false;
                 }
 
-                CmbActAReal.DisplayMember = "Actividad";
+                CmbActAReal.DisplayMember = "NOMBRE";
                 CmbActAReal.ValueMember = "Id";
                 CmbActAReal.DataSource = dtCmb;
                 CmbActAReal.SelectedIndex = -1;
@@ -183,7 +183,7 @@ namespace SISTEMA_DE_VENTAS
                     return false;
                 }
 
-                CmbCamp.DisplayMember = "Campania";
+                CmbCamp.DisplayMember = "NOMBRE";
                 CmbCamp.ValueMember = "Id";
                 CmbCamp.DataSource = dtCamp;
                 CmbCamp.SelectedIndex = -1;

@@ -35,6 +35,8 @@ namespace SISTEMA_DE_VENTAS
                 else
                 {
                     LblNumSeg.Text = "Número de seguimiento: " + cnsec;
+                    // The follow-up being captured takes this number; its products are linked to it.
+                    int.TryParse(cnsec, out numeroGlobal);
                     return true;
                 }
             }
@@ -62,9 +64,8 @@ namespace SISTEMA_DE_VENTAS
                 }
                 else
                 {
-                    // These member names must match the column names the query returns, including
-                    // the UPPER(...) expression.
-                    CmbConcepto.DisplayMember = "UPPER(Concepto)";
+                    // These member names must match the column names the query returns.
+                    CmbConcepto.DisplayMember = "DESCRIPCION";
                     CmbConcepto.ValueMember = "Id";
                     CmbConcepto.DataSource = dtCmb;
                     // This leaves the list with nothing selected after binding.
@@ -94,9 +95,8 @@ namespace SISTEMA_DE_VENTAS
                 }
                 else
                 {
-                    // These member names must match the column names the query returns, including
-                    // the UPPER(...) expression.
-                    CmbMoneda.DisplayMember = "UPPER(Moneda)";
+                    // These member names must match the column names the query returns.
+                    CmbMoneda.DisplayMember = "MONEDA";
                     CmbMoneda.ValueMember = "Id";
                     CmbMoneda.DataSource = dtCmb;
                     CmbMoneda.SelectedIndex = -1;
@@ -136,22 +136,21 @@ namespace SISTEMA_DE_VENTAS
                             {
                                 // All fields are recorded before branching, because both the
                                 // update and the new-follow-up paths run after these calls.
-                                ValidarDiccionarioSeg("Usuario", IdUsuario);
-                                ValidarDiccionarioSeg("Cliente", IdCliente);
-                                ValidarDiccionarioSeg("Contacto", IdContacto);
-                                ValidarDiccionarioSeg("Concepto", CmbNomSeg.SelectedValue);
-                                ValidarDiccionarioSeg("Actividad_a_realizar", CmbActAReal.SelectedValue);
-                                ValidarDiccionarioSeg("Fuente_cliente", CmbFCliente.SelectedValue);
-                                ValidarDiccionarioSeg("Probabilidad", CmbProb.SelectedValue);
-                                // The closing date is always sent as year-month-day text, whatever
-                                // the display format of the picker.
-                                ValidarDiccionarioSeg("Fecha_cierre", DtpFechaCierre.Value.ToString("yyyy-MM-dd"));
-                                ValidarDiccionarioSeg("Id_campana", CmbCamp.SelectedValue);
-                                // This drops the label's first character, so the label must hold
-                                // at least one character.
-                                ValidarDiccionarioSeg("Semaforo", lblCantST.Text.Substring(1));
-                                ValidarDiccionarioSeg("Moneda", CmbMoneda.SelectedValue);
-                                ValidarDiccionarioSeg("Observaciones", RtxObservaciones.Text.Trim());
+                                ValidarDiccionarioSeg("IdUsuAsignado", IdUsuario);
+                                ValidarDiccionarioSeg("IdUsuCapturo", IdUsuario);
+                                ValidarDiccionarioSeg("NombreSeg", CmbNomSeg.Text);
+                                ValidarDiccionarioSeg("SegActARealizar_IdActARealizar", CmbActAReal.SelectedValue);
+                                // The source, campaign and probability are optional: none chosen is stored as NULL.
+                                ValidarDiccionarioSeg("ClasifCliente", CmbFCliente.SelectedValue ?? "NULL");
+                                ValidarDiccionarioSeg("VentaPro", CmbProb.SelectedValue ?? "NULL");
+                                // The dates are always sent as year-month-day text, whatever the
+                                // display format of the picker.
+                                ValidarDiccionarioSeg("FechaCap", DateTime.Today.ToString("yyyy-MM-dd"));
+                                ValidarDiccionarioSeg("FechaSeg", DtpFechaCierre.Value.ToString("yyyy-MM-dd"));
+                                ValidarDiccionarioSeg("IdCampania", CmbCamp.SelectedValue ?? "NULL");
+                                ValidarDiccionarioSeg("Vendedor", LblPropietario.Text);
+                                ValidarDiccionarioSeg("NumSeguimiento", modNumeroGlobal);
+                                ValidarDiccionarioSeg("Comentarios", RtxObservaciones.Text.Trim());
 
                                 // An IdSeguimiento of zero means a new follow-up. Any other value
                                 // is the record to update.

@@ -2523,7 +2523,7 @@ namespace SISTEMA_DE_VENTAS
             this.BtnGuardar.UseCustomBackColor = true;
             this.BtnGuardar.UseCustomForeColor = true;
             this.BtnGuardar.UseSelectable = true;
-            this.BtnGuardar.Click += new System.EventHandler(this.BtnGuardar_Click);
+            this.BtnGuardar.Click += new System.EventHandler(this.GuardarSeguimiento);
             // 
             // pbLogo
             // 
@@ -2583,7 +2583,7 @@ namespace SISTEMA_DE_VENTAS
             this.Name = "FrmGenSegV2";
             this.ShadowType = MetroFramework.Forms.MetroFormShadowType.None;
             this.Text = "Seguimiento";
-            this.Load += new System.EventHandler(this.FrmGeneracionSeg_Load);
+            this.Load += new System.EventHandler(this.FrmGenSegV2_Load);
             this.MoverVentana.ResumeLayout(false);
             this.MoverVentana.PerformLayout();
             this.groupBox2.ResumeLayout(false);

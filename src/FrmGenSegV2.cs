@@ -29,12 +29,12 @@ namespace SISTEMA_DE_VENTAS
                         {
                             IdContacto = FC.IdContacto;
                             DatosContactos = FC.datosContactoCliente;
-                            LblContacto.Text = DatosContactos["Nombre"]?.ToString();
-                            LblTel1.Text = DatosContactos["Telefono1"]?.ToString();
-                            LblTel2.Text = DatosContactos["Telefono2"]?.ToString();
-                            LblTel3.Text = DatosContactos["Celular"]?.ToString();
-                            LblTel4.Text = DatosContactos["Telefono4"]?.ToString();
-                            LblCorreo.Text = DatosContactos["Correo"]?.ToString();
+                            LblContacto.Text = DatosContactos["cNombre"]?.ToString();
+                            LblTel1.Text = DatosContactos["cTelefono1"]?.ToString();
+                            LblTel2.Text = DatosContactos["cTelefono2"]?.ToString();
+                            LblTel3.Text = DatosContactos["cTelefono3"]?.ToString();
+                            LblTel4.Text = DatosContactos["cTelefono4"]?.ToString();
+                            LblCorreo.Text = DatosContactos["cCorreo"]?.ToString();
                         }
                     }
                 }

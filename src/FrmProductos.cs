@@ -386,8 +386,10 @@ namespace SISTEMA_DE_VENTAS
                             DataTable newDt = dt.Select($"Chec=1 AND Codigo = {id}").CopyToDataTable();
 
                             // dtProdSel is the caller's own table from the constructor, so the new
-                            // row appears there directly. It must define every column assigned
-                            // below, or the assignment throws and the row is never added.
+                            // row appears there directly. It takes the catalogue's columns that it
+                            // lacks, so that every column assigned below exists.
+                            foreach (DataColumn columna in newDt.Columns)
+                                if (!dtProdSel.Columns.Contains(columna.ColumnName)) dtProdSel.Columns.Add(columna.ColumnName, columna.DataType);
                             DataRow newDr = dtProdSel.NewRow();
                             newDr["Ck"] = newDt.Rows[0]["Ck"];
                             newDr["Codigo"] = newDt.Rows[0]["Codigo"];
