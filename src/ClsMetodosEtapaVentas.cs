@@ -134,10 +134,11 @@ namespace SISTEMA_DE_VENTAS {
                     this.query.AppendLine(",@Perdido)");
                     this.query.AppendLine("END");
 
-                    MetodosCRM.customQuery(con, query.ToString());
+                    if (!MetodosCRM.customQuery(con, query.ToString()))
+                        throw new Exception(MetodosCRM.mensajeError);
                 });
-                // This is reached only when nothing was thrown inside Task.Run, because the await
-                // rethrows any exception into the catch.
+                // This is reached only when the statement ran: a failed customQuery throws its
+                // message, and the await rethrows it into the catch.
                 error = false;
             }
             catch (Exception exception)
@@ -178,7 +179,8 @@ namespace SISTEMA_DE_VENTAS {
 
                 this.query.AppendLine("WHERE v_ETAPCOM_ID =" + FormatearId(IDEtapa));
 
-                MetodosCRM.customQuery(con, query.ToString());
+                if (!MetodosCRM.customQuery(con, query.ToString()))
+                    throw new Exception(MetodosCRM.mensajeError);
                 });
                 error = false;
             }

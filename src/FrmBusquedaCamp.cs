@@ -164,7 +164,7 @@ namespace SISTEMA_DE_VENTAS
 
                 // Doubling single quotes keeps the text inside the expression's string literal, so
                 // "O'Neil" becomes '%O''Neil%'. The % on both sides makes this a contains match.
-                if (strbusq.Length >= 1) busqueda = "[Nombre] LIKE '%" + strbusq.Replace("'", "''") + "%'";
+                if (strbusq.Length >= 1) busqueda = "[NOMBRECAMP] LIKE '%" + strbusq.Replace("'", "''") + "%'";
                 else if (!CambioFecha)
                 {
                     dtdgv.DefaultView.RowFilter = busqueda;
@@ -176,7 +176,7 @@ namespace SISTEMA_DE_VENTAS
                 // rebuilds the filter from the name alone, so any date condition is dropped until
                 // the date changes again.
                 if (CambioFecha)
-                    busqueda += string.IsNullOrEmpty(busqueda) ? string.Format("[FechaIni] <= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date) : string.Format(" AND [FechaIni] >= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date);
+                    busqueda += string.IsNullOrEmpty(busqueda) ? string.Format("[FECHAINICIO] <= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date) : string.Format(" AND [FECHAINICIO] >= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date);
 
                 // The grid is bound to the table, so it shows DefaultView. DV is rebuilt with the
                 // same expression to stay in step.
@@ -585,7 +585,7 @@ namespace SISTEMA_DE_VENTAS
             // 
             // ID
             // 
-            this.ID.DataPropertyName = "ID";
+            this.ID.DataPropertyName = "IDCAMP";
             this.ID.HeaderText = "ID Campaña";
             this.ID.Name = "ID";
             this.ID.ReadOnly = true;
@@ -595,7 +595,7 @@ namespace SISTEMA_DE_VENTAS
             // Nombre
             // 
             this.Nombre.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.Nombre.DataPropertyName = "Nombre";
+            this.Nombre.DataPropertyName = "NOMBRECAMP";
             estiloNombre.Alignment = DataGridViewContentAlignment.MiddleLeft;
             this.Nombre.DefaultCellStyle = estiloNombre;
             this.Nombre.FillWeight = 116.4129F;
@@ -629,7 +629,7 @@ namespace SISTEMA_DE_VENTAS
             // FechaIni
             // 
             this.FechaIni.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
-            this.FechaIni.DataPropertyName = "FechaIni";
+            this.FechaIni.DataPropertyName = "FECHAINICIO";
             this.FechaIni.HeaderText = "Fecha Inicio";
             this.FechaIni.Name = "FechaIni";
             this.FechaIni.ReadOnly = true;

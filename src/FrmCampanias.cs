@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MetroFramework.Forms;
@@ -38,7 +39,8 @@ namespace SISTEMA_DE_VENTAS
 
         /// <summary>
         /// FrmBusquedaCamp lista las campañas iniciadas o cerradas, o con chkCierre las que están en
-        /// cierre; devuelve IdCatalogo y, en Datos, el nombre y la fecha de inicio.
+        /// cierre; devuelve IdCatalogo y, en Datos, el nombre y la fecha de inicio; las horas y la
+        /// fecha de fin se leen del renglón elegido.
         /// </summary>
         private void tsmiBuscar_Click(object sender, EventArgs e)
         {
@@ -51,9 +53,17 @@ namespace SISTEMA_DE_VENTAS
                 LimpiarText();
                 IDCamp = busqueda.IdCatalogo;
                 txtNombre.Text = Convert.ToString(busqueda.Datos["Nombre"]);
-                DateTime fechaInicio;
-                if (DateTime.TryParse(Convert.ToString(busqueda.Datos["FechaIni"]), out fechaInicio))
-                    dtpFechaInicio.Value = fechaInicio;
+                DateTime fecha;
+                if (DateTime.TryParse(Convert.ToString(busqueda.Datos["FechaIni"]), out fecha))
+                    dtpFechaInicio.Value = fecha;
+                // Lo demás que Guardar vuelve a escribir sale del renglón de SELECT_Camp elegido.
+                DataRowView campania = (DataRowView)busqueda.DgvCatalogo.CurrentRow.DataBoundItem;
+                if (DateTime.TryParse(Convert.ToString(campania["HORAINICIO"]), out fecha))
+                    dtpHoraInicio.Value = DateTime.Today + fecha.TimeOfDay;
+                if (DateTime.TryParse(Convert.ToString(campania["FECHAFIN"]), out fecha))
+                    dtpFechaFin.Value = fecha;
+                if (DateTime.TryParse(Convert.ToString(campania["HORAFIN"]), out fecha))
+                    dtpHoraFin.Value = DateTime.Today + fecha.TimeOfDay;
             }
             accion = "";
             ModoCaptura(false);
