@@ -56,7 +56,7 @@ namespace SISTEMA_DE_VENTAS
                     this.campoSB.AppendLine("Title ");
                     this.tablaSB.AppendLine(" ");
                     this.tablaSB.AppendLine("vListaSolicitudesAprobacionVentas_Webservice ");
-                    this.whereSB.AppendLine(String.Format(" (IdResponsable == {0} || IdGestor == {0} || IDCoordinador == {0}) ", IdUsuario));
+                    this.whereSB.AppendLine(String.Format(" (IdResponsable = {0} OR IdGestor = {0} OR IDCoordinador = {0}) ", IdUsuario));
 
                     dt = this.MetodosCRM.getSelectQueryDataTable(this.tablaSB.ToString(), this.campoSB.ToString(), this.whereSB.ToString(), this.con);
                     // error is set to true only when the query returns without throwing; the catch
@@ -99,7 +99,7 @@ namespace SISTEMA_DE_VENTAS
                     this.campoSB.AppendLine("Interesado ");
                     this.tablaSB.AppendLine(" ");
                     this.tablaSB.AppendLine("vLiastaSolicitudesAprobadasSolpedidoLorneFen_Webservice ");
-                    this.whereSB.AppendLine(String.Format("(IdResponsable == {0} || IdGestor == {0} || IDCoordinador == {0}) ", IdUsuario));
+                    this.whereSB.AppendLine(String.Format("(IdResponsable = {0} OR IdGestor = {0} OR IDCoordinador = {0}) ", IdUsuario));
                     dt = this.MetodosCRM.getSelectQueryDataTable(this.tablaSB.ToString(), this.campoSB.ToString(), this.whereSB.ToString(), this.con);
                     error = true;
                 });
@@ -137,7 +137,7 @@ namespace SISTEMA_DE_VENTAS
                     this.tablaSB.AppendLine("vListaSolicitudesAprobadasLorneFen_WebService ");
                     // The subquery counts FacturaVenta rows whose cNumDocOri equals this request's
                     // Title, so only requests with no invoice yet are kept.
-                    this.whereSB.AppendLine(String.Format("(SELECT Count(*) AS ContFac FROM dbo.FacturaVenta WHERE  (cNumDocOri = vListaSolicitudesAprobadasLorneFen_WebService.Title)) = 0 AND (IdResponsable == {0} || IdGestor == {0} || IDCoordinador == {0}) ", IdUsuario));
+                    this.whereSB.AppendLine(String.Format("(SELECT Count(*) AS ContFac FROM dbo.FacturaVenta WHERE  (cNumDocOri = vListaSolicitudesAprobadasLorneFen_WebService.Title)) = 0 AND (IdResponsable = {0} OR IdGestor = {0} OR IDCoordinador = {0}) ", IdUsuario));
                     dt = this.MetodosCRM.getSelectQueryDataTable(this.tablaSB.ToString(), this.campoSB.ToString(), this.whereSB.ToString(), this.con);
                     error = true;
                 });

@@ -29,8 +29,6 @@ namespace SISTEMA_DE_VENTAS
         private void InitializeComponent()
         {
             this.PlBarra = new MetroFramework.Controls.MetroPanel();
-            this.LblAgente = new System.Windows.Forms.Label();
-            this.CmbAgente = new MetroFramework.Controls.MetroComboBox();
             this.BtnDetalladoAgente = new MetroFramework.Controls.MetroButton();
             this.BtnAsignacionSeg = new MetroFramework.Controls.MetroButton();
             this.PlVendedor = new MetroFramework.Controls.MetroPanel();
@@ -42,34 +40,10 @@ namespace SISTEMA_DE_VENTAS
             // 
             this.PlBarra.Controls.Add(this.BtnAsignacionSeg);
             this.PlBarra.Controls.Add(this.BtnDetalladoAgente);
-            this.PlBarra.Controls.Add(this.CmbAgente);
-            this.PlBarra.Controls.Add(this.LblAgente);
             this.PlBarra.Dock = System.Windows.Forms.DockStyle.Top;
             this.PlBarra.Location = new System.Drawing.Point(0, 0);
             this.PlBarra.Name = "PlBarra";
             this.PlBarra.Size = new System.Drawing.Size(810, 50);
-            // 
-            // LblAgente
-            // 
-            this.LblAgente.AutoSize = true;
-            this.LblAgente.BackColor = System.Drawing.Color.White;
-            this.LblAgente.Font = new System.Drawing.Font("Century Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LblAgente.Location = new System.Drawing.Point(10, 15);
-            this.LblAgente.Name = "LblAgente";
-            this.LblAgente.Size = new System.Drawing.Size(200, 20);
-            this.LblAgente.Text = "Agente";
-            // 
-            // CmbAgente
-            // 
-            this.CmbAgente.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CmbAgente.FormattingEnabled = true;
-            this.CmbAgente.ItemHeight = 23;
-            this.CmbAgente.Location = new System.Drawing.Point(80, 10);
-            this.CmbAgente.Name = "CmbAgente";
-            this.CmbAgente.Size = new System.Drawing.Size(280, 29);
-            this.CmbAgente.TabIndex = 0;
-            this.CmbAgente.UseSelectable = true;
-            this.CmbAgente.SelectionChangeCommitted += new System.EventHandler(this.CmbAgente_SelectionChangeCommitted);
             // 
             // BtnDetalladoAgente
             // 
@@ -126,8 +100,6 @@ namespace SISTEMA_DE_VENTAS
         #endregion
 
         private MetroFramework.Controls.MetroPanel PlBarra;
-        private System.Windows.Forms.Label LblAgente;
-        private MetroFramework.Controls.MetroComboBox CmbAgente;
         private MetroFramework.Controls.MetroButton BtnDetalladoAgente;
         private MetroFramework.Controls.MetroButton BtnAsignacionSeg;
         private MetroFramework.Controls.MetroPanel PlVendedor;
