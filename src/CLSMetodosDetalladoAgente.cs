@@ -127,9 +127,10 @@ namespace SISTEMA_DE_VENTAS
                     con = new SqlConnection();
                     con = MetodosCRM.GetConexionSQLComercial("");
 
-                    campoSB.AppendLine("");
-                    campoSB.AppendLine("");
-                    tablaSB.AppendLine("");
+                    // The report paths that FrmConfigOtras saves in OtrasConfig.
+                    campoSB.AppendLine("CRMRutaPDA,");
+                    campoSB.AppendLine("CRMRutaADA");
+                    tablaSB.AppendLine("OtrasConfig");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), con);
                 });

@@ -94,7 +94,7 @@ namespace SISTEMA_DE_VENTAS {
             return dt;
         }
         /// <summary>
-        /// Returns true on failure and false on success. On failure the exception text is left in
+        /// Returns true on success and false on failure. On failure the exception text is left in
         /// mensajeError.
         /// </summary>
         public async Task<bool> UPDATE_Agente(String NuevoId, String IdsSeguimientos) {
@@ -132,7 +132,7 @@ namespace SISTEMA_DE_VENTAS {
                 mensajeError = ex.Message;
             }
 
-            return error;
+            return !error;
         }
         public async Task<DataTable> SELECT_Estatus() {
             DataTable dt = new DataTable();

@@ -657,16 +657,16 @@ namespace SISTEMA_DE_VENTAS
                 }
                 else if (ValidarDT(dtAgentes))
                 {
-                    CmbAgente.DisplayMember = "NombreUsu";
-                    CmbAgente.ValueMember = "Id";
+                    CmbAgente.DisplayMember = "Nombre";
+                    CmbAgente.ValueMember = "IdAgente";
                     CmbAgente.DataSource = dtAgentes;
                     CmbAgente.SelectedIndex = -1;
 
                     Agentes = dtAgentes.AsEnumerable()
                         .Select(row => new AgentData
                         {
-                            Id = row["Id"].ToString(),
-                            NombreUsu = row["NombreUsu"].ToString()
+                            Id = row["IdAgente"].ToString(),
+                            NombreUsu = row["Nombre"].ToString()
                         })
                         .ToList();
 
@@ -704,8 +704,8 @@ namespace SISTEMA_DE_VENTAS
                 }
                 else if (ValidarDT(dtEtapas))
                 {
-                    CmbEstatus.DisplayMember = "Etapa";
-                    CmbEstatus.ValueMember = "ID";
+                    CmbEstatus.DisplayMember = "Descripcion";
+                    CmbEstatus.ValueMember = "EstatusID";
                     CmbEstatus.DataSource = dtEtapas;
                     CmbEstatus.SelectedIndex = -1;
 
@@ -919,7 +919,7 @@ namespace SISTEMA_DE_VENTAS
             {
                 foreach (DataGridViewRow row in DgvAgentes.SelectedRows)
                 {
-                    if (ListaSeguimientos.Length > 0) ListaSeguimientos.Append("','");
+                    if (ListaSeguimientos.Length > 0) ListaSeguimientos.Append(",");
                     ListaSeguimientos.Append(row.Cells["IdSeg"].Value.ToString());
                 }
 
