@@ -296,17 +296,16 @@ namespace SISTEMA_DE_VENTAS
                     {
                         //campos
                         campoSB.AppendLine("Estado,");
-                        // Layout of [2]..[6]: Tel1, Tel2, Correo1, Correo2, Direccion. These lines
-                        // must stay in the same order as the contenidoSB values below.
+                        // Layout: [2] Tel1, [3] Tel2, [6] the e-mail (Correo1); FrmInfoCliente's phones
+                        // 3 and 4 ([4], [5]) have no column. These lines must stay in the same order
+                        // as the contenidoSB values below.
                         campoSB.AppendLine("IdCliente,");
                         campoSB.AppendLine("FechaRegistro,");
                         campoSB.AppendLine("UsuarioRegistro,");
                         campoSB.AppendLine("Nombre,");
                         campoSB.AppendLine("Telefono1,");
                         campoSB.AppendLine("Telefono2,");
-                        campoSB.AppendLine("Correo1,");
-                        campoSB.AppendLine("Correo2,");
-                        campoSB.AppendLine("Direccion");
+                        campoSB.AppendLine("Correo1");
 
                         //contenidos
                         contenidoSB.AppendLine("0,");
@@ -316,8 +315,6 @@ namespace SISTEMA_DE_VENTAS
                         contenidoSB.AppendLine("'" + Texto(infoContacto[1]) + "',");
                         contenidoSB.AppendLine("'" + Texto(infoContacto[2]) + "',");
                         contenidoSB.AppendLine("'" + Texto(infoContacto[3]) + "',");
-                        contenidoSB.AppendLine("'" + Texto(infoContacto[4]) + "',");
-                        contenidoSB.AppendLine("'" + Texto(infoContacto[5]) + "',");
                         contenidoSB.AppendLine("'" + Texto(infoContacto[6]) + "'");
 
                         MetodosCRM.setInsertQuery(tablaSB.ToString(), campoSB.ToString(), contenidoSB.ToString(), con);
@@ -327,9 +324,7 @@ namespace SISTEMA_DE_VENTAS
                         campoSB.AppendLine("Nombre = '" + Texto(infoContacto[1]) + "',");
                         campoSB.AppendLine("Telefono1 = '" + Texto(infoContacto[2]) + "',");
                         campoSB.AppendLine("Telefono2 = '" + Texto(infoContacto[3]) + "',");
-                        campoSB.AppendLine("Correo1 = '" + Texto(infoContacto[4]) + "',");
-                        campoSB.AppendLine("Correo2 = '" + Texto(infoContacto[5]) + "',");
-                        campoSB.AppendLine("Direccion = '" + Texto(infoContacto[6]) + "'");
+                        campoSB.AppendLine("Correo1 = '" + Texto(infoContacto[6]) + "'");
 
                         // Only active rows are updated; a contact whose Estado is not 0 is left
                         // unchanged.
@@ -342,7 +337,7 @@ namespace SISTEMA_DE_VENTAS
             }
             catch(Exception ex)
             {
-                error = false;
+                error = true;
                 mensajeError = ex.Message + Environment.NewLine + MetodosCRM.mensajeError;
             }
 

@@ -188,7 +188,7 @@ namespace SISTEMA_DE_VENTAS
         {
             // Sent as datos[7] to both the duplicate check and the save. It tells the data layer
             // whether this is an insert or an update.
-            proceso = "GUARDAR_CONTACTO";
+            proceso = "Insertar";
 
             // The grid is locked while editing, so a double-click cannot overwrite the text boxes
             // or IdContacto partway through.
@@ -210,7 +210,7 @@ namespace SISTEMA_DE_VENTAS
         private void BtnEditarCon_Click(object sender, EventArgs e)
         {
             // Sent as datos[7]. With IdContacto in datos[8], it selects the row to update.
-            proceso = "ACTUALIZAR_CONTACTO";
+            proceso = "Actualizar";
 
             DgvContactos.Enabled = false;
             BtnNuevoCon.Visible = false;
@@ -409,7 +409,7 @@ namespace SISTEMA_DE_VENTAS
                         Enabled_ComponenetesContacto(false);
                         Cleaner_ComponenetesContacto();
 
-                        MostrarMensaje("¡Error!", "El proceso no se concretó.");
+                        MostrarMensaje("¡Éxito!", "El proceso se concretó.");
                     }
                 }
                 else
@@ -447,7 +447,7 @@ namespace SISTEMA_DE_VENTAS
                     Enabled_ComponenetesContacto(false);
                     Cleaner_ComponenetesContacto();
 
-                    MostrarMensaje("¡Error!", "El proceso no se concretó.");
+                    MostrarMensaje("¡Éxito!", "El proceso se concretó.");
                 }
 
                 if (MetodosContactos.mensajeError.Length > 0) { MostrarMensaje("¡Error!", "Mensaje del error: " + MetodosContactos.mensajeError); }
@@ -1141,7 +1141,7 @@ namespace SISTEMA_DE_VENTAS
             // cCorreo
             // 
             cCorreo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
-            cCorreo.DataPropertyName = "CORREO";
+            cCorreo.DataPropertyName = "Correo1";
             estiloCorreo.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             cCorreo.DefaultCellStyle = estiloCorreo;
             cCorreo.HeaderText = "CORREO";
