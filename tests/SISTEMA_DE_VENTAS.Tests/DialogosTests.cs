@@ -391,27 +391,58 @@ namespace SISTEMA_DE_VENTAS.Tests
         #region FrmGenSegV2 (J20)
 
         [Fact]
-        public void GenSegV2_SeguimientoNuevoPasaPorINSERT_SeguimientoYSinServidorAvisa()
+        public void GenSegV2_GuardarDaDeAltaElSeguimientoYLigaSusProductosAlNumero()
         {
             int avisos = 0;
-            var vistos = SinServidor(() =>
+            List<string> vistos;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try
             {
-                var f = new FrmGenSegV2(1);
-                // Lo que GuardarSeguimiento revisa antes de guardar; IdSeguimiento 0 es un seguimiento nuevo.
-                typeof(FrmGenSegV2).GetField("IdCliente", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, 7);
-                typeof(FrmGenSegV2).GetField("IdContacto", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, "3");
-                foreach (string combo in new[] { "CmbNomSeg", "CmbActAReal" })
+                using (new Servidor())
                 {
-                    var cb = Ui.Campo<ComboBox>(f, combo);
-                    cb.Items.Add("Prueba");
-                    cb.SelectedIndex = 0;
+                    vistos = SinServidor(() =>
+                    {
+                        var f = new FrmGenSegV2(1);
+                        // Lo que dejan Load (número de seguimiento, tabla de productos, catálogos con
+                        // las columnas de sus consultas) y las búsquedas de cliente y contacto.
+                        var cola = Cola.Instalar();
+                        var numero = (System.Threading.Tasks.Task)Ui.Invocar(f, "ObtenerNumSeguimiento");
+                        Esperar(cola, () => numero.IsCompleted);
+                        Ui.Invocar(f, "CrearTabla");
+                        foreach (var campo in new (string, object)[] { ("IdCliente", 7), ("IdContacto", "3") })
+                            typeof(FrmGenSegV2).GetField(campo.Item1, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, campo.Item2);
+                        foreach (var combo in new[] { ("CmbNomSeg", "1", "Llamada"), ("CmbActAReal", "4", "Visita") })
+                        {
+                            var cb = Ui.Campo<ComboBox>(f, combo.Item1);
+                            var dt = new DataTable();
+                            dt.Columns.Add("ID"); dt.Columns.Add("NOMBRE");
+                            dt.Rows.Add(combo.Item2, combo.Item3);
+                            cb.DisplayMember = "NOMBRE";
+                            cb.ValueMember = "Id";
+                            cb.DataSource = dt;
+                            cb.SelectedIndex = 0;
+                        }
+                        Ui.Campo<Label>(f, "LblPropietario").Text = "Ana Ruiz";
+                        var dtProd = Ui.Campo<DataTable>(f, "dtProd");
+                        DataRow producto = dtProd.NewRow();
+                        producto[Properties.Resources.Id] = 15;
+                        producto[Properties.Resources.BtnCantidad] = 2;
+                        dtProd.Rows.Add(producto);
+                        Ui.Campo<DataGridView>(f, "DgvProductos").DataSource = dtProd;
+                        // El botón como lo conecta el Designer.
+                        Ui.Invocar(Ui.Campo<Control>(f, "BtnGuardar"), "OnClick", EventArgs.Empty);
+                        Esperar(cola, () => avisos > 0);
+                    }, m => avisos++);
                 }
-                Ui.Campo<DataGridView>(f, "DgvProductos").Rows.Add();
-                var cola = Cola.Instalar();
-                Clic(f, "GuardarSeguimiento");
-                Esperar(cola, () => avisos > 0);
-            }, m => avisos++);
-            Assert.Contains("No se pudo guardar la información del seguimiento", Assert.Single(vistos));
+            }
+            finally { WindowsFormsSynchronizationContext.AutoInstall = true; }
+            Assert.Contains("Información del seguimiento guardada de forma exitosa", Assert.Single(vistos));
+            Assert.Equal(3, Servidor.Sentencias.Count);
+            Assert.Equal("INSERT INTO [dbo].[SEGSeguimientosAClientesProspectos] ( [ClasificCliente] ,[IdUsuAsignado] ,[NombreSeg] ,[SegActARealizar_IdActARealizar] ," +
+                "[FechaCap] ,[FechaSeg] ,[Vendedor] ,[IdCampania] ,[VentaPro] ,[Comentarios] ,[NumeroSeguimiento] ,[StatusReg] ,[IdUsuCapturo] ) VALUES ( NULL ,1 ,'Llamada' ,4 ," +
+                $"'{DateTime.Today:yyyy-MM-dd}' ,'{DateTime.Today:yyyy-MM-dd}' ,'Ana Ruiz' ,NULL ,NULL ,'' ,42 ,1 ,1 )", Servidor.Plano(Servidor.Sentencias[0]));
+            Assert.Equal("delete from rel_seg_prod where IdSeg = 42", Servidor.Sentencias[1]);
+            Assert.Equal("insert into rel_seg_prod (IdSeg,IdProd,Cantidad) values (42, 15, 2)", Servidor.Sentencias[2]);
         }
 
         #endregion

@@ -85,7 +85,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 // Sin mostrarse: sus cargas asíncronas del Load no corren, las validaciones no las usan.
                 var f = new FrmGenSegV2(1);
-                void Guardar() => Clic(f, "GuardarSeguimiento");
+                void Guardar() => Ui.Invocar(Ui.Campo<Control>(f, "BtnGuardar"), "OnClick", EventArgs.Empty);
                 Guardar();
                 Poner(f, "IdCliente", 7);
                 Guardar();
@@ -152,7 +152,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             });
             Assert.Equal(2, vistos.Count);
             Assert.Contains("Ingresar todos los datos requeridos!", vistos[0]);
-            Assert.Contains("El proceso no se concretó.", vistos[1]);
+            // El alta (modo "Insertar") no llega al servidor: se muestra su error.
+            Assert.Contains("Mensaje del error: ", vistos[1]);
         }
 
         // ---------- J26 / J27 Documentos de venta ----------
