@@ -7,15 +7,16 @@ namespace SISTEMA_DE_VENTAS
     public partial class FrmGenSegV2 : MetroForm
     {
         /// <summary>
-        /// GuardarRelProdSeg lo apaga al guardar los productos del grid.
+        /// GuardarRelProdSeg lo apaga al guardar los productos del grid; ninguna línea lo lee.
         /// </summary>
         bool modificarDgvNumFilas = false;
 
         private int numeroGlobal = 0;
 
         /// <summary>
-        /// Seguimiento al que se ligan los productos en rel_seg_prod. Mientras nadie lo asigne es
-        /// IdSeguimiento, el seguimiento abierto.
+        /// Número del seguimiento, con el que INSERT_Seguimiento lo da de alta y al que se ligan los
+        /// productos en rel_seg_prod: el que consulta ObtenerNumSeguimiento (numeroGlobal) o, si no
+        /// lo hay, IdSeguimiento, el seguimiento abierto.
         /// </summary>
         int modNumeroGlobal
         {
