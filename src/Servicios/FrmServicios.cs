@@ -111,9 +111,8 @@ namespace SISTEMA_DE_VENTAS.Servicios
                 return;
             }
 
-            // Cada posición es un valor SQL en el orden de los campos de INSERT_CatalogosMySQL
-            // (que repite CatalogoA y Titular); las posiciones 31 a 33 también las lee.
-            string[] datos = new string[34];
+            // Cada posición es un valor SQL en el orden de los campos de INSERT_CatalogosMySQL.
+            string[] datos = new string[29];
             for (int i = 0; i < datos.Length; i++)
             {
                 datos[i] = "NULL";
@@ -122,28 +121,26 @@ namespace SISTEMA_DE_VENTAS.Servicios
             datos[3] = Texto(txtNumeroCheque.Text);
             datos[4] = Texto(cbTipoServicio.Text);
             datos[5] = Texto(txtTitular.Text);
-            datos[6] = datos[4];
-            datos[7] = datos[5];
-            datos[8] = Texto(cbPaquete.Text);
-            datos[9] = Texto(txtClabe.Text);
+            datos[6] = Texto(cbPaquete.Text);
+            datos[7] = Texto(txtClabe.Text);
+            datos[10] = "0";
+            datos[11] = "0";
             datos[12] = "0";
-            datos[13] = "0";
-            datos[14] = "0";
-            datos[15] = "NOW()";
-            datos[17] = "0";
-            datos[18] = Texto(usuarioServicio);
-            datos[19] = Texto(usuarioServicio);
-            datos[22] = Texto(cbTipoPago.Text);
-            datos[23] = (cbTipoPago.SelectedIndex + 1).ToString();
-            datos[24] = monto.ToString(CultureInfo.InvariantCulture);
-            datos[25] = (cbMoneda.SelectedIndex + 1).ToString();
-            datos[26] = Convert.ToInt32(cbCliente.SelectedValue).ToString();
-            datos[27] = (monto - adelanto).ToString(CultureInfo.InvariantCulture);
-            datos[28] = adelanto.ToString(CultureInfo.InvariantCulture);
-            datos[30] = "0";
+            datos[13] = "NOW()";
+            datos[15] = "0";
+            datos[16] = Texto(usuarioServicio);
+            datos[17] = Texto(usuarioServicio);
+            datos[20] = Texto(cbTipoPago.Text);
+            datos[21] = (cbTipoPago.SelectedIndex + 1).ToString();
+            datos[22] = monto.ToString(CultureInfo.InvariantCulture);
+            datos[23] = (cbMoneda.SelectedIndex + 1).ToString();
+            datos[24] = Convert.ToInt32(cbCliente.SelectedValue).ToString();
+            datos[25] = (monto - adelanto).ToString(CultureInfo.InvariantCulture);
+            datos[26] = adelanto.ToString(CultureInfo.InvariantCulture);
+            datos[28] = "0";
 
             metodosS = new ClsMetodosServicios();
-            // El insert informa su falla solo en mensaje.
+            // Sin conexión el insert informa la falla solo en mensaje.
             if (!metodosS.INSERT_CatalogosMySQL(datos) && metodosS.mensaje.Trim().Length == 0)
             {
                 Mensaje("El pago del servicio se registró correctamente.");

@@ -193,8 +193,6 @@ namespace SISTEMA_DE_VENTAS.Servicios.Clases
                         campoSB.AppendLine(", NumeroCheque");
                         campoSB.AppendLine(", CatalogoA");
                         campoSB.AppendLine(", Titular");
-                        campoSB.AppendLine(",CatalogoA");
-                        campoSB.AppendLine(", Titular");
                         campoSB.AppendLine(", CatalogoB");
                         campoSB.AppendLine(", Clabe");
                         campoSB.AppendLine(", TipoCatalogo");
@@ -222,42 +220,37 @@ namespace SISTEMA_DE_VENTAS.Servicios.Clases
                         campoSB.AppendLine("");
                         campoSB.AppendLine("");
 
-                        contenidoSB.AppendLine("  (" + datos[0] + ");");
-                        contenidoSB.AppendLine("  (" + datos[1] + ");");
-                        contenidoSB.AppendLine("  (" + datos[2] + ");");
-                        contenidoSB.AppendLine("  (" + datos[3] + ");");
-                        contenidoSB.AppendLine("  (" + datos[4] + ");");
-                        contenidoSB.AppendLine("  (" + datos[5] + ");");
-                        contenidoSB.AppendLine("  (" + datos[6] + ");");
-                        contenidoSB.AppendLine("  (" + datos[7] + ");");
-                        contenidoSB.AppendLine("  (" + datos[8] + ");");
-                        contenidoSB.AppendLine("  (" + datos[9] + ");");
-                        contenidoSB.AppendLine("  (" + datos[10] + ");");
-                        contenidoSB.AppendLine("  (" + datos[11] + ");");
-                        contenidoSB.AppendLine("  (" + datos[12] + ");");
-                        contenidoSB.AppendLine("  (" + datos[13] + ");");
-                        contenidoSB.AppendLine("  (" + datos[14] + ");");
-                        contenidoSB.AppendLine("  (" + datos[15] + ");");
-                        contenidoSB.AppendLine("  (" + datos[16] + ");");
-                        contenidoSB.AppendLine("  (" + datos[17] + ");");
-                        contenidoSB.AppendLine("  (" + datos[18] + ");");
-                        contenidoSB.AppendLine("  (" + datos[19] + ");");
-                        contenidoSB.AppendLine("  (" + datos[20] + ");");
-                        contenidoSB.AppendLine("  (" + datos[21] + ");");
-                        contenidoSB.AppendLine("  (" + datos[22] + ");");
-                        contenidoSB.AppendLine("  (" + datos[23] + ");");
-                        contenidoSB.AppendLine("  (" + datos[24] + ");");
-                        contenidoSB.AppendLine("  (" + datos[25] + ");");
-                        contenidoSB.AppendLine("  (" + datos[26] + ");");
-                        contenidoSB.AppendLine("  (" + datos[27] + ");");
-                        contenidoSB.AppendLine("  (" + datos[28] + ");");
-                        contenidoSB.AppendLine("  (" + datos[29] + ");");
-                        contenidoSB.AppendLine("  (" + datos[30] + ");");
-                        contenidoSB.AppendLine("  (" + datos[31] + ");");
-                        contenidoSB.AppendLine("  (" + datos[32] + ");");
-                        contenidoSB.AppendLine("  (" + datos[33] + ");");
+                        contenidoSB.AppendLine("  (" + datos[0]);
+                        contenidoSB.AppendLine("  , " + datos[1]);
+                        contenidoSB.AppendLine("  , " + datos[2]);
+                        contenidoSB.AppendLine("  , " + datos[3]);
+                        contenidoSB.AppendLine("  , " + datos[4]);
+                        contenidoSB.AppendLine("  , " + datos[5]);
+                        contenidoSB.AppendLine("  , " + datos[6]);
+                        contenidoSB.AppendLine("  , " + datos[7]);
+                        contenidoSB.AppendLine("  , " + datos[8]);
+                        contenidoSB.AppendLine("  , " + datos[9]);
+                        contenidoSB.AppendLine("  , " + datos[10]);
+                        contenidoSB.AppendLine("  , " + datos[11]);
+                        contenidoSB.AppendLine("  , " + datos[12]);
+                        contenidoSB.AppendLine("  , " + datos[13]);
+                        contenidoSB.AppendLine("  , " + datos[14]);
+                        contenidoSB.AppendLine("  , " + datos[15]);
+                        contenidoSB.AppendLine("  , " + datos[16]);
+                        contenidoSB.AppendLine("  , " + datos[17]);
+                        contenidoSB.AppendLine("  , " + datos[18]);
+                        contenidoSB.AppendLine("  , " + datos[19]);
+                        contenidoSB.AppendLine("  , " + datos[20]);
+                        contenidoSB.AppendLine("  , " + datos[21]);
+                        contenidoSB.AppendLine("  , " + datos[22]);
+                        contenidoSB.AppendLine("  , " + datos[23]);
+                        contenidoSB.AppendLine("  , " + datos[24]);
+                        contenidoSB.AppendLine("  , " + datos[25]);
+                        contenidoSB.AppendLine("  , " + datos[26]);
+                        contenidoSB.AppendLine("  , " + datos[27]);
+                        contenidoSB.AppendLine("  , " + datos[28] + ")");
 
-                        setInsert_Mysql(conexionM, campoSB.ToString(), contenidoSB.ToString(), tablaSB.ToString());//metodo de insert 
+                        error = !setInsert_Mysql(conexionM, campoSB.ToString(), contenidoSB.ToString(), tablaSB.ToString());//metodo de insert 
                     }
                 }
             }
