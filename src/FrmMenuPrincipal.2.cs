@@ -185,6 +185,9 @@ namespace SISTEMA_DE_VENTAS
                 case "BtnCotizaciones":
                     AddFormEnPanelPrueba("Cotizaciones");
                     break;
+                case "BtnRemisiones":
+                    AddFormEnPanelPrueba("Remisiones");
+                    break;
                 case "BtnTeamViewer":
                     AddFormEnPanelPrueba("FrmTeamViewer");
                     break;

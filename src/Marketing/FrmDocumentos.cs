@@ -511,16 +511,21 @@ namespace SISTEMA_DE_VENTAS.Marketing
                     {
                         FrmSeleccionarCorreos correos = new FrmSeleccionarCorreos(correoCliente1, correoCliente2, correoCliente3, documentosEnviar,tipoDocumento);
 
-                        correos.ShowDialog();
+                        DialogResult enviado = correos.ShowDialog();
                         if (correos.mensajeError.Length > 0)
                         {
                             tituloProcesoError = "Aviso";
                             mensajeProcesoError = "Documentos procesados con error" + correos.mensajeError;
                         }
-                        else
+                        else if (enviado == DialogResult.OK)
                         {
                             tituloProcesoError = "Aviso";
                             mensajeProcesoError = "Documentos procesados con éxito";
+                        }
+                        else
+                        {
+                            tituloProcesoError = "Aviso";
+                            mensajeProcesoError = "No se envió ningún correo";
                         }
                     }
                     else
@@ -646,16 +651,21 @@ namespace SISTEMA_DE_VENTAS.Marketing
                 {
                     FrmSeleccionarCorreos correos = new FrmSeleccionarCorreos(correoCliente1, correoCliente2, correoCliente3, documentosEnviar,tipoDocumento);
 
-                    correos.ShowDialog();
+                    DialogResult enviado = correos.ShowDialog();
                     if (correos.mensajeError.Length > 0)
                     {
                         tituloProcesoError = "Aviso";
                         mensajeProcesoError = "Documentos procesados con error" + correos.mensajeError;
                     }
-                    else
+                    else if (enviado == DialogResult.OK)
                     {
                         tituloProcesoError = "Aviso";
                         mensajeProcesoError = "Documentos procesados con éxito";
+                    }
+                    else
+                    {
+                        tituloProcesoError = "Aviso";
+                        mensajeProcesoError = "No se envió ningún correo";
                     }
                 }
                 else

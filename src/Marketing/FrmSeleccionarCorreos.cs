@@ -80,11 +80,11 @@ namespace SISTEMA_DE_VENTAS.Marketing
 
                 //------------- LISTA DE PRIORIDAD
                 List<Valor> Items = new List<Valor>();
-                // Index is the ValueMember and is sent as the priority number, so choosing
-                // "Normal" sends 3.
-                Items.Add(new Valor { Index = "1", Value = "Alta" });
-                Items.Add(new Valor { Index = "3", Value = "Normal" });
-                Items.Add(new Valor { Index = "5", Value = "Baja" });
+                // Index is the ValueMember and is sent as the priority number, the Outlook
+                // importance that MandaCorreoOutlook switches on: choosing "Normal" sends 1.
+                Items.Add(new Valor { Index = "2", Value = "Alta" });
+                Items.Add(new Valor { Index = "1", Value = "Normal" });
+                Items.Add(new Valor { Index = "0", Value = "Baja" });
 
                 this.cbPrioridad.DataSource = Items;
                 // These names must match the Valor property names, or binding fails.
@@ -136,15 +136,15 @@ namespace SISTEMA_DE_VENTAS.Marketing
 
                 metodos.MandaCorreoOutlook(this.txtAsunto.Text, this.txtCuerpo.Text, correo,  Convert.ToInt32( this.cbPrioridad.SelectedValue), this.documentoEnviar, notificacionEstatus, tipoDocto );
 
-                // The window closes only on success. On failure it stays open for a retry and
-                // keeps the message for the caller.
+                // The window closes with OK only on success. On failure it stays open for a retry
+                // and keeps the message for the caller.
                 if (metodos.mensajeError.Trim().Length > 0)//si ocurre  un error guarda el mensaje capturado
                 {
                     this.mensajeError = metodos.mensajeError;
                 }
                 else
                 {   //Si se ejecuto de forma correcta el guardado, cierra la ventana
-                    this.Close();
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception e)
