@@ -36,7 +36,7 @@ namespace SISTEMA_DE_VENTAS.Marketing
         {
             // Sin cambios no hay nada que guardar ni que recargar.
             if (txtConexion.Text == conexionOriginal && txtConcepto.Text == conceptoOriginal
-                && txtComentario.Text == comentarioOriginal && !chkbTodasConexiones.Checked)
+                && txtComentario.Text == comentarioOriginal)
             {
                 Close();
                 return;
@@ -50,12 +50,6 @@ namespace SISTEMA_DE_VENTAS.Marketing
                 return;
             }
             estatus = "ACTUALIZADO";
-
-            // El nombre de la conexión también se pone en las demás sesiones del mismo ID.
-            if (chkbTodasConexiones.Checked && metodosM.UPDATE_TeamViewerConexion(txtID.Text, txtConexion.Text))
-            {
-                Mensaje("La conexión se actualizó, pero no las demás sesiones del ID. " + metodosM.mensaje);
-            }
             Close();
         }
 

@@ -235,7 +235,6 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                         contenidoSB.AppendLine(",'" + TextoSQL(datosContacto[4]) + "'");
                         contenidoSB.AppendLine(",'" + TextoSQL(datosContacto[5]) + "'");
                         contenidoSB.AppendLine(",'" + TextoSQL(datosContacto[6]) + "'");
-                        contenidoSB.AppendLine(",'" + TextoSQL(datosContacto[7]) + "'");
                         contenidoSB.AppendLine("," + NumeroSQL(datosContacto[8]));
                         contenidoSB.AppendLine(",'" + TextoSQL(datosContacto[9]) + "'");
 
