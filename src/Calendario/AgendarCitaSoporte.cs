@@ -65,7 +65,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 metodosSop = new ClsMetodosSoporte();
                 if (!metodosSop.SELECT_Usuarios(IDAreaAS, usuarioAS, true))
                 {
-                    Ligar(cbAsesor, metodosSop.dtUsuario, "Nombre", "ID");
+                    Ligar(cbAsesor, metodosSop.dtUsuario, "Nombre", "IDUsuario");
                 }
                 metodosSop = new ClsMetodosSoporte();
                 if (!metodosSop.SELECT_TipoServicio())

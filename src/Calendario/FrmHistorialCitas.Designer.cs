@@ -22,14 +22,14 @@ namespace SISTEMA_DE_VENTAS.Calendario
             this.lblTitulo = new MetroFramework.Controls.MetroLabel();
             this.lblTotal = new System.Windows.Forms.Label();
             this.dgvCitas = new MetroFramework.Controls.MetroGrid();
-            this.colInicio = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colFin = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colAsunto = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colClasificacion = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colEstatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colContacto = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colComentarios = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colConclusiones = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colFecha = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHoraInicio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHoraFinal = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCliente = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colUsuario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPrioridad = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colComentario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colEvidencia = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCitas)).BeginInit();
             this.SuspendLayout();
             // 
@@ -75,14 +75,14 @@ namespace SISTEMA_DE_VENTAS.Calendario
             this.dgvCitas.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvCitas.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCitas.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colInicio,
-            this.colFin,
-            this.colAsunto,
-            this.colClasificacion,
-            this.colEstatus,
-            this.colContacto,
-            this.colComentarios,
-            this.colConclusiones});
+            this.colFecha,
+            this.colHoraInicio,
+            this.colHoraFinal,
+            this.colCliente,
+            this.colUsuario,
+            this.colPrioridad,
+            this.colComentario,
+            this.colEvidencia});
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Century Gothic", 9F);
             dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
@@ -99,64 +99,64 @@ namespace SISTEMA_DE_VENTAS.Calendario
             this.dgvCitas.Size = new System.Drawing.Size(760, 420);
             this.dgvCitas.TabIndex = 2;
             // 
-            // colInicio
+            // colFecha
             // 
-            this.colInicio.DataPropertyName = "Inicio";
-            this.colInicio.HeaderText = "INICIO";
-            this.colInicio.Name = "colInicio";
-            this.colInicio.ReadOnly = true;
+            this.colFecha.DataPropertyName = "fecha";
+            this.colFecha.HeaderText = "FECHA";
+            this.colFecha.Name = "colFecha";
+            this.colFecha.ReadOnly = true;
             // 
-            // colFin
+            // colHoraInicio
             // 
-            this.colFin.DataPropertyName = "Fin";
-            this.colFin.HeaderText = "FIN";
-            this.colFin.Name = "colFin";
-            this.colFin.ReadOnly = true;
+            this.colHoraInicio.DataPropertyName = "horainicio";
+            this.colHoraInicio.HeaderText = "INICIO";
+            this.colHoraInicio.Name = "colHoraInicio";
+            this.colHoraInicio.ReadOnly = true;
             // 
-            // colAsunto
+            // colHoraFinal
             // 
-            this.colAsunto.DataPropertyName = "Nombre";
-            this.colAsunto.HeaderText = "ASUNTO";
-            this.colAsunto.Name = "colAsunto";
-            this.colAsunto.ReadOnly = true;
-            this.colAsunto.Width = 140;
+            this.colHoraFinal.DataPropertyName = "horaFinal";
+            this.colHoraFinal.HeaderText = "FIN";
+            this.colHoraFinal.Name = "colHoraFinal";
+            this.colHoraFinal.ReadOnly = true;
             // 
-            // colClasificacion
+            // colCliente
             // 
-            this.colClasificacion.DataPropertyName = "NombreClfCitas";
-            this.colClasificacion.HeaderText = "CLASIFICACIÓN";
-            this.colClasificacion.Name = "colClasificacion";
-            this.colClasificacion.ReadOnly = true;
+            this.colCliente.DataPropertyName = "cliente";
+            this.colCliente.HeaderText = "CLIENTE";
+            this.colCliente.Name = "colCliente";
+            this.colCliente.ReadOnly = true;
+            this.colCliente.Width = 140;
             // 
-            // colEstatus
+            // colUsuario
             // 
-            this.colEstatus.DataPropertyName = "NombreEsCitas";
-            this.colEstatus.HeaderText = "ESTATUS";
-            this.colEstatus.Name = "colEstatus";
-            this.colEstatus.ReadOnly = true;
+            this.colUsuario.DataPropertyName = "usuario";
+            this.colUsuario.HeaderText = "ASESOR";
+            this.colUsuario.Name = "colUsuario";
+            this.colUsuario.ReadOnly = true;
             // 
-            // colContacto
+            // colPrioridad
             // 
-            this.colContacto.DataPropertyName = "NombreContacto";
-            this.colContacto.HeaderText = "CONTACTO";
-            this.colContacto.Name = "colContacto";
-            this.colContacto.ReadOnly = true;
+            this.colPrioridad.DataPropertyName = "prioridad";
+            this.colPrioridad.HeaderText = "PRIORIDAD";
+            this.colPrioridad.Name = "colPrioridad";
+            this.colPrioridad.ReadOnly = true;
             // 
-            // colComentarios
+            // colComentario
             // 
-            this.colComentarios.DataPropertyName = "Comentarios";
-            this.colComentarios.HeaderText = "COMENTARIOS";
-            this.colComentarios.Name = "colComentarios";
-            this.colComentarios.ReadOnly = true;
-            this.colComentarios.Width = 160;
+            this.colComentario.DataPropertyName = "comentario";
+            this.colComentario.HeaderText = "COMENTARIO";
+            this.colComentario.Name = "colComentario";
+            this.colComentario.ReadOnly = true;
+            this.colComentario.Width = 160;
             // 
-            // colConclusiones
+            // colEvidencia
             // 
-            this.colConclusiones.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.colConclusiones.DataPropertyName = "Conclusiones";
-            this.colConclusiones.HeaderText = "CONCLUSIONES";
-            this.colConclusiones.Name = "colConclusiones";
-            this.colConclusiones.ReadOnly = true;
+            this.colEvidencia.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colEvidencia.DataPropertyName = "evidencia";
+            this.colEvidencia.HeaderText = "EVIDENCIA";
+            this.colEvidencia.Name = "colEvidencia";
+            this.colEvidencia.ReadOnly = true;
             // 
             // FrmHistorialCitas
             // 
@@ -180,13 +180,13 @@ namespace SISTEMA_DE_VENTAS.Calendario
         private MetroFramework.Controls.MetroLabel lblTitulo;
         private System.Windows.Forms.Label lblTotal;
         private MetroFramework.Controls.MetroGrid dgvCitas;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colInicio;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colFin;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colAsunto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colClasificacion;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colEstatus;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colContacto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colComentarios;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colConclusiones;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colFecha;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colHoraInicio;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colHoraFinal;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCliente;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colUsuario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPrioridad;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colComentario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colEvidencia;
     }
 }

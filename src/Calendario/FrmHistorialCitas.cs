@@ -1,7 +1,8 @@
 using MetroFramework.Forms;
-using SISTEMA_DE_VENTAS.Marketing.Clases;
 using SISTEMA_DE_VENTAS.Mensajes;
+using SISTEMA_DE_VENTAS.Modelos;
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace SISTEMA_DE_VENTAS.Calendario
@@ -15,7 +16,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
         private string IDClienteHC = "";
         private string IDUsuarioHC = "";
         private int IDAreaHC = -1;
-        private ClsMetodosMarketing metodosM;
+        private clsFuncionesCalendario funciones;
         private DataTable dtCitas = new DataTable();
 
         public delegate void DelegateMethodCita(string IDCliente);
@@ -44,26 +45,21 @@ namespace SISTEMA_DE_VENTAS.Calendario
         }
 
         /// <summary>
-        /// Consulta las citas del usuario (SELECT_Citas "General") y deja a la vista solo las del
-        /// cliente elegido; sin cliente se ven todas.
+        /// Las citas que agendan el calendario y soporte (tabla calendario, AgendaDiaC) en el área
+        /// del usuario: las del cliente elegido; sin cliente ("" o "0") todas.
         /// </summary>
         private void CargarCitas()
         {
-            metodosM = new ClsMetodosMarketing();
-            if (!metodosM.SELECT_Citas("General", IDUsuarioHC))
+            funciones = new clsFuncionesCalendario(IDUsuarioHC);
+            List<MMovimientos> citas = new List<MMovimientos>();
+            string IDCliente = IDClienteHC.Trim();
+            bool todoCliente = IDCliente.Length == 0 || IDCliente == "0";
+            funciones.AgendaDiaC(ref citas, false, "", true, IDAreaHC, todoCliente, IDCliente, false, "");
+            if (citas.Count > 0)
             {
-                dtCitas = metodosM.dtCitas;
-                DataView vista = dtCitas.DefaultView;
-                if (IDClienteHC.Trim().Length > 0 && dtCitas.Columns.Contains("IDCliente"))
-                {
-                    vista.RowFilter = "IDCliente = '" + IDClienteHC.Trim().Replace("'", "''") + "'";
-                }
-                else
-                {
-                    vista.RowFilter = "";
-                }
-                dgvCitas.DataSource = vista;
-                lblTotal.Text = "CITAS: " + vista.Count;
+                dtCitas = citas[0].Movimientos;
+                dgvCitas.DataSource = dtCitas;
+                lblTotal.Text = "CITAS: " + dtCitas.Rows.Count;
             }
             else
             {
@@ -72,7 +68,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 using (FrmMensaje msg = new FrmMensaje())
                 {
                     msg.lblTitulo.Text = "HISTORIAL DE CITAS";
-                    msg.txtMensaje.Text = "No fue posible consultar las citas.\r\n" + metodosM.mensaje;
+                    msg.txtMensaje.Text = "No fue posible consultar las citas.";
                     msg.ShowDialog();
                 }
             }

@@ -140,7 +140,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 }
                 else
                 {
-                        campos.AppendLine(",Comentario = '" + EscaparTexto(comentarioServicio) + "'");
+                        campos.AppendLine("Comentario = '" + EscaparTexto(comentarioServicio) + "'");
                         campos.AppendLine(",ImagenEvidenciaCierre = " + evidenciaServicio + "");
                 }
                 where.AppendLine("WHERE 1=1");
@@ -263,12 +263,12 @@ namespace SISTEMA_DE_VENTAS.Soporte
             {
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
                 tabla.AppendLine("SOPORTE.tbAsesorSoporte");
-                campos.AppendLine("sku.tbUsuario.Nombre");
+                campos.AppendLine("SOPORTE.tbAsesorSoporte.Nombre");
                 campos.AppendLine(",SOPORTE.tbAsesorSoporte.ID");
-                campos.AppendLine(",sku.tbUsuario.Telefono");
+                campos.AppendLine(",SOPORTE.tbAsesorSoporte.Telefono");
                 campos.AppendLine(",( case when (SOPORTE.tbAsesorSoporte.Activo = 1 AND DATEDIFF(HOUR,'" + DateTime.Now.ToString(formatoFechaSql) + "',HoraActivacion) <= 2) then 'ACTIVO' else 'INACTIVO' end) AS EstatusConexion");
                 where.AppendLine("WHERE 1=1");
-                where.AppendLine(string.Format("AND sku.tbUsuario.IDAreaempleado = {0}", IDArea));
+                where.AppendLine(string.Format("AND SOPORTE.tbAsesorSoporte.IDAreaempleado = {0}", IDArea));
                 where.AppendLine(string.Format("AND SOPORTE.tbAsesorSoporte.IDUsuario = {0}", IDUsuario));
                 dtAsesor = getSelectQueryDataTable(tabla.ToString(), campos.ToString(), where.ToString(), con);
             }
@@ -298,6 +298,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 campos.AppendLine("ID,Nombre");
                 campos.AppendLine(",Telefono");
                 campos.AppendLine(",Correo");
+                campos.AppendLine(",IDUsuario");
                 where.AppendLine("WHERE 1=1");
                 where.AppendLine("AND IDAreaempleado = @IDArea");
                 if (!todos)

@@ -167,7 +167,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cIdAgenda
             // 
-            this.cIdAgenda.DataPropertyName = "";
+            this.cIdAgenda.DataPropertyName = "id";
             this.cIdAgenda.Frozen = true;
             this.cIdAgenda.HeaderText = "";
             this.cIdAgenda.Name = "cIdAgenda";
@@ -176,7 +176,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cPrimeraFecha
             // 
-            this.cPrimeraFecha.DataPropertyName = "";
+            this.cPrimeraFecha.DataPropertyName = "fecha";
             this.cPrimeraFecha.Frozen = true;
             this.cPrimeraFecha.HeaderText = "";
             this.cPrimeraFecha.Name = "cPrimeraFecha";
@@ -185,7 +185,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cHora
             // 
-            this.cHora.DataPropertyName = "";
+            this.cHora.DataPropertyName = "horainicio";
             dataGridViewCellStyle3.Format = "";
             dataGridViewCellStyle3.NullValue = null;
             this.cHora.DefaultCellStyle = dataGridViewCellStyle3;
@@ -197,7 +197,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cCliente
             // 
-            this.cCliente.DataPropertyName = "";
+            this.cCliente.DataPropertyName = "cliente";
             this.cCliente.HeaderText = "";
             this.cCliente.Name = "cCliente";
             this.cCliente.ReadOnly = true;
@@ -205,7 +205,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cComentario
             // 
-            this.cComentario.DataPropertyName = "";
+            this.cComentario.DataPropertyName = "comentario";
             this.cComentario.HeaderText = "";
             this.cComentario.Name = "cComentario";
             this.cComentario.ReadOnly = true;
@@ -214,7 +214,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cReagendas
             // 
-            this.cReagendas.DataPropertyName = "";
+            this.cReagendas.DataPropertyName = "agendadas";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.cReagendas.DefaultCellStyle = dataGridViewCellStyle4;
             this.cReagendas.HeaderText = "";
@@ -225,7 +225,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cIddoc
             // 
-            this.cIddoc.DataPropertyName = "";
+            this.cIddoc.DataPropertyName = "iddocumento";
             this.cIddoc.HeaderText = "";
             this.cIddoc.Name = "cIddoc";
             this.cIddoc.ReadOnly = true;
@@ -233,7 +233,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cIdcontrato
             // 
-            this.cIdcontrato.DataPropertyName = "";
+            this.cIdcontrato.DataPropertyName = "idcontrato";
             this.cIdcontrato.HeaderText = "";
             this.cIdcontrato.Name = "cIdcontrato";
             this.cIdcontrato.ReadOnly = true;
@@ -241,7 +241,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cIdServicio
             // 
-            this.cIdServicio.DataPropertyName = "";
+            this.cIdServicio.DataPropertyName = "idordenservicio";
             this.cIdServicio.HeaderText = "";
             this.cIdServicio.Name = "cIdServicio";
             this.cIdServicio.ReadOnly = true;
@@ -249,7 +249,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cIdcliente
             // 
-            this.cIdcliente.DataPropertyName = "";
+            this.cIdcliente.DataPropertyName = "idcliente";
             this.cIdcliente.HeaderText = "";
             this.cIdcliente.Name = "cIdcliente";
             this.cIdcliente.ReadOnly = true;
@@ -257,28 +257,28 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cidClasificacion
             // 
-            this.cidClasificacion.DataPropertyName = "";
+            this.cidClasificacion.DataPropertyName = "idclasificacion";
             this.cidClasificacion.HeaderText = "";
             this.cidClasificacion.Name = "cidClasificacion";
             this.cidClasificacion.Visible = false;
             // 
             // cidestatus
             // 
-            this.cidestatus.DataPropertyName = "";
+            this.cidestatus.DataPropertyName = "idestatus";
             this.cidestatus.HeaderText = "";
             this.cidestatus.Name = "cidestatus";
             this.cidestatus.Visible = false;
             // 
             // cidusuario
             // 
-            this.cidusuario.DataPropertyName = "";
+            this.cidusuario.DataPropertyName = "idusuario";
             this.cidusuario.HeaderText = "";
             this.cidusuario.Name = "cidusuario";
             this.cidusuario.Visible = false;
             // 
             // cUsuario
             // 
-            this.cUsuario.DataPropertyName = "";
+            this.cUsuario.DataPropertyName = "usuario";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.cUsuario.DefaultCellStyle = dataGridViewCellStyle5;
             this.cUsuario.HeaderText = "";
@@ -287,7 +287,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cidcontacto
             // 
-            this.cidcontacto.DataPropertyName = "";
+            this.cidcontacto.DataPropertyName = "idcontacto";
             this.cidcontacto.HeaderText = "";
             this.cidcontacto.Name = "cidcontacto";
             this.cidcontacto.Visible = false;
@@ -336,7 +336,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // colIDTipoServicio
             // 
-            this.colIDTipoServicio.DataPropertyName = "";
+            this.colIDTipoServicio.DataPropertyName = "idtiposervicio";
             this.colIDTipoServicio.HeaderText = "";
             this.colIDTipoServicio.Name = "colIDTipoServicio";
             this.colIDTipoServicio.Visible = false;
@@ -350,7 +350,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cIDSistema
             // 
-            this.cIDSistema.DataPropertyName = "";
+            this.cIDSistema.DataPropertyName = "idsistema";
             this.cIDSistema.HeaderText = "";
             this.cIDSistema.Name = "cIDSistema";
             this.cIDSistema.Visible = false;
@@ -364,14 +364,14 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // 
             // cPrioridad
             // 
-            this.cPrioridad.DataPropertyName = "";
+            this.cPrioridad.DataPropertyName = "prioridad";
             this.cPrioridad.HeaderText = "";
             this.cPrioridad.Name = "cPrioridad";
             this.cPrioridad.Visible = false;
             // 
             // cEvidencia
             // 
-            this.cEvidencia.DataPropertyName = "";
+            this.cEvidencia.DataPropertyName = "evidencia";
             this.cEvidencia.HeaderText = "";
             this.cEvidencia.Name = "cEvidencia";
             this.cEvidencia.Visible = false;

@@ -239,9 +239,9 @@ namespace SISTEMA_DE_VENTAS.Soporte
 
                         foreach (DataRow renglon in dtAsesores.Rows)
                         {
-                            // Column 3 equal to "1" marks an active agent. Any other value,
-                            // including empty, shows the inactive image.
-                            if (renglon[3].ToString().Equals("1"))
+                            // Column 3 (EstatusConexion) equal to "ACTIVO" marks an active agent.
+                            // Any other value, including empty, shows the inactive image.
+                            if (renglon[3].ToString().Equals("ACTIVO"))
                             {
                                 this.dgvAgentes.Invoke((MethodInvoker)(() => { dgvAgentes.Rows.Add(renglon[0].ToString(), renglon[1].ToString(), renglon[2].ToString(), renglon[3].ToString(), imagen1); }));
                             }
@@ -477,28 +477,28 @@ namespace SISTEMA_DE_VENTAS.Soporte
         }
 
         /// <summary>
-        /// Every named column must exist in dgvCitas and hold a non-null value, since each one is
-        /// read with ToString.
+        /// Every named column must exist in dgvCitas. The day's agenda (AgendaDia) has no contact
+        /// data, service type or system names nor extra text, so those cells may be empty.
         /// </summary>
         private void dgvCitas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             FrmConsultarServicio frm = new FrmConsultarServicio();
             frm.txtRazonSocial.Text = dgvCitas.Rows[e.RowIndex].Cells["cCliente"].Value.ToString();
-            frm.txtTipoServicio.Text = dgvCitas.Rows[e.RowIndex].Cells["cTipoServicio"].Value.ToString();
-            frm.txtSistema.Text = dgvCitas.Rows[e.RowIndex].Cells["cSistema"].Value.ToString();
+            frm.txtTipoServicio.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["cTipoServicio"].Value);
+            frm.txtSistema.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["cSistema"].Value);
             frm.txtUsuario.Text = dgvCitas.Rows[e.RowIndex].Cells["cUsuario"].Value.ToString();
             frm.dtFecha.Value = Convert.ToDateTime(dgvCitas.Rows[e.RowIndex].Cells["cPrimeraFecha"].Value);
             frm.txtHora.Text = dgvCitas.Rows[e.RowIndex].Cells["cHora"].Value.ToString();
             frm.txtPrioridad.Text = dgvCitas.Rows[e.RowIndex].Cells["cPrioridad"].Value.ToString();
             frm.rtxComentario.Text = dgvCitas.Rows[e.RowIndex].Cells["cComentario"].Value.ToString();
             frm.evidencia = dgvCitas.Rows[e.RowIndex].Cells["cEvidencia"].Value.ToString();
-            frm.txtContacto.Text = dgvCitas.Rows[e.RowIndex].Cells["cncontacto"].Value.ToString();
-            frm.txtTel1.Text = dgvCitas.Rows[e.RowIndex].Cells["ctel1"].Value.ToString();
-            frm.txtTel2.Text = dgvCitas.Rows[e.RowIndex].Cells["ctel2"].Value.ToString();
-            frm.txtTel3.Text = dgvCitas.Rows[e.RowIndex].Cells["ctel3"].Value.ToString();
-            frm.txtTel4.Text = dgvCitas.Rows[e.RowIndex].Cells["ctel4"].Value.ToString();
-            frm.txtCorreo.Text = dgvCitas.Rows[e.RowIndex].Cells["ccorreo"].Value.ToString();
-            frm.txtTextoExtra.Text = dgvCitas.Rows[e.RowIndex].Cells["cTextoExtra"].Value.ToString();
+            frm.txtContacto.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["cncontacto"].Value);
+            frm.txtTel1.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["ctel1"].Value);
+            frm.txtTel2.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["ctel2"].Value);
+            frm.txtTel3.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["ctel3"].Value);
+            frm.txtTel4.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["ctel4"].Value);
+            frm.txtCorreo.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["ccorreo"].Value);
+            frm.txtTextoExtra.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["cTextoExtra"].Value);
             frm.ShowDialog();
 
         }

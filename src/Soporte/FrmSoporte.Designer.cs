@@ -25,8 +25,6 @@ namespace SISTEMA_DE_VENTAS.Soporte
             this.lblAsesor = new System.Windows.Forms.Label();
             this.lblFecha = new MetroFramework.Controls.MetroLabel();
             this.dtpFecha = new MetroFramework.Controls.MetroDateTime();
-            this.lblAsesorAgenda = new MetroFramework.Controls.MetroLabel();
-            this.cbAsesor = new MetroFramework.Controls.MetroComboBox();
             this.btnActualizar = new MetroFramework.Controls.MetroButton();
             this.lblCitas = new System.Windows.Forms.Label();
             this.dgvAgenda = new MetroFramework.Controls.MetroGrid();
@@ -86,26 +84,6 @@ namespace SISTEMA_DE_VENTAS.Soporte
             this.dtpFecha.Name = "dtpFecha";
             this.dtpFecha.Size = new System.Drawing.Size(130, 29);
             this.dtpFecha.TabIndex = 3;
-            // 
-            // lblAsesorAgenda
-            // 
-            this.lblAsesorAgenda.AutoSize = true;
-            this.lblAsesorAgenda.Location = new System.Drawing.Point(230, 62);
-            this.lblAsesorAgenda.Name = "lblAsesorAgenda";
-            this.lblAsesorAgenda.Size = new System.Drawing.Size(120, 19);
-            this.lblAsesorAgenda.TabIndex = 4;
-            this.lblAsesorAgenda.Text = "Asesor";
-            // 
-            // cbAsesor
-            // 
-            this.cbAsesor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbAsesor.FormattingEnabled = true;
-            this.cbAsesor.ItemHeight = 23;
-            this.cbAsesor.Location = new System.Drawing.Point(290, 57);
-            this.cbAsesor.Name = "cbAsesor";
-            this.cbAsesor.Size = new System.Drawing.Size(240, 29);
-            this.cbAsesor.TabIndex = 5;
-            this.cbAsesor.SelectedIndexChanged += new System.EventHandler(this.cbAsesor_SelectedIndexChanged);
             // 
             // btnActualizar
             // 
@@ -342,8 +320,6 @@ namespace SISTEMA_DE_VENTAS.Soporte
             this.Controls.Add(this.dgvAgenda);
             this.Controls.Add(this.lblCitas);
             this.Controls.Add(this.btnActualizar);
-            this.Controls.Add(this.cbAsesor);
-            this.Controls.Add(this.lblAsesorAgenda);
             this.Controls.Add(this.dtpFecha);
             this.Controls.Add(this.lblFecha);
             this.Controls.Add(this.lblAsesor);
@@ -364,8 +340,6 @@ namespace SISTEMA_DE_VENTAS.Soporte
         private System.Windows.Forms.Label lblAsesor;
         private MetroFramework.Controls.MetroLabel lblFecha;
         private MetroFramework.Controls.MetroDateTime dtpFecha;
-        private MetroFramework.Controls.MetroLabel lblAsesorAgenda;
-        private MetroFramework.Controls.MetroComboBox cbAsesor;
         private MetroFramework.Controls.MetroButton btnActualizar;
         private System.Windows.Forms.Label lblCitas;
         private MetroFramework.Controls.MetroGrid dgvAgenda;

@@ -25,7 +25,6 @@ namespace SISTEMA_DE_VENTAS.Soporte
         private DataTable dtTipoServicio = new DataTable();
         private DataTable dtSistema = new DataTable();
         private DataTable dtAgenda = new DataTable();
-        private bool cargando = false;
 
         public FrmSoporte(string IDUsuario, int IDArea, string nombreAsesor)
         {
@@ -45,12 +44,10 @@ namespace SISTEMA_DE_VENTAS.Soporte
         }
 
         /// <summary>
-        /// Tipos de servicio y sistemas (para poner nombre a los ID de cada cita) y los asesores
-        /// del área, con el usuario actual elegido.
+        /// Tipos de servicio y sistemas (para poner nombre a los ID de cada cita).
         /// </summary>
         private void CargarCatalogos(StringBuilder errores)
         {
-            cargando = true;
             try
             {
                 metodosSop = new ClsMetodosSoporte();
@@ -83,42 +80,12 @@ namespace SISTEMA_DE_VENTAS.Soporte
             {
                 errores.AppendLine("Sistemas: " + ex.Message);
             }
-            try
-            {
-                metodosSop = new ClsMetodosSoporte();
-                if (!metodosSop.SELECT_Usuarios(IDAreaS.ToString(), IDUsuarioS, true))
-                {
-                    cbAsesor.DisplayMember = "Nombre";
-                    cbAsesor.ValueMember = "ID";
-                    cbAsesor.DataSource = metodosSop.dtUsuario;
-                    cbAsesor.SelectedValue = IDUsuarioS;
-                }
-                else
-                {
-                    errores.AppendLine("Asesores: " + metodosSop.mensaje);
-                }
-            }
-            catch (Exception ex)
-            {
-                errores.AppendLine("Asesores: " + ex.Message);
-            }
-            cargando = false;
-        }
-
-        /// <summary>Asesor cuya agenda se muestra: el elegido en el combo o el usuario actual.</summary>
-        private string AsesorSeleccionado()
-        {
-            if (cbAsesor.SelectedValue != null && cbAsesor.SelectedValue.ToString().Trim().Length > 0)
-            {
-                return cbAsesor.SelectedValue.ToString();
-            }
-            return IDUsuarioS;
         }
 
         private void CargarAgenda(StringBuilder errores)
         {
             string fecha = dtpFecha.Value.ToString("yyyy-MM-dd");
-            funciones = new clsFuncionesCalendario(AsesorSeleccionado());
+            funciones = new clsFuncionesCalendario(IDUsuarioS);
 
             List<MMovimientos> agenda = new List<MMovimientos>();
             funciones.AgendaDiaC(ref agenda, true, fecha, false, IDAreaS, true, "", false, "");
@@ -198,19 +165,10 @@ namespace SISTEMA_DE_VENTAS.Soporte
             MostrarErrores(errores);
         }
 
-        private void cbAsesor_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (!cargando && Created)
-            {
-                StringBuilder errores = new StringBuilder();
-                CargarAgenda(errores);
-                MostrarErrores(errores);
-            }
-        }
-
         /// <summary>
         /// Una cita sin evidencia se cierra con FrmPrecioServicio (minutos, precio y extras); la
-        /// orden de servicio de la cita es el servicio que ese formulario actualiza.
+        /// cita (su id) es el servicio que ese formulario actualiza: la cita de soporte no lleva
+        /// orden de servicio.
         /// </summary>
         private void dgvAgenda_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -225,7 +183,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 return;
             }
             FrmPrecioServicio ventanaPS = new FrmPrecioServicio();
-            ventanaPS.datosServicio[0] = Convert.ToString(fila.Cells[colIDOrdenServicio.Name].Value);
+            ventanaPS.datosServicio[0] = Convert.ToString(fila.Cells[colID.Name].Value);
             ventanaPS.txtCliente.Text = Convert.ToString(fila.Cells[colCliente.Name].Value);
             DateTime fecha;
             TimeSpan hora;
