@@ -20,7 +20,7 @@ namespace SISTEMA_DE_VENTAS.Logistica.Extras
         bool error = false;
         string idCliente = "";
         /// <summary>
-        /// Holds the chosen contact id for the caller; it is empty when Ninguno is chosen.
+        /// Holds the chosen contact id for the caller; it is "0" when Ninguno is chosen.
         /// </summary>
         public string idContacto = "";
         Clases.ClsMetodos metodos;
@@ -34,11 +34,10 @@ namespace SISTEMA_DE_VENTAS.Logistica.Extras
             // Backslashes and single quotes are doubled so the id stays inside the quoted SQL
             // literal, e.g. O'Brien becomes O''Brien; a null id becomes an empty string.
             string idClienteSeguro = (idCliente ?? "").Replace("\\", "\\\\").Replace("'", "''");
-            // The handlers read Cells[0] as the contact id, so Contacto_Id must stay the first
-            // column. IFNULL keeps a missing surname from turning the whole CONCAT result into
-            // NULL.
-            DataTable dtContactos = metodos.getSelectQueryDataTableCon("Contacto_Id, CONCAT(Nombre, ' ', IFNULL(Apellido_Paterno, ''), ' ', IFNULL(Apellido_Materno, '')) AS 'Nombre del contacto', Correo, Puesto, Telefono1, Telefono2, Notas",
-                                                                                "cad_contacto con", "con.Cliente_Id='" + idClienteSeguro + "'", ref error);
+            // The contacts that FrmAgregarContacto writes. The handlers read Cells[0] as the
+            // contact id, so ID_CONTACTO must stay the first column.
+            DataTable dtContactos = metodos.getSelectQueryDataTableCon("CONTACTOS_CLIENTES con",
+                                                                                "ID_CONTACTO, TXT_NOM_COMPLETO AS 'Nombre del contacto', TXT_EMAIL AS Correo, TXT_EXTENSION AS Extension, TXT_TELEFONO AS Telefono, TXT_CELULAR AS Celular, TXT_OBSERV AS Notas", "con.ID_CLIENTE='" + idClienteSeguro + "'", ref error);
             if (error == false)
             {
                 if (dtContactos != null && dtContactos.Rows.Count > 0)
@@ -114,7 +113,7 @@ namespace SISTEMA_DE_VENTAS.Logistica.Extras
         private void tsmiSalir_Click(object sender, EventArgs e)
         {
             // Cancel lets the caller tell a plain close apart from Ninguno, which returns OK with
-            // an empty id.
+            // id "0".
             DialogResult = DialogResult.Cancel;
             Close();
         }
@@ -139,7 +138,7 @@ namespace SISTEMA_DE_VENTAS.Logistica.Extras
 
         private void tsmiNinguno_Click(object sender, EventArgs e)
         {
-            idContacto = "";
+            idContacto = "0";
             DialogResult = DialogResult.OK;
             Close();
         }
