@@ -361,7 +361,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains(vistos, v => v.EndsWith("Escriba el texto de la nota."));
             Assert.Contains(vistos, v => v.EndsWith("Una nota de seguimiento necesita un documento asociado."));
             Assert.Contains(vistos, v => v.EndsWith("No se han podido cargar los contactos, intente dar click en el botón refrescar."));
-            Assert.Equal("", contacto); // Ninguno devuelve OK sin contacto
+            Assert.Equal("0", contacto); // Ninguno devuelve OK sin contacto ("0", como lo espera FrmClienteTM)
         }
 
         [Fact]

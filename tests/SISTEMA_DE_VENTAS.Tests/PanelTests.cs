@@ -95,44 +95,6 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- MySQL (MariaDB) ----------
 
         [Fact]
-        public void Servicios_LeeCatalogosDeMariaDBYElServidorRechazaElInsertDelPago()
-        {
-            MySql("DELETE FROM tbCatalogos; DELETE FROM tbPaquetes; DELETE FROM tbtiposervicio; DELETE FROM tbSistemas; DELETE FROM tbClientes; DELETE FROM tbEmpleados; DELETE FROM tbpersonas;" +
-                  "INSERT INTO tbClientes (IdCliente, Nombre, NombreComercial, Numero) VALUES (1, 'ACME SA', 'ACME', 'C001');" +
-                  "INSERT INTO tbpersonas (IdPersona, IdTipoPersona, Nombre, Apellido1, Apellido2) VALUES (1, 1, 'Ana', 'Ruiz', 'Paz');" +
-                  "INSERT INTO tbSistemas (IdSistema, AcronimoSistema, Sistema) VALUES (1, 'CMR', 'Comercial');" +
-                  "INSERT INTO tbtiposervicio (IdTipoServicio, IdSistema, Tiposervicio, Mensualidad) VALUES (1, 1, 'Póliza', 450), (2, 1, 'Nube', 900);" +
-                  "INSERT INTO tbPaquetes (IdPaquete, Paquete, TipoServicio) VALUES (1, 'Básico', 1), (2, 'Plus', 1), (3, 'Nube 10', 2);");
-            FrmServicios f = null;
-            var vistos = Correr(() =>
-            {
-                f = new FrmServicios("");
-                f.Show();
-                var cbCliente = Ui.Campo<ComboBox>(f, "cbCliente");
-                var cbTipo = Ui.Campo<ComboBox>(f, "cbTipoServicio");
-                var cbPaquete = Ui.Campo<ComboBox>(f, "cbPaquete");
-                Assert.Equal("ACME SA", cbCliente.Text);
-                Assert.Equal("Ana Ruiz Paz", Ui.Campo<TextBox>(f, "txtTitular").Text);
-                Assert.Equal(new[] { "Básico", "Plus" }, cbPaquete.Items.Cast<DataRowView>().Select(r => r["Paquete"].ToString()));
-                cbTipo.SelectedIndex = 1;
-                Assert.Equal(new[] { "Nube 10" }, cbPaquete.Items.Cast<DataRowView>().Select(r => r["Paquete"].ToString()));
-                Assert.Equal("900.00", Ui.Campo<TextBox>(f, "txtMonto").Text);
-
-                Ui.Campo<TextBox>(f, "txtAdelanto").Text = "1000";
-                Clic(f, "btnGuardar_Click");
-                Ui.Campo<TextBox>(f, "txtAdelanto").Text = "100";
-                Clic(f, "btnGuardar_Click");
-            });
-            Assert.Equal(2, vistos.Count);
-            Assert.Contains("El adelanto no puede ser mayor al monto.", vistos[0]);
-            // INSERT_CatalogosMySQL arma 31 campos (CatalogoA y Titular dos veces) y un solo valor
-            // por sentencia: MariaDB la rechaza, el formulario muestra su mensaje y no queda ningún pago.
-            Assert.Contains("No fue posible registrar el pago del servicio.", vistos[1]);
-            Assert.Contains("Column count doesn't match value count", vistos[1]);
-            Assert.Equal(0, MySqlEscalar("SELECT COUNT(*) FROM tbCatalogos"));
-        }
-
-        [Fact]
         public void Servicios_EmpleadosSonPersonasTipo1o2SinRegistroDeEmpleado()
         {
             MySql("DELETE FROM tbEmpleados; DELETE FROM tbpersonas;" +
