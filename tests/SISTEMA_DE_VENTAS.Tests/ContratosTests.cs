@@ -25,7 +25,7 @@ namespace SISTEMA_DE_VENTAS.Tests
     {
         static ClsMetodos Metodos(object forma) => Ui.Campo<ClsMetodos>(forma, "metodos");
         static string Campo(ClsMetodos m, string nombre) => Ui.Campo<string>(m, nombre);
-        static string Sentencia(ClsMetodos m) => Ui.Campo<SqlCommand>(m, "Command").CommandText;
+        static string Sentencia(ClsMetodos m) => System.Text.RegularExpressions.Regex.Replace(Ui.Campo<SqlCommand>(m, "Command").CommandText, @"\s+", " ").Trim();
 
         [Fact]
         public void Contratos_ClienteTecleadoTraeElIdYLaRazonSocialDondeLosLeeLaForma()
