@@ -175,7 +175,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             /*Cargar indicadores de visualizacion*/
             NHibernate Nhibernate = new NHibernate();
             await Nhibernate.LetNhibernate("UsersIndicatorsRead", "Read", null);
-            if (Nhibernate.RowAffected2 != -1)
+            if (Nhibernate.RowAffected2 != 0)
             {
                 chkbVisualizarSoloDocumentosAgente.Checked = Convert.ToBoolean(Nhibernate.ResNhibernate["OnlyShowMyDocuments"]);
                 chkbVisualizarSoloClientesAgente.Checked = Convert.ToBoolean(Nhibernate.ResNhibernate["OnlyShowCustomersQuotations"]);

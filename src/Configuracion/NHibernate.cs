@@ -11,7 +11,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
     /// Ejecuta un procedimiento almacenado en la base de la empresa (Conexion.ini) con los valores
     /// agregados con AddValue. En modo "Read" deja el primer renglón del resultado en
     /// ResNhibernate y el número de renglones en RowAffected2; en otro modo RowAffected2 es el
-    /// número de renglones afectados. Si la conexión o el procedimiento fallan, RowAffected2 es -1. La conexión queda abierta hasta CerrarConexionSiEstaConcted.
+    /// número de renglones afectados. Si la conexión o el procedimiento fallan, RowAffected2 es 0, como sin renglones. La conexión queda abierta hasta CerrarConexionSiEstaConcted.
     /// </summary>
     public class NHibernate
     {
@@ -43,7 +43,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             }
 
             ResNhibernate = new Dictionary<string, object>();
-            RowAffected2 = -1;
+            RowAffected2 = 0;
             await Task.Run(() =>
             {
                 try
@@ -86,7 +86,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                 }
                 catch (Exception)
                 {
-                    RowAffected2 = -1;
+                    RowAffected2 = 0;
                 }
             });
         }
