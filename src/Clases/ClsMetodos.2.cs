@@ -150,7 +150,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
-                tabla = "Usuarios";
+                tabla = "tbUsuarios";
 
                 where = "WHERE IDUsuario=" + TextoSQL(IDUsuario);
 
@@ -179,23 +179,23 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 System.Text.StringBuilder UpdateUsuario = new System.Text.StringBuilder();
 
-                UpdateUsuario.AppendLine("UPDATE Usuarios");
+                UpdateUsuario.AppendLine("UPDATE tbUsuarios");
                 UpdateUsuario.AppendLine("SET");
                 UpdateUsuario.AppendLine("Nombre=" + TextoSQL(nombre) + ",");
-                UpdateUsuario.AppendLine("Usuario=" + TextoSQL(usuarioLogin) + ",");
-                UpdateUsuario.AppendLine("Pass=" + TextoSQL(passLogin) + ",");
+                UpdateUsuario.AppendLine("usuarioLogin=" + TextoSQL(usuarioLogin) + ",");
+                UpdateUsuario.AppendLine("passLogin=" + TextoSQL(passLogin) + ",");
                 UpdateUsuario.AppendLine("IDAgente=" + TextoSQL(IDAgente) + ",");
                 UpdateUsuario.AppendLine("CodigoAgente=" + TextoSQL(codigoAgente) + ",");
                 UpdateUsuario.AppendLine("NombreAgente=" + TextoSQL(nombreAgente) + ",");
                 UpdateUsuario.AppendLine(string.Format("Super={0},",super));
                 UpdateUsuario.AppendLine("AgenteTVComercial=" + TextoSQL(agenteTVComercial) + ",");
                 UpdateUsuario.AppendLine("IDArea=" + TextoSQL(IDArea) + ",");
-                UpdateUsuario.AppendLine("IDEmpleadoServicio=" + TextoSQL(IDEmpleadoServicio) + ",");
-                UpdateUsuario.AppendLine("NombreEmpleadoServicio=" + TextoSQL(nombreEmpleadoServicio) + ",");
+                UpdateUsuario.AppendLine("IDEmpleadoServicios=" + TextoSQL(IDEmpleadoServicio) + ",");
+                UpdateUsuario.AppendLine("nombreEmpleado=" + TextoSQL(nombreEmpleadoServicio) + ",");
                 UpdateUsuario.AppendLine("IDAlmacen=" + TextoSQL(IDAlmacen) + ",");
                 UpdateUsuario.AppendLine("CodigoAlmacen=" + TextoSQL(codigoAlmacen) + ",");
                 UpdateUsuario.AppendLine("NombreAlmacen=" + TextoSQL(nombreAlmacen) + ",");
-                UpdateUsuario.AppendLine(string.Format("AdminCRM={0},", AdminCRM));
+                UpdateUsuario.AppendLine(string.Format("AdminCRM={0}", AdminCRM));
                 UpdateUsuario.AppendLine("WHERE IDUsuario=" + TextoSQL(IDUsuario) + ";");
                 UpdateUsuario.AppendLine("");
                 UpdateUsuario.AppendLine("");
@@ -213,7 +213,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 UpdateUsuario.AppendLine(string.Format("{0},", Concepto1CRM));
                 UpdateUsuario.AppendLine(string.Format("{0},", Concepto2CRM));
                 UpdateUsuario.AppendLine(string.Format("{0},", Concepto3CRM));
-                UpdateUsuario.AppendLine(string.Format("{0},", Concepto4CRM));
+                UpdateUsuario.AppendLine(string.Format("{0}", Concepto4CRM));
                 UpdateUsuario.AppendLine(")");
                 UpdateUsuario.AppendLine("END");
                 UpdateUsuario.AppendLine("ELSE");
@@ -222,12 +222,12 @@ namespace SISTEMA_DE_VENTAS.Clases
                 UpdateUsuario.AppendLine(string.Format("Concepto1CRM={0},", Concepto1CRM));
                 UpdateUsuario.AppendLine(string.Format("Concepto2CRM={0},", Concepto2CRM));
                 UpdateUsuario.AppendLine(string.Format("Concepto3CRM={0},", Concepto3CRM));
-                UpdateUsuario.AppendLine(string.Format("Concepto4CRM={0},", Concepto4CRM));
+                UpdateUsuario.AppendLine(string.Format("Concepto4CRM={0}", Concepto4CRM));
                 UpdateUsuario.AppendLine("WHERE IDUsuario=" + TextoSQL(IDUsuario) + ";");
                 UpdateUsuario.AppendLine("END");
                 UpdateUsuario.AppendLine("");
 
-                customQuery(con, UpdateUsuario.ToString());
+                error = !customQuery(con, UpdateUsuario.ToString());
 
             }
             else
@@ -252,7 +252,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
 
 
-                tabla = "Usuarios";
+                tabla = "tbUsuarios";
 
                 campos = "MAX(IDUsuario)";
                 where = "";

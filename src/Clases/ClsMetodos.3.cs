@@ -114,7 +114,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
                 tabla = "tbUsuarios";
-                campos = "IDUsuario, nombre, usuarioLogin, passLogin, IDAgente, codigoAgente, nombreAgente, super, agenteTVComercial, tbUsuarios.IDArea, areas.nombre AS nombreArea, tbUsuarios.IDEmpleadoServicios, tbUsuarios.nombreEmpleado AS nombreEmpleadoServicios,AdminCRM,Concepto1CRM,Concepto2CRM,Concepto3CRM,Concepto4CRM";
+                campos = "IDUsuario, nombre, usuarioLogin, passLogin, IDAgente, codigoAgente, nombreAgente, super, agenteTVComercial, tbUsuarios.IDArea, (SELECT areas.nombre FROM areas WHERE areas.IDArea = tbUsuarios.IDArea) AS nombreArea, tbUsuarios.IDEmpleadoServicios, tbUsuarios.nombreEmpleado AS nombreEmpleadoServicios, IDAlmacen, codigoAlmacen, nombreAlmacen,AdminCRM,Concepto1CRM,Concepto2CRM,Concepto3CRM,Concepto4CRM";
                 if (usuarioLogin.Trim().Length == 0 && passLogin.Trim().Length == 0 && accion.Trim().Length == 0)
                 {
                     where = "";

@@ -20,7 +20,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                 if (accion.Trim().Equals("Nuevo"))
                 {
                     //Verificar que no existe un usuario con el mismo nombre y el mismo usuario
-                    error = metodos.SELECT_Usuarios("", txtNombre.Text, txtUsuario.Text, "", "1");
+                    error = metodos.SELECT_Usuarios("", txtNombre.Text, txtUsuario.Text, txtPass.Text, "Insertar");
                     if (!error)
                     {
                         if (!metodos.existeUsuario)
@@ -88,7 +88,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                 else if (accion.Trim().Equals("Editar"))
                 {
                     //Verificar que no existe un usuario con el mismo nombre y el mismo usuario
-                    error = metodos.SELECT_Usuarios(IDUsuario, txtNombre.Text, txtUsuario.Text, "", "2");
+                    error = metodos.SELECT_Usuarios(IDUsuario, txtNombre.Text, txtUsuario.Text, txtPass.Text, "Actualizar");
                     if (!error)
                     {
                         if (!metodos.existeUsuario)

@@ -377,14 +377,14 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // colUsuario
             // 
-            this.colUsuario.DataPropertyName = "Usuario";
+            this.colUsuario.DataPropertyName = "usuarioLogin";
             this.colUsuario.HeaderText = "Usuario";
             this.colUsuario.Name = "colUsuario";
             this.colUsuario.ReadOnly = true;
             // 
             // colPass
             // 
-            this.colPass.DataPropertyName = "Pass";
+            this.colPass.DataPropertyName = "passLogin";
             this.colPass.HeaderText = "Contraseña";
             this.colPass.Name = "colPass";
             this.colPass.ReadOnly = true;
@@ -437,7 +437,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // colIDempleadoServicio
             // 
-            this.colIDempleadoServicio.DataPropertyName = "IDEmpleadoServicio";
+            this.colIDempleadoServicio.DataPropertyName = "IDEmpleadoServicios";
             this.colIDempleadoServicio.HeaderText = "IDEmpleadoServicio";
             this.colIDempleadoServicio.Name = "colIDempleadoServicio";
             this.colIDempleadoServicio.ReadOnly = true;
@@ -445,7 +445,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             // 
             // colEmpleadoServicio
             // 
-            this.colEmpleadoServicio.DataPropertyName = "NombreEmpleadoServicio";
+            this.colEmpleadoServicio.DataPropertyName = "nombreEmpleadoServicios";
             this.colEmpleadoServicio.HeaderText = "Empleado de servicio";
             this.colEmpleadoServicio.Name = "colEmpleadoServicio";
             this.colEmpleadoServicio.ReadOnly = true;

@@ -161,7 +161,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             mtpCRM.Parent = null;
             /*Consultar registros*/
 
-            await metodos.CargaGrid1("SELECT * FROM users", null, dgvUsuarios);
+            CargarUsuarios();
 
             /*Fin de la consulta de registro*/
 
@@ -171,7 +171,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
 
             DataTable dt = new DataTable();
             cbArea.DataSource = null;
-            await metodos.CargaCombo("SELECT idArea,nombre FROM tblarea", "nombre", "idArea", ref dt, cbArea);
+            await metodos.CargaCombo("SELECT idArea,nombre FROM areas", "nombre", "idArea", ref dt, cbArea);
             /*Cargar indicadores de visualizacion*/
             NHibernate Nhibernate = new NHibernate();
             await Nhibernate.LetNhibernate("UsersIndicatorsRead", "Read", null);
