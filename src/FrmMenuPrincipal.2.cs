@@ -120,9 +120,9 @@ namespace SISTEMA_DE_VENTAS
             btnSoporte.BackColor = Color.FromArgb(0, 170, 167);
             BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
             AddFormEnPanelPrueba("FrmRecepción");
-            // IDCliente goes through Convert.ToInt32, so it must hold digits here.
-            // txtBuscar_TextChanged sets it to "0" whenever the search box is emptied.
-            delegadoRecepcion(true, System.Convert.ToInt32(this.IDCliente), this.codigoCliente, txtBuscar.Text);
+            // An empty IDCliente (Enter on an empty search box) is passed as 0, as in
+            // txtBuscar_KeyPress.
+            delegadoRecepcion(true, this.IDCliente.Trim().Length > 0 ? System.Convert.ToInt32(this.IDCliente) : 0, this.codigoCliente, txtBuscar.Text);
         }
 
         private void btnSoporte_Click(object sender, EventArgs e)

@@ -139,10 +139,10 @@ namespace SISTEMA_DE_VENTAS
             }
 
             // After a maximise or restore, the reception view is called again with the current
-            // client and search text, but only while "Recepción" is the active view.
-            if (boton.Equals("Recepción"))
+            // client and search text, but only while the reception view is open.
+            if (boton.Equals("FrmRecepcion"))
             {
-                delegadoRecepcion(true, Convert.ToInt32(IDCliente), codigoCliente, txtBuscar.Text);
+                delegadoRecepcion(true, IDCliente.Trim().Length > 0 ? Convert.ToInt32(IDCliente) : 0, codigoCliente, txtBuscar.Text);
             }
         }
 
@@ -305,7 +305,6 @@ namespace SISTEMA_DE_VENTAS
                 {
                     MostrarBotones(false);
                 }
-                // This value is what btnMaxMin_Click checks before calling the reception view.
                 boton = "Recepción";
                 BtnAbrirCRM2.BackColor = Color.FromArgb(0, 170, 167);
                 BtnAbrirCV.BackColor = Color.FromArgb(0, 96, 168);

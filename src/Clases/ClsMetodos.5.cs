@@ -851,7 +851,13 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 // Only this helper opens the connection itself. The insert, update, delete and
                 // other select helpers use the connection in whatever state it arrives, and a
-                // closed one makes ExecuteReader throw, which ends up in mensaje.
+                // closed one makes ExecuteReader throw, which ends up in mensaje. A null one is
+                // ConexionSQL's failure, whose error is already in mensaje.
+                if (recibeConexion == null)
+                {
+                    error = true;
+                    return dTable;
+                }
                 if (recibeConexion.State != System.Data.ConnectionState.Open)
                 {
                     recibeConexion.Open();

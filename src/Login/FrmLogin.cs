@@ -29,8 +29,9 @@ namespace SISTEMA_DE_VENTAS.Login
         }
 
         /// <summary>
-        /// Sin servidor, usuario, contraseña o catálogo en Conexion.ini se abre la configuración
-        /// de acceso; después se leen las empresas de la base del sistema.
+        /// Sin servidor, usuario, contraseña, catálogo o catálogo del sistema de la empresa en
+        /// Conexion.ini se abre la configuración de acceso; después se leen las empresas de la base
+        /// del sistema.
         /// </summary>
         private void CargarEmpresas()
         {
@@ -61,7 +62,8 @@ namespace SISTEMA_DE_VENTAS.Login
         {
             if (metodos.SELECT_ArchivoAcceso())
                 return false;
-            return metodos.datosAA.Take(4).All(d => d != null && d.Trim().Length > 0);
+            // SELECT_EmpresasComercial lee además Catalogo_Sistema de la empresa (datosAA[6]).
+            return metodos.datosAA.Take(4).Append(metodos.datosAA[6]).All(d => d != null && d.Trim().Length > 0);
         }
 
         private void btnAceptar_Click(object sender, EventArgs e)
@@ -114,7 +116,11 @@ namespace SISTEMA_DE_VENTAS.Login
             DataRow u = dtU.Rows[0];
             string IDU = u["IDUsuario"].ToString();
 
-            metodos.SELECT_PermisosUsuario(IDU);
+            if (metodos.SELECT_PermisosUsuario(IDU))
+            {
+                Mensaje(metodos.mensaje);
+                return;
+            }
             DataTable dtPermisos = metodos.dtPermisosUsuarios;
 
             // El menú lee el usuario por posición, más us_CRMAdmin por nombre.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -9,6 +10,8 @@ using System.Windows.Forms;
 using HarmonyLib;
 using SISTEMA_DE_VENTAS.Clases;
 using SISTEMA_DE_VENTAS.Configuracion;
+using SISTEMA_DE_VENTAS.Login;
+using SISTEMA_DE_VENTAS.Soporte;
 using Xunit;
 
 namespace SISTEMA_DE_VENTAS.Tests
@@ -309,6 +312,98 @@ namespace SISTEMA_DE_VENTAS.Tests
             string borrado = enviados.First(e => e.StartsWith("DELETE") && !e.Contains("PermisosUsuarios"));
             Assert.Equal(TablaDe(enviados.Last(e => e.StartsWith("SELECT IDUsuario"))), TablaDe(borrado));
             Assert.Contains("IDUsuario='v_IDUsuario'", borrado);
+        }
+
+        [Fact]
+        public void Login_SinCatalogoDelSistemaDeLaEmpresa_AbreLaConfiguracionDeAcceso()
+        {
+            Ui.ConexionSinServidor();
+            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Conexion.ini");
+            File.WriteAllText(ini, File.ReadAllText(ini).Replace("Catalogo_Sistema=SISTEMA_ADMIN", "Catalogo_Sistema="));
+            var vistos = Ui.Run(() =>
+            {
+                var login = new FrmLogin();
+                login.Show();
+                Application.DoEvents();
+            });
+            Assert.Equal("FrmConfigAcceso", Assert.Single(vistos).Split(':')[0]);
+        }
+
+        /// <summary>As SELECT * FROM PermisosUsuarios: everything allowed.</summary>
+        static DataTable Permisos()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("IDUsuario", typeof(int));
+            for (int i = 0; i < 14; i++) dt.Columns.Add("b" + i, typeof(bool));
+            dt.Columns.Add("Marketing", typeof(string));
+            dt.Rows.Add(new object[] { 1, 1 }.Concat(Enumerable.Repeat((object)true, 14)).Concat(new object[] { "1|1|1|1|1|1|1|1|1|1|1|1" }).ToArray());
+            return dt;
+        }
+
+        /// <summary>The user as the login builds it.</summary>
+        static DataTable Usuario()
+        {
+            var dt = new DataTable();
+            foreach (string c in new[] { "IDUsuario", "nombre", "IDAgente", "codigoAgente", "agenteTVComercial", "IDEmpleadoServicios", "nombreEmpleado", "codigoAlmacen", "IDArea" })
+                dt.Columns.Add(c, typeof(object));
+            dt.Columns.Add("us_CRMAdmin", typeof(bool));
+            dt.Rows.Add(1, "Usuario Prueba", 1, "AG1", "", 1, "", "1", 1, true);
+            return dt;
+        }
+
+        static void Pulsar(Control forma, string boton)
+        {
+            Ui.Invocar(Ui.Campo<Control>(forma, boton), "OnClick", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        static List<int> clientesRecepcion = new List<int>();
+        // In place of the reception screen's answer: the customer the menu hands it.
+        static bool Recepcion(int IDClienteCDel) { clientesRecepcion.Add(IDClienteCDel); return false; }
+
+        /// <summary>Opens the main menu as the login does and presses Recepción, then runs accion.</summary>
+        static void ConLaRecepcion(Action<FrmMenuPrincipal> accion)
+        {
+            Ui.ConexionSinServidor();
+            var h = new Harmony("tests.usuarios.recepcion");
+            h.Patch(AccessTools.Method(typeof(FrmRecepcion), "DelegadoRecepcion"), new HarmonyMethod(typeof(UsuariosTests), nameof(Recepcion)));
+            try
+            {
+                EnSuHilo(() =>
+                {
+                    var menu = new FrmMenuPrincipal(Permisos(), "1", Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
+                    menu.Show();
+                    Esperar(() => Ui.Campo<Panel>(menu, "plContainer").Visible);
+                    Pulsar(menu, "btnRecepción");
+                    clientesRecepcion.Clear();
+                    accion(menu);
+                });
+            }
+            finally { h.UnpatchAll(h.Id); }
+        }
+
+        [Fact]
+        public void Recepcion_TrasEnterEnLaBusquedaVacia_AbreSinCliente()
+        {
+            ConLaRecepcion(menu =>
+            {
+                var dtClientes = Ui.Campo<DataTable>(menu, "dtClientes");
+                foreach (DataGridViewColumn c in Ui.Campo<DataGridView>(menu, "dgvClientes").Columns) dtClientes.Columns.Add(c.DataPropertyName);
+                dtClientes.Rows.Add(dtClientes.Columns.Cast<DataColumn>().Select(c => c.Ordinal == 0 ? "7" : "").ToArray());
+                var txtBuscar = Ui.Campo<TextBox>(menu, "txtBuscar");
+                txtBuscar.Text = "";
+                Ui.Invocar(menu, "txtBuscar_KeyPress", txtBuscar, new KeyPressEventArgs('\r'));
+                Pulsar(menu, "btnRecepción");
+            });
+            Assert.Equal(new[] { 0, 0 }, clientesRecepcion);   // the Enter, then the button
+        }
+
+        [Fact]
+        public void MaximizarConLaRecepcionAbierta_LaActualiza()
+        {
+            ConLaRecepcion(menu => Pulsar(menu, "btnMaxMin"));
+            Assert.Single(clientesRecepcion);
         }
     }
 }
