@@ -27,12 +27,6 @@ namespace TableDependency.SqlClient.Base.EventArgs
     public class RecordChangedEventArgs<T> : System.EventArgs
         where T : class, new()
     {
-        public RecordChangedEventArgs(ChangeType changeType, T entity)
-        {
-            ChangeType = changeType;
-            Entity = entity;
-        }
-
         public ChangeType ChangeType { get; }
 
         public T Entity { get; }

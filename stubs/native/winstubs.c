@@ -1,21 +1,19 @@
 /*
- * Stand-in for the Win32 DLLs (KERNEL32, user32, advapi32) and the accounting
- * system's SDK (MGWSERVICIOS.DLL) that the program calls through DllImport;
- * Mono on Linux has none of them. Built with gcc by the build; mapped in
- * src/App.config with dllmap.
+ * Stand-in for the Win32 DLLs (KERNEL32, user32) and the accounting system's
+ * SDK (MGWSERVICIOS.DLL) that the program calls through DllImport; Mono on
+ * Linux has none of them. Built with gcc by the build; mapped in src/App.config
+ * with dllmap. Only the functions that a line of src/ calls are here.
  *
  *   gcc -shared -fPIC -O2 -o libwinstubs.so winstubs.c
  *
- * Strings arrive as UTF-8 char* (Mono's marshaling for CharSet.Ansi), except
- * RegQueryValueExW, which is declared CharSet.Unicode and gets UTF-16.
+ * Strings arrive as UTF-8 char* (Mono's marshaling for CharSet.Ansi).
  *
- * KERNEL32  GetPrivateProfileString / WritePrivateProfileString do real INI
- *           work on the named file; SetCurrentDirectory is a real chdir;
- *           SetProcessWorkingSetSize has nothing to trim.
- * user32    ReleaseCapture, SendMessage, GetWindowThreadProcessId: no-ops
- *           (the forms use them only to drag a borderless window).
- * advapi32  RegOpenKeyEx, RegCloseKey, RegQueryValueExW: there is no
- *           registry, so every call reports ERROR_FILE_NOT_FOUND (2).
+ * KERNEL32  GetPrivateProfileString / WritePrivateProfileString read and write
+ *           one key of the named INI file (ClsAdministradorINI);
+ *           SetCurrentDirectory is a real chdir; SetProcessWorkingSetSize has
+ *           nothing to trim.
+ * user32    ReleaseCapture, SendMessage: no-ops (the forms use them only to
+ *           drag a borderless window).
  * MGWSERVICIOS.DLL  The accounting system (CONTPAQi SDK) is not on this
  *           machine: every int call returns error code 1, void calls do
  *           nothing, and fError explains that the SDK is not installed.
@@ -335,30 +333,6 @@ static void out_line(struct outbuf *o, const struct ini_file *f, size_t i)
 /* KERNEL32                                                                  */
 /* ------------------------------------------------------------------------ */
 
-/* Copies a NUL-separated list (section or key names) the Windows way: the
- * list ends with an extra NUL; when it does not fit, it is cut and the
- * return value is size - 2. */
-static int copy_list(const struct outbuf *list, char *ret, int size)
-{
-    size_t L = list->len;
-    if (L + 1 <= (size_t)size) {
-        if (L)
-            memcpy(ret, list->p, L);
-        ret[L] = '\0';
-        if (L + 1 < (size_t)size)
-            ret[L + 1] = '\0';
-        return (int)L;
-    }
-    if (size < 2) {
-        ret[0] = '\0';
-        return 0;
-    }
-    memcpy(ret, list->p, (size_t)size - 2);
-    ret[size - 2] = '\0';
-    ret[size - 1] = '\0';
-    return size - 2;
-}
-
 EXPORT int GetPrivateProfileString(const char *section, const char *key,
                                    const char *def, char *retVal, int size,
                                    const char *filePath)
@@ -367,11 +341,13 @@ EXPORT int GetPrivateProfileString(const char *section, const char *key,
     char *path;
     const char *val = NULL;
     size_t vlen = 0, n;
-    int found = 0, result;
+    int found = 0;
 
     if (retVal == NULL || size <= 0)
         return 0;
     retVal[0] = '\0';
+    if (section == NULL || key == NULL)
+        return 0; /* the name lists; ClsAdministradorINI always names both */
 
     /* An unreadable or missing file behaves as an empty one. */
     memset(&f, 0, sizeof(f));
@@ -379,34 +355,6 @@ EXPORT int GetPrivateProfileString(const char *section, const char *key,
     if (path != NULL)
         ini_load(path, &f);
     free(path);
-
-    if (section == NULL || key == NULL) {
-        /* section == NULL: list of all section names;
-         * key == NULL: list of all keys in the section. */
-        struct outbuf list = {0};
-        size_t i;
-        if (section == NULL) {
-            for (i = 0; i < f.count; i++)
-                if (f.lines[i].kind == L_SECTION) {
-                    out_put(&list, f.lines[i].name, f.lines[i].name_len);
-                    out_put(&list, "", 1);
-                }
-        } else {
-            long sec = ini_find_section(&f, section);
-            if (sec >= 0) {
-                size_t end = ini_section_end(&f, (size_t)sec);
-                for (i = (size_t)sec + 1; i < end; i++)
-                    if (f.lines[i].kind == L_KEY) {
-                        out_put(&list, f.lines[i].name, f.lines[i].name_len);
-                        out_put(&list, "", 1);
-                    }
-            }
-        }
-        result = list.failed ? 0 : copy_list(&list, retVal, size);
-        free(list.p);
-        ini_free(&f);
-        return result;
-    }
 
     {
         long sec = ini_find_section(&f, section);
@@ -452,7 +400,8 @@ EXPORT int64_t WritePrivateProfileString(const char *section, const char *key,
     FILE *fp;
     int ok;
 
-    if (section == NULL || filePath == NULL)
+    /* key == NULL or val == NULL would delete; ClsAdministradorINI always writes a value. */
+    if (section == NULL || key == NULL || val == NULL || filePath == NULL)
         return 0;
     path = to_posix_path(filePath);
     if (path == NULL)
@@ -466,30 +415,7 @@ EXPORT int64_t WritePrivateProfileString(const char *section, const char *key,
 
     sec = ini_find_section(&f, section);
 
-    if (key == NULL) {
-        /* Delete the whole section (header and every line up to the next). */
-        size_t end;
-        if (sec < 0) {
-            ini_free(&f);
-            free(path);
-            return 1;
-        }
-        end = ini_section_end(&f, (size_t)sec);
-        for (i = 0; i < f.count; i++)
-            if (i < (size_t)sec || i >= end)
-                out_line(&o, &f, i);
-    } else if (val == NULL) {
-        /* Delete the key. */
-        long k = sec >= 0 ? ini_find_key(&f, (size_t)sec, key) : -1;
-        if (k < 0) {
-            ini_free(&f);
-            free(path);
-            return 1;
-        }
-        for (i = 0; i < f.count; i++)
-            if (i != (size_t)k)
-                out_line(&o, &f, i);
-    } else if (sec >= 0) {
+    if (sec >= 0) {
         long k = ini_find_key(&f, (size_t)sec, key);
         if (k >= 0) {
             /* Replace in place, keeping the key's original spelling. */
@@ -600,65 +526,6 @@ EXPORT int SendMessage(void *hWnd, int msg, int wParam, int lParam)
     return 0;
 }
 
-EXPORT int GetWindowThreadProcessId(int hwnd, int *lpdwProcessId)
-{
-    (void)hwnd;
-    if (lpdwProcessId != NULL)
-        *lpdwProcessId = 0;
-    return 0;
-}
-
-/* ------------------------------------------------------------------------ */
-/* advapi32: no registry                                                     */
-/* ------------------------------------------------------------------------ */
-
-#define ERROR_FILE_NOT_FOUND 2
-
-EXPORT int RegOpenKeyEx(uintptr_t hKey, const void *subKey, int ulOptions,
-                        int samDesired, uintptr_t *hkResult)
-{
-    (void)hKey;
-    (void)subKey;
-    (void)ulOptions;
-    (void)samDesired;
-    if (hkResult != NULL)
-        *hkResult = 0;
-    return ERROR_FILE_NOT_FOUND;
-}
-
-/* CharSet.Auto: Mono may also look for the A/W spellings. */
-EXPORT int RegOpenKeyExA(uintptr_t hKey, const void *subKey, int ulOptions,
-                         int samDesired, uintptr_t *hkResult)
-{
-    return RegOpenKeyEx(hKey, subKey, ulOptions, samDesired, hkResult);
-}
-
-EXPORT int RegOpenKeyExW(uintptr_t hKey, const void *subKey, int ulOptions,
-                         int samDesired, uintptr_t *hkResult)
-{
-    return RegOpenKeyEx(hKey, subKey, ulOptions, samDesired, hkResult);
-}
-
-EXPORT int RegCloseKey(uintptr_t hKey)
-{
-    (void)hKey;
-    return ERROR_FILE_NOT_FOUND;
-}
-
-EXPORT int RegQueryValueExW(uintptr_t hKey, const uint16_t *lpValueName,
-                            int lpReserved, uint32_t *lpType,
-                            uint16_t *lpData, uint32_t *lpcbData)
-{
-    (void)hKey;
-    (void)lpValueName;
-    (void)lpReserved;
-    (void)lpData;
-    (void)lpcbData;
-    if (lpType != NULL)
-        *lpType = 0;
-    return ERROR_FILE_NOT_FOUND;
-}
-
 /* ------------------------------------------------------------------------ */
 /* MGWSERVICIOS.DLL (accounting system SDK): not installed                   */
 /* ------------------------------------------------------------------------ */
@@ -713,11 +580,6 @@ EXPORT int fInicioSesionSDKCONTPAQi(const char *aCampo, const char *aValor)
 {
     (void)aCampo;
     (void)aValor;
-    return SDK_NOT_INSTALLED;
-}
-
-EXPORT int fInicializaSDK(void)
-{
     return SDK_NOT_INSTALLED;
 }
 
@@ -807,51 +669,6 @@ EXPORT int fSetDatoMovimiento(const char *aCampo, const char *aValor)
 }
 
 EXPORT int fGuardaMovimiento(void)
-{
-    return SDK_NOT_INSTALLED;
-}
-
-/* aCostoPromedio has no length argument, so it is left untouched. */
-EXPORT int fRegresaCostoPromedio(const char *aCodigoProducto,
-                                 const char *aCodigoAlmacen, const char *aAnio,
-                                 const char *aMes, const char *aDia,
-                                 char *aCostoPromedio)
-{
-    (void)aCodigoProducto;
-    (void)aCodigoAlmacen;
-    (void)aAnio;
-    (void)aMes;
-    (void)aDia;
-    (void)aCostoPromedio;
-    return SDK_NOT_INSTALLED;
-}
-
-EXPORT int fBuscaCteProv(const char *aCodCteProv)
-{
-    (void)aCodCteProv;
-    return SDK_NOT_INSTALLED;
-}
-
-EXPORT int fAltaCteProv(int *aIdCliente, void *astCliente)
-{
-    (void)aIdCliente;
-    (void)astCliente;
-    return SDK_NOT_INSTALLED;
-}
-
-EXPORT int fEditaCteProv(void)
-{
-    return SDK_NOT_INSTALLED;
-}
-
-EXPORT int fSetDatoCteProv(const char *aCampo, const char *aValor)
-{
-    (void)aCampo;
-    (void)aValor;
-    return SDK_NOT_INSTALLED;
-}
-
-EXPORT int fGuardaCteProv(void)
 {
     return SDK_NOT_INSTALLED;
 }
