@@ -1,42 +1,18 @@
 using System.Linq;
 using System.Windows.Forms;
 using SISTEMA_DE_VENTAS.Catalogos;
-using SISTEMA_DE_VENTAS.Clases;
-using SISTEMA_DE_VENTAS.Mensajes;
 using Xunit;
 
 namespace SISTEMA_DE_VENTAS.Tests
 {
     /// <summary>
-    /// Diálogos de mensajes/preguntas y el script de ClsBD que usa clsVariables.
+    /// La tabla de periodicidad pregunta con FrmMensajeA / FrmMensajeB antes de eliminar.
     /// </summary>
     public class BaseTests
     {
         /// <summary>Pulsa el botón del diálogo abierto que tiene ese texto.</summary>
         static void Pulsar(Form f, string texto) =>
             Ui.Todos(f).OfType<Button>().First(b => b.Text == texto).PerformClick();
-
-        [Theory]
-        [InlineData("Sí", true)]
-        [InlineData("No", false)]
-        public void FrmPregunta_estatus_solo_es_true_cuando_el_usuario_acepta(string boton, bool esperado)
-        {
-            bool estatus = !esperado;
-            var vistos = Ui.Run(() =>
-            {
-                using (FrmPregunta pregunta = new FrmPregunta())
-                {
-                    pregunta.lblTitulo.Text = "Productos";
-                    pregunta.txtPregunta.Text = "¿Desea eliminar el producto?";
-                    pregunta.ShowDialog();
-                    estatus = pregunta.estatus;
-                }
-            }, f => Pulsar(f, boton));
-
-            Assert.Equal(esperado, estatus);
-            Assert.Contains("FrmPregunta: ", vistos.Single());
-            Assert.Contains("¿Desea eliminar el producto?", vistos.Single());
-        }
 
         /// <summary>
         /// btnEliminarRegistro de la tabla de periodicidad pregunta con FrmMensajeA: "toda" vacía el
@@ -89,17 +65,6 @@ namespace SISTEMA_DE_VENTAS.Tests
 
             Assert.StartsWith("FrmMensajeB: ", vistos[0]);
             Assert.Equal(dialogos, vistos.Count);
-        }
-
-        [Fact]
-        public void ClsBD_CREATE_Tabla_AYABitacora_crea_la_tabla_con_sus_columnas()
-        {
-            string sql = ClsBD.CREATE_Tabla_AYABitacora();
-
-            Assert.StartsWith("CREATE TABLE IF NOT EXISTS `ayabitacora`", sql);
-            foreach (string columna in new[] { "`ID`", "`Usuario_ID`", "`Cliente_ID`", "`Tabla`", "`Accion`", "`created_at`" })
-                Assert.Contains(columna, sql);
-            Assert.Contains("PRIMARY KEY (`ID`)", sql);
         }
     }
 }

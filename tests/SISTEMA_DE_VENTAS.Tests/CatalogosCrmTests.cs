@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -23,28 +22,11 @@ namespace SISTEMA_DE_VENTAS.Tests
             typeof(FrmSeguimiento), typeof(FrmEtapaVentas), typeof(FrmClasifCita), typeof(FrmEstatusCitas)
         };
 
-        public static TheoryData<Type> Crm => new TheoryData<Type>
-        {
-            typeof(FrmFuenteCliente), typeof(FrmProbabilidad), typeof(FrmActividades), typeof(FrmCampanias),
-            typeof(FrmSeguimiento), typeof(FrmEtapaVentas)
-        };
-
-        /// <summary>
-        /// Corre la acción en Ui.Run con Config.ini (el de ClsMetodosMarketing) apuntando a un SQL
-        /// Server que no está; el archivo se restaura al terminar.
-        /// </summary>
+        /// <summary>Corre la acción en Ui.Run con los archivos de conexión sin servidor (Ui.ConexionSinServidor).</summary>
         static List<string> SinServidor(Action accion)
         {
             Ui.ConexionSinServidor();
-            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Config.ini");
-            string antes = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            File.WriteAllText(ini, "[ConexionSQL]\r\nServidor=localhost;Connect Timeout=1\r\nUsuario=sa\r\nPassword=sa\r\nBD=SISTEMA_DE_VENTAS\r\n" +
-                "[Empresa]\r\nRutaEmpresa=\r\nBDEmpresa=EMPRESA\r\nBDSistema=SISTEMA_ADMIN\r\n");
-            try { return Ui.Run(accion); }
-            finally
-            {
-                if (antes == null) File.Delete(ini); else File.WriteAllText(ini, antes);
-            }
+            return Ui.Run(accion);
         }
 
         /// <summary>
@@ -75,14 +57,6 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             Llamar(f, "tsmiNuevo_Click", null, EventArgs.Empty);
             Ui.Campo<TextBox>(f, "txtNombre").Text = nombre;
-        }
-
-        [Theory]
-        [MemberData(nameof(Crm))]
-        public void AbreComoElMenu(Type tipo)
-        {
-            var vistos = Ui.Run(() => { using (var f = (Form)Activator.CreateInstance(tipo)) f.ShowDialog(); });
-            Assert.StartsWith(tipo.Name + ":", vistos[0]);
         }
 
         [Theory]

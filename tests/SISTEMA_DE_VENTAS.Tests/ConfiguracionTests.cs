@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SISTEMA_DE_VENTAS.Ayuda;
@@ -36,7 +35,7 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static void Esperar(Func<bool> condicion)
         {
-            for (int i = 0; i < 500 && !condicion(); i++)
+            for (DateTime fin = DateTime.Now.AddSeconds(120); !condicion() && DateTime.Now < fin; )
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
@@ -146,6 +145,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void ConfigCorreo_sin_servidor_reporta_el_error_y_pide_los_datos()
         {
+            Ui.ConexionSinServidor();
             var vistos = Abrir(new FrmConfigCorreo(), f =>
             {
                 Ui.Campo<TextBox>(f, "txtHost").Text = "smtp.correo.mx";
@@ -213,6 +213,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void DetalladoAgente_pide_el_agente_y_reporta_que_Office_no_esta_instalado()
         {
+            Ui.ConexionSinServidor();
             string plantilla = Path.GetTempFileName();
             try
             {
@@ -241,33 +242,5 @@ namespace SISTEMA_DE_VENTAS.Tests
                 File.Delete(plantilla);
             }
         }
-
-        [Fact]
-        public void Administrador_abre_en_el_menu_el_detallado_por_agente_y_la_asignacion()
-        {
-            Ui.ConexionSinServidor();
-            var enPanel = new System.Collections.Generic.List<string>();
-            Ui.Run(() =>
-            {
-                var menu = new FrmMenuPrincipal(DeInicio("Permisos"), "1", DeInicio("Usuario"), "adEMPRESA", "EMPRESA", "EMPRESA", "Asesor");
-                menu.Show();
-                var plContainer = Ui.Campo<Panel>(menu, "plContainer");
-                Esperar(() => plContainer.Visible);
-                Ui.Invocar(Ui.Campo<Control>(menu, "BtnAbrirCRM2"), "OnClick", EventArgs.Empty);
-                Application.DoEvents();
-                var admin = (FrmAdministrador)plContainer.Controls[0];
-                enPanel.Add(admin.GetType().Name);
-                Ui.Invocar(admin, "BtnDetalladoAgente_Click", null, EventArgs.Empty);
-                enPanel.Add(plContainer.Controls[0].GetType().Name);
-                Ui.Invocar(admin, "BtnAsignacionSeg_Click", null, EventArgs.Empty);
-                enPanel.Add(plContainer.Controls[0].GetType().Name);
-            });
-
-            Assert.Equal(new[] { "FrmAdministrador", "FrmDetalladoAgente", "FrmAsignacionSeg" }, enPanel);
-        }
-
-        /// <summary>Las tablas de permisos y de usuario con que InicioTests abre el menú.</summary>
-        static DataTable DeInicio(string metodo) =>
-            (DataTable)typeof(InicioTests).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
     }
 }

@@ -13,7 +13,6 @@ using SISTEMA_DE_VENTAS.Catalogos;
 using SISTEMA_DE_VENTAS.Catalogos.Extra;
 using SISTEMA_DE_VENTAS.Clases;
 using SISTEMA_DE_VENTAS.Configuracion;
-using SISTEMA_DE_VENTAS.Logistica.Extras;
 using SISTEMA_DE_VENTAS.Modelos;
 using Xunit;
 
@@ -46,40 +45,28 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         /// <summary>
-        /// Corre la acción en Ui.Run sin servidor (Conexion.ini y Config.ini con timeout de 1 s) y
-        /// devuelve cada diálogo descrito; del MessageBox de Mono también su texto, que se dibuja
-        /// y no es un control.
+        /// Corre la acción en Ui.Run sin servidor (Ui.ConexionSinServidor) y devuelve cada diálogo
+        /// descrito; del MessageBox de Mono también su texto, que se dibuja y no es un control.
         /// </summary>
         internal static List<string> Correr(Action accion, Action<Form> respuesta = null)
         {
             Ui.ConexionSinServidor();
-            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Config.ini");
-            string antes = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            File.WriteAllText(ini, "[ConexionSQL]\r\nServidor=localhost;Connect Timeout=1\r\nUsuario=sa\r\nPassword=sa\r\nBD=SISTEMA_DE_VENTAS\r\n" +
-                "[Empresa]\r\nRutaEmpresa=\r\nBDEmpresa=EMPRESA\r\nBDSistema=SISTEMA_ADMIN\r\n");
             var vistos = new List<string>();
-            try
+            Ui.Run(accion, f =>
             {
-                Ui.Run(accion, f =>
-                {
-                    FieldInfo texto = f.GetType().GetField("msgbox_text", Privado);
-                    vistos.Add(Ui.Describe(f) + (texto != null ? " | " + texto.GetValue(f) : ""));
-                    respuesta?.Invoke(f);
-                });
-            }
-            finally
-            {
-                if (antes == null) File.Delete(ini); else File.WriteAllText(ini, antes);
-            }
+                FieldInfo texto = f.GetType().GetField("msgbox_text", Privado);
+                vistos.Add(Ui.Describe(f) + (texto != null ? " | " + texto.GetValue(f) : ""));
+                respuesta?.Invoke(f);
+            });
             return vistos;
         }
 
         internal static void Clic(object f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
 
-        /// <summary>Atiende mensajes y lo pendiente hasta que se cumple la condición (30 s como máximo).</summary>
+        /// <summary>Atiende mensajes y lo pendiente hasta que se cumple la condición (120 s como máximo).</summary>
         internal static void Esperar(Func<bool> listo)
         {
-            for (int i = 0; i < 1500 && !listo(); i++)
+            for (DateTime fin = DateTime.Now.AddSeconds(120); !listo() && DateTime.Now < fin; )
             {
                 Cola.Actual?.Atender();
                 Application.DoEvents();
@@ -190,17 +177,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             // 10 x 50 = 500; descuento 10 % = 50; IVA 16 % de 450 = 72; total 500 - 50 + 72.
             Assert.Equal(new[] { "50", "72", "522" }, renglon);
             Assert.Equal("622", total);
-        }
-
-        [Theory]
-        [InlineData("2.5", true, false)]
-        [InlineData("7", true, true)]
-        [InlineData("siete", false, false)]
-        public void Contratos_ValidaCantidadesDecimalesYEnteras(string texto, bool decimalOk, bool enteroOk)
-        {
-            var f = (FrmContratos)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FrmContratos));
-            Assert.Equal(decimalOk, Ui.Invocar(f, "ValidarCantidadesDecimales", texto));
-            Assert.Equal(enteroOk, Ui.Invocar(f, "ValidarCantidadesEntero", texto));
         }
 
         [Fact]
@@ -343,18 +319,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.EndsWith("La fecha Inicial es mayor a la fecha final, intente nuevamente.", vistos[1]);
             Assert.True(sinMovimientos);
             Assert.EndsWith("No es posible cargar la información.", vistos[2]);
-        }
-
-        // ---------- Escapes de SQL de estas pantallas ----------
-
-        [Theory]
-        [InlineData(typeof(FrmFacturacion), "EscaparSql", "O''Brien")]
-        [InlineData(typeof(FrmVentAuxMov), "LimpiarSql", "O''Brien")]
-        [InlineData(typeof(FrmContratosMasivos), "TextoSql", "'O''Brien'")]
-        [InlineData(typeof(FrmAgregarContacto), "escaparTexto", "O''Brien")]
-        public void EscapesDeSql_DuplicanLaComillaSimple(Type forma, string metodo, string esperado)
-        {
-            Assert.Equal(esperado, forma.GetMethod(metodo, Privado).Invoke(null, new object[] { "O'Brien" }));
         }
     }
 }

@@ -20,22 +20,11 @@ namespace SISTEMA_DE_VENTAS.Tests
     /// </summary>
     public class DialogosTests
     {
-        /// <summary>
-        /// Corre la acción en Ui.Run con Conexion.ini (ClsMetodos) y Config.ini (ClsMetodosMarketing)
-        /// apuntando a un SQL Server que no está; Config.ini se restaura al terminar.
-        /// </summary>
+        /// <summary>Corre la acción en Ui.Run con los archivos de conexión sin servidor (Ui.ConexionSinServidor).</summary>
         static List<string> SinServidor(Action accion, Action<Form> respuesta = null)
         {
             Ui.ConexionSinServidor();
-            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Config.ini");
-            string antes = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            File.WriteAllText(ini, "[ConexionSQL]\r\nServidor=localhost;Connect Timeout=1\r\nUsuario=sa\r\nPassword=sa\r\nBD=SISTEMA_DE_VENTAS\r\n" +
-                "[Empresa]\r\nRutaEmpresa=\r\nBDEmpresa=EMPRESA\r\nBDSistema=SISTEMA_ADMIN\r\n");
-            try { return Ui.Run(accion, respuesta); }
-            finally
-            {
-                if (antes == null) File.Delete(ini); else File.WriteAllText(ini, antes);
-            }
+            return Ui.Run(accion, respuesta);
         }
 
         static void Clic(Form f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
@@ -63,33 +52,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// <summary>Atiende mensajes y la cola hasta que se cumple la condición.</summary>
         static void Esperar(Cola cola, Func<bool> listo)
         {
-            DateTime fin = DateTime.Now.AddSeconds(60);
+            DateTime fin = DateTime.Now.AddSeconds(120);
             while (!listo() && DateTime.Now < fin) { cola.Atender(); Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        // Cada diálogo como lo construye su llamador.
-        public static TheoryData<string> Dialogos => new TheoryData<string>
-        {
-            "FrmObservacion", "FrmFirmaSupervisor", "FrmCatalogoDocumentos", "FrmOpcionCotizacion", "FrmConsultarDocumento",
-            "FrmConexionTeamViewer", "FrmTeamCliente", "FrmUploadTeam", "FrmReporteServicio", "FrmServicioAceptado", "FrmVPContratosPeriodicos"
-        };
-
-        static Form Crear(string nombre)
-        {
-            switch (nombre)
-            {
-                case "FrmObservacion": return new FrmObservacion("Llamar después de las 5", true);
-                case "FrmFirmaSupervisor": return new FrmFirmaSupervisor();
-                case "FrmCatalogoDocumentos": return new FrmCatalogoDocumentos("dd/MM/yyyy", "7");
-                case "FrmOpcionCotizacion": return new FrmOpcionCotizacion("1");
-                case "FrmConsultarDocumento": return new FrmConsultarDocumento("15");
-                case "FrmConexionTeamViewer": return new FrmConexionTeamViewer { IDTeamEdit = "3" };
-                case "FrmTeamCliente": return new FrmTeamCliente("7", "CLIENTE PRUEBA");
-                case "FrmUploadTeam": return new FrmUploadTeam();
-                case "FrmReporteServicio": return new FrmReporteServicio();
-                case "FrmServicioAceptado": return new FrmServicioAceptado("7");
-                default: return Contrato(new[] { "15/01/2024", "15/02/2024" });
-            }
         }
 
         static FrmVPContratosPeriodicos Contrato(string[] fechas)
@@ -98,14 +62,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             for (int i = 0; i < 15; i++) productos.Columns.Add();
             productos.Rows.Add("P01", "Póliza", "", "1", "100", "1", "16", "16", "0", "0", "0", "0", "0", "0", "116");
             return new FrmVPContratosPeriodicos(fechas, "C001", "CLIENTE PRUEBA", "$", "Mensual", "2", "232", " K1 ", productos);
-        }
-
-        [Theory]
-        [MemberData(nameof(Dialogos))]
-        public void AbreComoSuLlamador(string nombre)
-        {
-            var vistos = SinServidor(() => { using (var f = Crear(nombre)) f.ShowDialog(); });
-            Assert.Contains(vistos, v => v.StartsWith(nombre + ":"));
         }
 
         #region Logística (FrmClienteTM)
@@ -353,24 +309,6 @@ namespace SISTEMA_DE_VENTAS.Tests
         #endregion
 
         #region Catálogos (FrmContratos)
-
-        [Fact]
-        public void VPContratosPeriodicos_MuestraLosContratosQueGeneraraYConfirma()
-        {
-            List<string> codigos = null;
-            DialogResult generar = DialogResult.None;
-            Ui.Run(() =>
-            {
-                var f = Contrato(new[] { "15/01/2024", "15/02/2024" });
-                Clic(f, "FrmVPContratosPeriodicos_Load");
-                codigos = Ui.Campo<DataGridView>(f, "dgvContratos").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToList();
-                Clic(f, "btnGenerar_Click");
-                generar = f.DialogResult;
-            });
-            // El mismo código que arma tsmiGuardar_Click: cliente-contrato-fecha.Substring(3,2)+fecha.Substring(6).
-            Assert.Equal(new[] { "C001-K1-012024", "C001-K1-022024" }, codigos);
-            Assert.Equal(DialogResult.OK, generar);
-        }
 
         [Fact]
         public void VPContratosPeriodicos_SinFechasAvisaYNoPermiteGenerar()

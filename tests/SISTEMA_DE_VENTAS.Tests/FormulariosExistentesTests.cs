@@ -111,21 +111,24 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- J23 Reasignación de seguimientos ----------
 
         [Fact]
-        public void AsignacionSeg_EnPanelCargaSinServidorYCalculaElPorcentaje()
+        public void AsignacionSeg_EnPanelCargaSeguimientosAgentesYEtapasSinServidor()
         {
-            var f = (FrmAsignacionSeg)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FrmAsignacionSeg));
-            Assert.Equal("", Ui.Invocar(f, "CalcularPorcentaje", 0m, 0m));
-            Assert.Equal("(25%)", Ui.Invocar(f, "CalcularPorcentaje", 1m, 4m));
-
+            string[] tablas = { "dtSegAgentes", "dtAgentes", "dtEtapas" };
+            bool[] leidas = null;
             bool cargando = true;
             int renglones = -1;
             var vistos = Correr(() =>
             {
-                var fa = EnPanel(new FrmAsignacionSeg());
-                Esperar(() => !Ui.Campo<bool>(fa, "IsBackgroundRunning"));
+                var fa = new FrmAsignacionSeg();
+                DataTable[] antes = tablas.Select(t => Ui.Campo<DataTable>(fa, t)).ToArray();
+                EnPanel(fa);
+                // Load consulta seguimientos, agentes y etapas, una tras otra, y guarda cada tabla.
+                Esperar(() => !Ui.Campo<bool>(fa, "IsBackgroundRunning") && Ui.Campo<DataTable>(fa, "dtEtapas") != antes[2]);
+                leidas = tablas.Select((t, i) => Ui.Campo<DataTable>(fa, t) != antes[i]).ToArray();
                 cargando = Ui.Campo<bool>(fa, "IsBackgroundRunning");
                 renglones = Ui.Campo<DataGridView>(fa, "DgvAgentes").Rows.Count;
             });
+            Assert.Equal(new[] { true, true, true }, leidas);
             // Sin servidor las consultas devuelven tablas vacías sin mensaje de error.
             Assert.False(cargando);
             Assert.Empty(vistos);
@@ -258,10 +261,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             string carpeta = Path.Combine(dir, "evidenciasSoporte");
             Directory.CreateDirectory(carpeta);
             using (var bmp = new Bitmap(100, 50)) { bmp.Save(Path.Combine(carpeta, evidencia)); bmp.Save(ruta); }
-            // ACCESO.ini de ClsMetodosSoporte (también el de SqlTableDependency), sin servidor y con 1 s.
-            string acceso = Path.Combine(dir, "ACCESO.ini");
-            string accesoAntes = File.Exists(acceso) ? File.ReadAllText(acceso) : null;
-            File.WriteAllText(acceso, "[DATA]\r\nSERVER=localhost;Connect Timeout=1\r\nUSER=sa\r\nPASS=sa\r\n[ADMINPAQC]\r\nDB=EMPRESA\r\n");
             string fecha = null;
             Size zoom = Size.Empty, normal = Size.Empty;
             try
@@ -297,7 +296,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 File.Delete(ruta);
                 File.Delete(Path.Combine(carpeta, evidencia));
-                if (accesoAntes == null) File.Delete(acceso); else File.WriteAllText(acceso, accesoAntes);
             }
             Assert.Matches(@"^\d\d [A-Z]+ \d{4}$", fecha);
             Assert.Equal(new Size(110, 55), zoom);

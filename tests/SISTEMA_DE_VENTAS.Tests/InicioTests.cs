@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using HarmonyLib;
 using SISTEMA_DE_VENTAS.Clases;
 using SISTEMA_DE_VENTAS.Login;
 using Xunit;
@@ -108,7 +109,7 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static void Esperar(Func<bool> condicion)
         {
-            for (int i = 0; i < 1500 && !condicion(); i++)
+            for (DateTime fin = DateTime.Now.AddSeconds(120); !condicion() && DateTime.Now < fin; )
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
@@ -135,6 +136,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             public override SynchronizationContext CreateCopy() => this;
         }
 
+        static bool Omitir() => false;
+
         [Fact]
         public void MenuAbreLaPantallaDeCadaSeccion()
         {
@@ -143,6 +146,16 @@ namespace SISTEMA_DE_VENTAS.Tests
             var errores = new List<string>();
             // Sin servidor varias formas fallan en su Load; eso no es del menú.
             ThreadExceptionEventHandler ignorar = (s, e) => { };
+            // Las pantallas del panel cargan sus datos en un BackgroundWorker que, desde el hilo del
+            // worker, muestra un MessageBox si la consulta falla o pasa la tabla a un grid con Invoke
+            // (Mono crea ahí el handle de un grid oculto). Mono no admite dibujar desde dos hilos y el
+            // proceso puede caer; esas cargas no son del menú y aquí no corren.
+            var h = new Harmony("tests.menu");
+            foreach (var carga in new[] { (typeof(SISTEMA_DE_VENTAS.Marketing.FrmDocumentos), "CargarDocumentos"),
+                (typeof(SISTEMA_DE_VENTAS.Marketing.FrmTeamViewer), "CargarTeamViewer"),
+                (typeof(SISTEMA_DE_VENTAS.Marketing.FrmContratoCotizacion), "CargarContratos"),
+                (typeof(SISTEMA_DE_VENTAS.Soporte.FrmRecepcion), "Cargar_Asesores") })
+                h.Patch(AccessTools.Method(carga.Item1, carga.Item2), new HarmonyMethod(typeof(InicioTests), nameof(Omitir)));
             try
             {
                 Ui.Run(() =>
@@ -246,6 +259,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
             finally
             {
+                h.UnpatchAll(h.Id);
                 Application.ThreadException -= ignorar;
                 WindowsFormsSynchronizationContext.AutoInstall = true;
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -24,25 +23,24 @@ namespace SISTEMA_DE_VENTAS.Tests
         const string MySqlTest = "Server=localhost;Database=servicios;Uid=ventas;Pwd=ventas;";
 
         /// <summary>
-        /// Corre la acción en Ui.Run con Conexion.ini sin servidor y Config.ini con la base MySQL de
-        /// servicios y un SQL Server que no está; Config.ini se restaura al terminar.
+        /// Corre la acción en Ui.Run con los archivos de conexión de Ui.ConexionSinServidor: un SQL Server
+        /// que no está y, en Config.ini, la base MySQL de servicios.
         /// </summary>
         static List<string> Correr(Action accion, Action<Form> respuesta = null)
         {
             Ui.ConexionSinServidor();
-            string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Config.ini");
-            string antes = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            File.WriteAllText(ini, "[Database]\r\nServer=localhost\r\nUID=ventas\r\nPWD=ventas\r\nDataBase=servicios\r\n" +
-                "[ConexionSQL]\r\nServidor=localhost;Connect Timeout=1\r\nUsuario=sa\r\nPassword=sa\r\nBD=SISTEMA_DE_VENTAS\r\n" +
-                "[Empresa]\r\nRutaEmpresa=\r\nBDEmpresa=EMPRESA\r\nBDSistema=SISTEMA_ADMIN\r\n");
-            try { return Ui.Run(accion, respuesta); }
-            finally
-            {
-                if (antes == null) File.Delete(ini); else File.WriteAllText(ini, antes);
-            }
+            return Ui.Run(accion, respuesta);
         }
 
         static void Clic(Form f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
+
+        /// <summary>Corre un paso dentro de Ui.Run y devuelve los diálogos que abrió ese paso.</summary>
+        static List<string> Paso(Action paso)
+        {
+            int antes = Ui.Vistos.Count;
+            paso();
+            return Ui.Vistos.Skip(antes).ToList();
+        }
 
         /// <summary>Hospeda la pantalla como AddFormEnPanelPrueba: TopLevel false dentro de un panel.</summary>
         static void EnPanel(Form fh)
@@ -203,24 +201,27 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void Soporte_ReportaCatalogosYAgendaSinServidorYCierraSoloCitasSinEvidencia()
         {
-            var vistos = Correr(() =>
+            List<string> alAbrir = null, conEvidencia = null, sinEvidencia = null;
+            Correr(() =>
             {
                 var fh8 = new FrmSoporte("5", 2, "Ana Ruiz");
-                EnPanel(fh8);
+                alAbrir = Paso(() => EnPanel(fh8));
                 Assert.Equal("Ana Ruiz", Ui.Campo<Label>(fh8, "lblAsesor").Text);
 
                 var dgv = Ui.Campo<DataGridView>(fh8, "dgvAgenda");
                 dgv.DataSource = Tabla("id,idordenservicio,fecha,horainicio,cliente,evidencia",
                     new object[] { "1", "41", "2024-05-03", "10:30", "ACME SA", "foto.jpg" },
                     new object[] { "2", "42", "2024-05-03", "12:00", "OTRO SA", "" });
-                Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 0));
-                Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 1));
+                conEvidencia = Paso(() => Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 0)));
+                sinEvidencia = Paso(() => Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 1)));
             });
-            Assert.Contains("Tipos de servicio:", vistos[0]);
-            Assert.Contains("No fue posible consultar la agenda del día.", vistos[0]);
-            Assert.Contains("El servicio de esta cita ya fue cerrado.", vistos[1]);
-            Assert.StartsWith("FrmPrecioServicio:", vistos[2]);
-            Assert.Contains("OTRO SA", vistos[2]);
+            string carga = Assert.Single(alAbrir);
+            Assert.Contains("Tipos de servicio:", carga);
+            Assert.Contains("No fue posible consultar la agenda del día.", carga);
+            Assert.Contains("El servicio de esta cita ya fue cerrado.", Assert.Single(conEvidencia));
+            // La cita sin evidencia se cierra con FrmPrecioServicio; después se vuelve a consultar la agenda.
+            Assert.StartsWith("FrmPrecioServicio:", sinEvidencia[0]);
+            Assert.Contains("OTRO SA", sinEvidencia[0]);
         }
 
         // ---------- Diálogos del calendario (SQL Server ausente) ----------
@@ -228,7 +229,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void NuevaAgenda_ComoLaAbrenCalendarioYDocumentosRevisaLosDatosYReportaElError()
         {
-            var vistos = Correr(() =>
+            List<string> sinDatos = null, sinServidor = null, mismaHora = null, sinDocumento = null;
+            Correr(() =>
             {
                 // Como FrmCalendarioAgenda.tssmiNuevo_Click: cita del cliente.
                 var frm = new FrmNuevaAgenda("2024/05/03", "5", 7, "C001", "ACME SA", "", "", 2, "");
@@ -238,11 +240,11 @@ namespace SISTEMA_DE_VENTAS.Tests
                 frm.Show();
                 Assert.Equal(new DateTime(2024, 5, 3), frm.dtpFecha.Value.Date);
                 Assert.False(frm.mrbDoc.Checked);
-                Clic(frm, "btnAgendar_Click");
+                sinDatos = Paso(() => Clic(frm, "btnAgendar_Click"));
                 Llenar(frm, "cbEstatus", "IDEstatus", "Nombre", "1", "Pendiente");
                 Llenar(frm, "cbClasificacion", "IDClasificacion", "Nombre", "1", "Visita");
                 Ui.Campo<TextBox>(frm, "txtComentario").Text = "Revisar póliza";
-                Clic(frm, "btnAgendar_Click");
+                sinServidor = Paso(() => Clic(frm, "btnAgendar_Click"));
 
                 // Como FrmDocumentos.tsmiNuevaCita_Click: cita del documento serie A folio 15.
                 var doc = new FrmNuevaAgenda("2024-05-03", "5", 7, "", "", "A", "15", 2, "4");
@@ -254,15 +256,14 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Ui.Campo<TextBox>(doc, "txtComentario").Text = "Seguimiento";
                 var fin = Ui.Campo<DateTimePicker>(doc, "dtpHoraFinal");
                 fin.Value = Ui.Campo<DateTimePicker>(doc, "dtpHoraInicio").Value;
-                Clic(doc, "btnAgendar_Click");
+                mismaHora = Paso(() => Clic(doc, "btnAgendar_Click"));
                 fin.Value = fin.Value.AddHours(1);
-                Clic(doc, "btnAgendar_Click");
+                sinDocumento = Paso(() => Clic(doc, "btnAgendar_Click"));
             });
-            Assert.Equal(4, vistos.Count);
-            Assert.Contains("Seleccione el estatus y la clasificación de la cita.", vistos[0]);
-            Assert.Contains("Contacte a soporte", vistos[1]);
-            Assert.Contains("La hora final debe ser mayor a la hora inicial.", vistos[2]);
-            Assert.Contains("No se encontró el documento A 15.", vistos[3]);
+            Assert.Contains("Seleccione el estatus y la clasificación de la cita.", Assert.Single(sinDatos));
+            Assert.Contains("Contacte a soporte", Assert.Single(sinServidor));
+            Assert.Contains("La hora final debe ser mayor a la hora inicial.", Assert.Single(mismaHora));
+            Assert.Contains("No se encontró el documento A 15.", Assert.Single(sinDocumento));
         }
 
         [Fact]

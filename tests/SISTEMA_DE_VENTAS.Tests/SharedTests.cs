@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using HarmonyLib;
 using OfficeOpenXml;
 using SISTEMA_DE_VENTAS.Catalogos;
 using SISTEMA_DE_VENTAS.Catalogos.Busqueda;
@@ -141,15 +145,33 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal("KGM", ventana.codigo);
         }
 
+        static string consulta;
+        static SqlParameter[] parametros;
+        static void Captura(string query, IEnumerable<SqlParameter> parametros)
+        {
+            consulta = query;
+            SharedTests.parametros = parametros.ToArray();
+        }
+
         [Fact]
-        public void ClientesDelMenuSinServidorDevuelveElErrorDeConexion()
+        public void ClientesDelMenuPidenLasColumnasEnElOrdenQueLeeElMenuConSusParametros()
         {
             Ui.ConexionSinServidor();
-            var metodos = new ClsMetodos();
+            // La sentencia se lee al pasar a ConsultarTabla, antes de ir al servidor (aquí no lo hay).
+            var h = new Harmony("tests.clientesmenu");
+            h.Patch(AccessTools.Method(typeof(ClsMetodos), "ConsultarTabla"), new HarmonyMethod(typeof(SharedTests), nameof(Captura)));
+            try { new ClsMetodos().SELECT_ClientesVendedoresAdmin(0, 0); }   // como lo llama FrmMenuPrincipal
+            finally { h.UnpatchAll(h.Id); }
 
-            Assert.True(metodos.SELECT_ClientesVendedoresAdmin(0, 0));
-            Assert.False(string.IsNullOrEmpty(metodos.mensaje));
-            Assert.Empty(metodos.dtClientes.Rows);
+            // AsignarCliente lee las celdas por posición y BuscarClientes filtra por nombre.
+            string lista = consulta.Substring(0, consulta.IndexOf("FROM admClientes"));
+            Assert.Equal(new[] { "CLIENTE", "CodigoCliente", "NOMBRECLIE", "RFC", "SALDOCLIE", "SALDODOCS", "SALDOCHEQ", "SALDOTOTA",
+                    "LIMITECRED", "CORREO1", "CORREO2", "CORREO3", "DIASCRED", "TELEFONO", "CALLE", "NUMEXTERIOR", "NUMINTERIOR",
+                    "COLONIA", "CP", "CIUDAD", "ESTADO", "PAIS", "CESTATUS" },
+                Regex.Matches(lista, @"AS (\w+)(?=,|\s*$)", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Equal(new[] { "@IDAgente=0", "@Inactivos=0" }, parametros.Select(p => p.ParameterName + "=" + p.Value));
+            Assert.Contains("(@IDAgente = 0 OR CLI.CIDAGENTEVENTA = @IDAgente)", consulta);
+            Assert.Contains("(@Inactivos = 1 OR CLI.CESTATUS = 1)", consulta);
         }
     }
 }
