@@ -461,17 +461,13 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void ConfigCorreo_ElCorreoDePruebaSeEnviaConLasImagenesQueTraeLaCompilacion()
         {
-            // Bajo dotnet test la carpeta del programa es la del host de pruebas: se ponen ahí las
-            // imágenes que la compilación deja junto al programa (y junto a estas pruebas).
-            string salida = Path.GetDirectoryName(typeof(PanelDatosTests).Assembly.Location);
-            string[] imagenes = { "Img.jpg", "ImgSecuelas.jpg" };
+            // Las imágenes son las que la compilación deja junto al programa.
             var servidor = new TcpListener(IPAddress.Loopback, 0);
             servidor.Start();
             var sesion = System.Threading.Tasks.Task.Run(() => SesionSmtp(servidor));
             List<string> vistos;
             try
             {
-                foreach (string img in imagenes) File.Copy(Path.Combine(salida, img), Path.Combine(Dir, img), true);
                 vistos = Correr(() =>
                 {
                     var f = new FrmConfigCorreo();
@@ -487,7 +483,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             finally
             {
                 servidor.Stop();
-                foreach (string img in imagenes) File.Delete(Path.Combine(Dir, img));
             }
             Assert.Contains("Se envió un correo de prueba a prueba@acme.mx.", vistos.Last());
             // El SmtpClient de Mono manda la única vista alternativa sin sus recursos enlazados; las
