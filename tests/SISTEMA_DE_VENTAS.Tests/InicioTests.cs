@@ -97,7 +97,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         /// <summary>El usuario tal como el login lo arma (posiciones de CargarInformacionUsuario y us_CRMAdmin).</summary>
-        static DataTable Usuario()
+        internal static DataTable Usuario()
         {
             var dt = new DataTable();
             foreach (string c in new[] { "IDUsuario", "nombre", "IDAgente", "codigoAgente", "agenteTVComercial", "IDEmpleadoServicios", "nombreEmpleado", "codigoAlmacen", "IDArea" })

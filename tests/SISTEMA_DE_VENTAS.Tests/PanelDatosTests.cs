@@ -62,19 +62,6 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static void Clic(Form f, string manejador) => Ui.Invocar(f, manejador, null, EventArgs.Empty);
 
-        static void EnPanel(Form fh)
-        {
-            var menu = new Form();
-            var plContainer = new Panel { Dock = DockStyle.Fill };
-            menu.Controls.Add(plContainer);
-            menu.Show();
-            fh.TopLevel = false;
-            fh.FormBorderStyle = FormBorderStyle.None;
-            fh.Dock = DockStyle.Fill;
-            plContainer.Controls.Add(fh);
-            fh.Show();
-        }
-
         // ---------- Harmony: sentencias de SQL Server y la agenda sin servidor ----------
 
         /// <summary>Texto de cada SqlCommand creado mientras corre la prueba.</summary>
@@ -196,7 +183,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Correr(() =>
                 {
                     var fh6 = new FrmClienteMarketing(datosCliente, new DataTable());
-                    EnPanel(fh6);
+                    Ui.EnPanel(fh6);
                     Ui.Campo<TextBox>(fh6, "txtNombre").Text = "Marta";
                     Ui.Campo<TextBox>(fh6, "txtPuesto").Text = "Compras";
                     Ui.Campo<TextBox>(fh6, "txtPrioridad").Text = "Alta";
@@ -284,7 +271,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Correr(() =>
                 {
                     var fh5 = new FrmHistorialCitas("7", "5", 2);   // como AddFormEnPanelPrueba("HistorialCitas")
-                    EnPanel(fh5);
+                    Ui.EnPanel(fh5);
                     var grid = Ui.Campo<DataGridView>(fh5, "dgvCitas");
                     fila = Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells.Cast<DataGridViewCell>()
                         .Select(c => grid.Columns[c.ColumnIndex].Name + "=" + c.Value).ToArray();
@@ -345,7 +332,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         public void Recepcion_LaConsultaDeAsesoresLeeSoloDeLasTablasQueNombra()
         {
             var h = Parchar(false, (AccessTools.Method(typeof(ClsMetodosSoporte), "ConexionSQL"), nameof(ConexionVacia)));
-            try { Correr(() => EnPanel(new FrmRecepcion("5", 0, "", "", 2, 45))); }
+            try { Correr(() => Ui.EnPanel(new FrmRecepcion("5", 0, "", "", 2, 45))); }
             finally { Quitar(h); }
             string sql = Assert.Single(Sentencias, x => x.Contains("EstatusConexion"));
             string desde = Regex.Match(sql, @"FROM\s+(.*?)\s+WHERE", RegexOptions.Singleline).Groups[1].Value;
@@ -369,7 +356,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 vistos = Correr(() =>
                 {
                     var fh7 = new FrmRecepcion("5", 0, "", "", 2, 45);
-                    EnPanel(fh7);
+                    Ui.EnPanel(fh7);
                     var cal = (FrmCalendarioAgenda)Ui.Campo<Panel>(fh7, "plCalendario").Controls[0];
                     Ui.Campo<DataGridView>(cal, "dgvCalendario").Rows[1].Cells[3].Value = "10:00 ACME SA";   // un día con citas
                     Ui.Invocar(cal, "ObtenerAgenda", cal, new DataGridViewCellEventArgs(3, 1));
@@ -395,7 +382,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Correr(() =>
                 {
                     var fh8 = new FrmSoporte("5", 2, "Ana Ruiz");
-                    EnPanel(fh8);
+                    Ui.EnPanel(fh8);
                     var dgv = Ui.Campo<DataGridView>(fh8, "dgvAgenda");
                     Ui.Invocar(fh8, "dgvAgenda_CellDoubleClick", dgv, new DataGridViewCellEventArgs(0, 0));
                 }, f =>

@@ -42,19 +42,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             return Ui.Vistos.Skip(antes).ToList();
         }
 
-        /// <summary>Hospeda la pantalla como AddFormEnPanelPrueba: TopLevel false dentro de un panel.</summary>
-        static void EnPanel(Form fh)
-        {
-            var menu = new Form();
-            var plContainer = new Panel { Dock = DockStyle.Fill };
-            menu.Controls.Add(plContainer);
-            menu.Show();
-            fh.TopLevel = false;
-            fh.FormBorderStyle = FormBorderStyle.None;
-            fh.Dock = DockStyle.Fill;
-            plContainer.Controls.Add(fh);
-            fh.Show();
-        }
 
         static void MySql(string sql)
         {
@@ -118,7 +105,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             var vistos = Correr(() =>
             {
                 var fh5 = new FrmHistorialCitas("7", "5", 2);
-                EnPanel(fh5);
+                Ui.EnPanel(fh5);
                 new FrmHistorialCitas.DelegateMethodCita(fh5.DelegadoCita).Invoke("8");
             });
             Assert.Equal(2, vistos.Count);
@@ -136,7 +123,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 var fh6 = new FrmClienteMarketing(datosCliente, contactos);
                 fh6.DataSent3 += dt => enviados = dt;
-                EnPanel(fh6);
+                Ui.EnPanel(fh6);
                 Assert.Equal("ACME SA", Ui.Campo<TextBox>(fh6, "txtRazonSocial").Text);
                 Assert.Equal("a@acme.mx", Ui.Campo<TextBox>(fh6, "txtCorreos").Text);
                 Assert.Equal("Luis", Ui.Campo<DataGridView>(fh6, "dgvContactos").Rows[0].Cells["colNombre"].Value);
@@ -167,7 +154,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Correr(() =>
             {
                 var fh8 = new FrmSoporte("5", 2, "Ana Ruiz");
-                alAbrir = Paso(() => EnPanel(fh8));
+                alAbrir = Paso(() => Ui.EnPanel(fh8));
                 Assert.Equal("Ana Ruiz", Ui.Campo<Label>(fh8, "lblAsesor").Text);
 
                 var dgv = Ui.Campo<DataGridView>(fh8, "dgvAgenda");

@@ -107,6 +107,20 @@ namespace SISTEMA_DE_VENTAS.Tests
         public static T Campo<T>(object o, string nombre) =>
             (T)o.GetType().GetField(nombre, Flags).GetValue(o);
 
+        /// <summary>Hosts the screen as AddFormEnPanelPrueba does: TopLevel false inside a panel.</summary>
+        public static void EnPanel(Form fh)
+        {
+            var menu = new Form();
+            var plContainer = new Panel { Dock = DockStyle.Fill };
+            menu.Controls.Add(plContainer);
+            menu.Show();
+            fh.TopLevel = false;
+            fh.FormBorderStyle = FormBorderStyle.None;
+            fh.Dock = DockStyle.Fill;
+            plContainer.Controls.Add(fh);
+            fh.Show();
+        }
+
         /// <summary>Calls a method (event handler) of a form, private or not.</summary>
         public static object Invocar(object o, string metodo, params object[] args)
         {

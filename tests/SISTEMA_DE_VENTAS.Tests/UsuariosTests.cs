@@ -341,16 +341,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             return dt;
         }
 
-        /// <summary>The user as the login builds it.</summary>
-        static DataTable Usuario()
-        {
-            var dt = new DataTable();
-            foreach (string c in new[] { "IDUsuario", "nombre", "IDAgente", "codigoAgente", "agenteTVComercial", "IDEmpleadoServicios", "nombreEmpleado", "codigoAlmacen", "IDArea" })
-                dt.Columns.Add(c, typeof(object));
-            dt.Columns.Add("us_CRMAdmin", typeof(bool));
-            dt.Rows.Add(1, "Usuario Prueba", 1, "AG1", "", 1, "", "1", 1, true);
-            return dt;
-        }
 
         static void Pulsar(Control forma, string boton)
         {
@@ -372,7 +362,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 EnSuHilo(() =>
                 {
-                    var menu = new FrmMenuPrincipal(Permisos(), "1", Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
+                    var menu = new FrmMenuPrincipal(Permisos(), "1", InicioTests.Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
                     menu.Show();
                     Esperar(() => Ui.Campo<Panel>(menu, "plContainer").Visible);
                     Pulsar(menu, "btnRecepción");
