@@ -32,7 +32,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         /// <summary>Fills what Guardar requires: name, login, password and an area.</summary>
-        static FrmConfigUsuario Llenar(FrmConfigUsuario f)
+        internal static FrmConfigUsuario Llenar(FrmConfigUsuario f)
         {
             Ui.Campo<TextBox>(f, "txtNombre").Text = "Ana";
             Ui.Campo<TextBox>(f, "txtUsuario").Text = "ana";
@@ -47,7 +47,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         /// <summary>Mono's MessageBox draws its text, so it is read from its field.</summary>
-        static string Texto(Form d) => d.GetType().Name == "MessageBoxForm" ? Ui.Campo<string>(d, "msgbox_text") : Ui.Describe(d);
+        internal static string Texto(Form d) => d.GetType().Name == "MessageBoxForm" ? Ui.Campo<string>(d, "msgbox_text") : Ui.Describe(d);
 
         [Fact]
         public void PermisosDeMarketing_SeLeenComoSeGuardaron()

@@ -151,9 +151,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             static bool Bitacora(ref bool __result) { __result = false; return false; }
         }
 
-        /// <summary>Mono's MessageBox draws its text, so it is read from its field.</summary>
-        static string Texto(Form d) => d.GetType().Name == "MessageBoxForm" ? Ui.Campo<string>(d, "msgbox_text") : Ui.Describe(d);
-
         /// <summary>The table of a statement: after its first UPDATE, else after its last FROM or INTO (past any subquery).</summary>
         static string TablaDe(string sql) => sql.StartsWith("UPDATE") ? Regex.Match(sql, @"^UPDATE\s+(\w+)").Groups[1].Value
             : Regex.Match(sql, @"\b(?:from|into)\s+(\w+)", RegexOptions.IgnoreCase | RegexOptions.RightToLeft).Groups[1].Value;
@@ -163,18 +160,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             var f = new FrmConfigUsuario("1", false);   // as FrmMenuPrincipal.btnConfigUsuarios_Click opens it
             f.Show();
             return f;
-        }
-
-        static void Llenar(FrmConfigUsuario f)
-        {
-            Ui.Campo<TextBox>(f, "txtNombre").Text = "Ana";
-            Ui.Campo<TextBox>(f, "txtUsuario").Text = "ana";
-            Ui.Campo<TextBox>(f, "txtPass").Text = "x";
-            var areas = new DataTable();
-            areas.Columns.Add("idArea"); areas.Columns.Add("nombre");
-            areas.Rows.Add("1", "Ventas");
-            var cb = Ui.Campo<ComboBox>(f, "cbArea");
-            cb.DisplayMember = "nombre"; cb.ValueMember = "idArea"; cb.DataSource = areas;
         }
 
         [Fact]
@@ -251,7 +236,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                     Ui.Invocar(f, "tsmiNuevo_Click", null, null);
                     // tsmiNuevo_Click takes accion from a hidden string; Guardar's branch for a new user is "Nuevo".
                     AccessTools.Field(typeof(FrmConfigUsuario), "accion").SetValue(f, "Nuevo");
-                    Llenar(f);
+                    ConfigUsuarioTests.Llenar(f);
                     Servidor.Enviados.Clear();
                     Ui.Invocar(f, "tsmiGuardar_Click", null, null);
                     enviados = Servidor.Enviados;
@@ -275,12 +260,12 @@ namespace SISTEMA_DE_VENTAS.Tests
                     var f = Abrir();
                     ElegirPrimero(f);
                     Ui.Invocar(f, "tsmiEditar_Click", null, null);
-                    Llenar(f);
+                    ConfigUsuarioTests.Llenar(f);
                     Servidor.Enviados.Clear();
                     vistos.Clear();
                     Ui.Invocar(f, "tsmiGuardar_Click", null, null);
                     enviados = Servidor.Enviados;
-                }, d => vistos.Add(Texto(d)));
+                }, d => vistos.Add(ConfigUsuarioTests.Texto(d)));
             }
             string duplicado = enviados.First(e => e.Contains("WHERE IDUsuario <> "));
             string update = enviados.First(e => e.StartsWith("UPDATE"));
