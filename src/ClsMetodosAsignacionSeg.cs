@@ -34,11 +34,13 @@ namespace SISTEMA_DE_VENTAS {
                     con = MetodosCRM.GetConexionSQLComercial("");
 
                     campoSB.AppendLine("     IdSeguimiento,                    ");
-                    campoSB.AppendLine("     IdAgenteAsignado,                 ");
-                    campoSB.AppendLine("     FechaRegistro,                    ");
+                    campoSB.AppendLine("     IdAgenteAsignado AS IdUsuario,    ");
+                    // The grid shows the assigned agent's name, as TsCmbAgentes lists it.
+                    campoSB.AppendLine("     (SELECT a.Nombre FROM ventaprom3.ComercialProm3.dbo.Agentes AS a WHERE a.IdAgente = Seguimientos.IdAgenteAsignado) AS NombreUsu,");
+                    campoSB.AppendLine("     FechaRegistro AS FechaCreacionseg,");
                     campoSB.AppendLine("     FechaFinalizado,                  ");
                     campoSB.AppendLine("     IdAgenteFinaliza,                 ");
-                    campoSB.AppendLine("     CodigoEstatus,                    ");
+                    campoSB.AppendLine("     CodigoEstatus AS IDEtapa,         ");
                     campoSB.AppendLine("     CodigoLoteRemax,                  ");
                     campoSB.AppendLine("     Valor,                            ");
                     campoSB.AppendLine("     CanalContacto,                    ");

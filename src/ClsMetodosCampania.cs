@@ -220,7 +220,7 @@ namespace SISTEMA_DE_VENTAS
                     campoSB.AppendLine(string.Format(",NOMBREUSUARIO='{0}'", Escapar(Datos["NOMBREUSUARIO"])));
                     campoSB.AppendLine(string.Format(",NOMBREUSUCIERRE='{0}'", Escapar(Datos["NOMBREUSUCIERRE"])));
                     campoSB.AppendLine(string.Format(",CODUSUCIERRE='{0}'", Escapar(Datos["CODUSUCIERRE"])));
-                    campoSB.AppendLine(",FECHACIERRE=" + DateTime.Now.ToString(formatofecha) + "");
+                    campoSB.AppendLine(",FECHACIERRE='" + DateTime.Now.ToString(formatofecha) + "'");
 
                     whereSB.AppendLine("WHERE IDCAMP='" + Escapar(IDCamp) + "'");
 

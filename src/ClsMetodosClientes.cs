@@ -147,13 +147,8 @@ namespace SISTEMA_DE_VENTAS
                     this.con = new SqlConnection();
                     this.con = MetodosCRM.GetConexionSQLComercial("");
 
-                    campoSB.AppendLine("SET Email = '" + EscaparSQL(infoCliente[1]) + "',");
-                    campoSB.AppendLine("TelefonoPrincipal = '" + EscaparSQL(infoCliente[2]) + "',");
-                    campoSB.AppendLine("TelefonoSecundario = '" + EscaparSQL(infoCliente[3]) + "',");
-                    campoSB.AppendLine("Estado_Cliente = '" + EscaparSQL(infoCliente[4]) + "',");
-                    campoSB.AppendLine("Pais = '" + EscaparSQL(infoCliente[5]) + "',");
-                    campoSB.AppendLine("Provincia = '" + EscaparSQL(infoCliente[6]) + "',");
-                    campoSB.AppendLine("Ciudad = '" + EscaparSQL(infoCliente[7]) + "'");
+                    // Only the e-mail is a column of Clientes; the form's other boxes have none.
+                    campoSB.AppendLine("SET Email = '" + EscaparSQL(infoCliente[1]) + "'");
 
                     tablaSB.AppendLine("SISTEMA_FACTURACION_DB.dbo.Clientes");
 

@@ -86,6 +86,10 @@ namespace SISTEMA_DE_VENTAS
                     query.AppendLine(" ,[Estatus]");
                     query.AppendLine(" ,[CreadoPor]");
                     query.AppendLine(" ,[Fecha]");
+                    // The names FrmProductos reads and binds: the product's id and name, and its check box.
+                    query.AppendLine(" ,[Codigo] = [Id]");
+                    query.AppendLine(" ,[nombreProducto] = [Nombre]");
+                    query.AppendLine(" ,[Ck] = 0");
                     query.AppendLine();
                     // The tier name is appended without quotes, so it is read as a column
                     // reference rather than a string literal.
@@ -175,7 +179,7 @@ namespace SISTEMA_DE_VENTAS
                                      "WHEN UltimoPrecioVenta < PrecioMinimo THEN " +
                                      "PrecioMinimo " +
                                      "ELSE UltimoPrecioVenta " +
-                                     "END) AS UltimoPrecioVenta)))) * 50)) END)");
+                                     "END) AS UltimoPrecioVenta)))) * 50))) END)");
                     query.AppendLine();
                     // Nonzero only when the clamped last price exceeds Precio, so the result is
                     // then negative. For Precio 100 and a clamped price of 125, it is (100 - 125)

@@ -52,10 +52,9 @@ namespace SISTEMA_DE_VENTAS
                     this.con = new SqlConnection();
                     this.con = MetodosCRM.GetConexionSQLComercial("");
 
-                    campoSB.AppendLine("SELECT UsuarioRED,Nombre,RolUsuario,AD,Historial,Usuarios,ControlPostventa,AdministrarProductos,CancelarVentas,RolVendedor,CobrarVentas,AdminCRM,RolControlador");
-                    campoSB.AppendLine(",EnviarNotificaciones,RolAuditor");
+                    campoSB.AppendLine("SELECT usu.IdUsuario AS Codigousu, CONCAT(usu.Nombre, ' ', usu.Apellido) AS NombreUsu");
 
-                    tablaSB.AppendLine("SISTEMA_DE_VENTAS_DB.dbo.Usuarios");
+                    tablaSB.AppendLine("ControlUsuarios AS usu");
 
                     dt = MetodosCRM.getSelectQueryDataTable(tablaSB.ToString(), campoSB.ToString(), whereSB.ToString(), this.con);
                 });

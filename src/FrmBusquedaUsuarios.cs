@@ -172,14 +172,14 @@ namespace SISTEMA_DE_VENTAS
         {
             // Filter errors are ignored so typing never raises a message. This includes keystrokes
             // before the load finishes, while dtdgv is still the initial empty table with no
-            // Usuario column.
+            // NombreUsu column.
             try
             {  
                 busqueda = string.Empty;
                 // Empty or all-space input leaves the filter empty, which shows every loaded row
                 // again.
                 if (TxtBusq.Text.Trim().Length >= 1)
-                    busqueda = "Usuario like '%" + TxtBusq.Text.Trim().Replace("'", "''") + "%'";
+                    busqueda = "NombreUsu like '%" + TxtBusq.Text.Trim().Replace("'", "''") + "%'";
 
                 // The grid is bound to dtdgv, so it displays the table's DefaultView. Setting the
                 // filter on that view is what narrows the rows on screen.

@@ -39,8 +39,8 @@ namespace SISTEMA_DE_VENTAS
 
         /// <summary>
         /// FrmBusquedaCamp lista las campañas iniciadas o cerradas, o con chkCierre las que están en
-        /// cierre; devuelve IdCatalogo y, en Datos, el nombre y la fecha de inicio; las horas y la
-        /// fecha de fin se leen del renglón elegido.
+        /// cierre; devuelve IdCatalogo y, en Datos, el nombre y la fecha de inicio; las horas, la
+        /// fecha de fin y el responsable se leen del renglón elegido.
         /// </summary>
         private void tsmiBuscar_Click(object sender, EventArgs e)
         {
@@ -64,6 +64,8 @@ namespace SISTEMA_DE_VENTAS
                     dtpFechaFin.Value = fecha;
                 if (DateTime.TryParse(Convert.ToString(campania["HORAFIN"]), out fecha))
                     dtpHoraFin.Value = DateTime.Today + fecha.TimeOfDay;
+                txtUsuario.Text = Convert.ToString(campania["NOMBREUSUARIO"]);
+                int.TryParse(Convert.ToString(campania["CODUSUARIO"]), out IdUsuario);
             }
             accion = "";
             ModoCaptura(false);

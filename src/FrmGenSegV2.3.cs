@@ -179,6 +179,9 @@ namespace SISTEMA_DE_VENTAS
                                     if (resultado)
                                     {
                                         MostrarMensaje("Error", "Información del seguimiento guardada de forma exitosa");
+                                        // The screen is left for the next follow-up, with the next folio.
+                                        Limpiar();
+                                        await ObtenerNumSeguimiento();
                                     }
                                 }
                             }

@@ -299,7 +299,7 @@ namespace SISTEMA_DE_VENTAS
                     string texto = TxtFiltrar.Text.Trim().Replace("'", "''");
                     filtro = "NOMBRE like "
                    + " '%" + texto + "%'"
-                   + " or CORREO like "
+                   + " or Correo1 like "
                    + " '%" + texto + "%'";
                 }
 
@@ -477,15 +477,8 @@ namespace SISTEMA_DE_VENTAS
                     // first open. A DBNull column shows as "".
                     if (dtInfoCliente != null && dtInfoCliente.Rows.Count > 0)
                     {
-                        TxtCorreoCli1.Text = dtInfoCliente.Rows[0]["CLICORREO1"].ToString();
-                        TxtCorreoCli2.Text = dtInfoCliente.Rows[0]["CLICORREO2"].ToString();
-                        TxtCorreoCli3.Text = dtInfoCliente.Rows[0]["CLICORREO3"].ToString();
-
-                        TxtCorreoAdicionalCli1.Text = dtInfoCliente.Rows[0]["CLICORREOADICIONAL1"].ToString();
-                        TxtCorreoAdicionalCli2.Text = dtInfoCliente.Rows[0]["CLICORREOADICIONAL2"].ToString();
-                        TxtCorreoAdicionalCli3.Text = dtInfoCliente.Rows[0]["CLICORREOADICIONAL3"].ToString();
-
-                        TxtObservacionesCli.Text = dtInfoCliente.Rows[0]["CLIOBSERVACIONES"].ToString();
+                        // The Clientes row holds one e-mail; the other boxes have no column in it.
+                        TxtCorreoCli1.Text = dtInfoCliente.Rows[0]["Email"].ToString();
                     }
                 }
             }
@@ -500,7 +493,7 @@ namespace SISTEMA_DE_VENTAS
 
                 // Slot order is the contract with ClsMetodosClientes.UPDATE_InfoCliente. Index 0
                 // is the client, 1 to 3 the e-mails, 4 to 6 the additional addresses and 7 the
-                // notes.
+                // notes; only the first e-mail has a column in Clientes.
                 string[] datos = new string[8];
 
                 datos[0] = IdCliente.Trim();

@@ -380,10 +380,10 @@ namespace SISTEMA_DE_VENTAS
 
                             //id de producto
                             var id = (int)row.Cells["col1"].Value;
-                            // Only rows matching both the Chec=1 and Codigo conditions are copied.
+                            // Only rows matching both the Ck=1 and Codigo conditions are copied.
                             // If none match, CopyToDataTable throws InvalidOperationException, the
                             // catch below discards it, and the form stays open with nothing added.
-                            DataTable newDt = dt.Select($"Chec=1 AND Codigo = {id}").CopyToDataTable();
+                            DataTable newDt = dt.Select($"Ck=1 AND Codigo = {id}").CopyToDataTable();
 
                             // dtProdSel is the caller's own table from the constructor, so the new
                             // row appears there directly. It takes the catalogue's columns that it
@@ -391,44 +391,10 @@ namespace SISTEMA_DE_VENTAS
                             foreach (DataColumn columna in newDt.Columns)
                                 if (!dtProdSel.Columns.Contains(columna.ColumnName)) dtProdSel.Columns.Add(columna.ColumnName, columna.DataType);
                             DataRow newDr = dtProdSel.NewRow();
-                            newDr["Ck"] = newDt.Rows[0]["Ck"];
-                            newDr["Codigo"] = newDt.Rows[0]["Codigo"];
-                            newDr["descripcionProducto"] = newDt.Rows[0]["descripcionProducto"];
-                            newDr["IDUM"] = newDt.Rows[0]["IDUM"];
-                            newDr["abreviaturaUM"] = newDt.Rows[0]["abreviaturaUM"];
-                            newDr["nombreUM"] = newDt.Rows[0]["nombreUM"];
-                            newDr["IDAlmacen"] = newDt.Rows[0]["IDAlmacen"];
-                            newDr["codigoAlmacen"] = newDt.Rows[0]["codigoAlmacen"];
-                            newDr["nombreAlmacen"] = newDt.Rows[0]["nombreAlmacen"];
-                            newDr["fechaEntrega"] = newDt.Rows[0]["fechaEntrega"];
-                            newDr["IDSeguimientoCita"] = newDt.Rows[0]["IDSeguimientoCita"];
-                            newDr["Importe"] = newDt.Rows[0]["Importe"];
-                            newDr["nombreProducto"] = newDt.Rows[0]["nombreProducto"];
-                            newDr["cantidad"] = newDt.Rows[0]["cantidad"];
-                            newDr["precioUnitarioPesos"] = newDt.Rows[0]["precioUnitarioPesos"];
-                            newDr["precioUnitarioDolares"] = newDt.Rows[0]["precioUnitarioDolares"];
-                            newDr["porcImpuesto1"] = newDt.Rows[0]["porcImpuesto1"];
-                            newDr["montoImpuesto1"] = newDt.Rows[0]["montoImpuesto1"];
-                            newDr["porcImpuesto2"] = newDt.Rows[0]["porcImpuesto2"];
-                            newDr["montoImpuesto2"] = newDt.Rows[0]["montoImpuesto2"];
-                            newDr["porcImpuesto3"] = newDt.Rows[0]["porcImpuesto3"];
-                            newDr["montoImpuesto3"] = newDt.Rows[0]["montoImpuesto3"];
-                            newDr["porcRetencion1"] = newDt.Rows[0]["porcRetencion1"];
-                            newDr["montoRetencion1"] = newDt.Rows[0]["montoRetencion1"];
-                            newDr["porcRetencion2"] = newDt.Rows[0]["porcRetencion2"];
-                            newDr["montoRetencion2"] = newDt.Rows[0]["montoRetencion2"];
-                            newDr["porcDescuento1"] = newDt.Rows[0]["porcDescuento1"];
-                            newDr["montoDescuento1"] = newDt.Rows[0]["montoDescuento1"];
-                            newDr["porcDescuento2"] = newDt.Rows[0]["porcDescuento2"];
-                            newDr["montoDescuento2"] = newDt.Rows[0]["montoDescuento2"];
-                            newDr["porcDescuento3"] = newDt.Rows[0]["porcDescuento3"];
-                            newDr["montoDescuento3"] = newDt.Rows[0]["montoDescuento3"];
-                            newDr["porcDescuento4"] = newDt.Rows[0]["porcDescuento4"];
-                            newDr["montoDescuento4"] = newDt.Rows[0]["montoDescuento4"];
-                            newDr["porcDescuento5"] = newDt.Rows[0]["porcDescuento5"];
-                            newDr["montoDescuento5"] = newDt.Rows[0]["montoDescuento5"];
-                            newDr["observaciones"] = newDt.Rows[0]["observaciones"];
-                            newDr["Probabilidad"] = newDt.Rows[0]["Probabilidad"];
+                            // Each catalogue column is copied; its Id lands in the caller's ID column,
+                            // since column names are matched without regard to case.
+                            foreach (DataColumn columna in newDt.Columns)
+                                newDr[columna.ColumnName] = newDt.Rows[0][columna];
 
                             dtProdSel.Rows.Add(newDr);
 

@@ -156,9 +156,6 @@ namespace SISTEMA_DE_VENTAS.Configuracion
             CargarNombreConceptos();
             metodos = new ClsMetodos();
             EstatusComponentes(false);
-            mtpPermisos.Parent = null;
-            mtpPermisosEspeciales.Parent = null;
-            mtpCRM.Parent = null;
             /*Consultar registros*/
 
             CargarUsuarios();

@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using HarmonyLib;
@@ -30,6 +34,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             Sentencias.Clear();
             tablas.Clear();
+            filasDe.Clear();
             respuesta = customQuery;
             Type crm = typeof(ClsMetodosCRM);
             h.Patch(AccessTools.Method(crm, "GetConexionSQLComercial"), Prefijo(nameof(Conexion)));
@@ -52,6 +57,104 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static HarmonyMethod Prefijo(string nombre) => new HarmonyMethod(typeof(Servidor), nombre);
 
+        static readonly Dictionary<string, Dictionary<string, object>[]> filasDe = new Dictionary<string, Dictionary<string, object>[]>();
+
+        /// <summary>
+        /// Lo que devuelve una consulta sobre la tabla (getSelectQueryDataTable, o un SqlDataAdapter
+        /// cuya sentencia la nombra tras su FROM): las columnas que nombra la lista de campos de la
+        /// sentencia que arma el programa, con estos valores ("columna", valor, ...). Un valor en una
+        /// columna que la sentencia no devuelve hace fallar la prueba.
+        /// </summary>
+        internal Servidor Filas(string tabla, params object[][] filas)
+        {
+            if (filasDe.Count == 0)
+            {
+                h.Patch(AccessTools.Method(typeof(ClsMetodosCRM), "getSelectQueryDataTable"), Prefijo(nameof(Select)));
+                h.Patch(AccessTools.Method(typeof(DbDataAdapter), "Fill", new[] { typeof(DataTable) }), Prefijo(nameof(Llenar)));
+                h.Patch(AccessTools.Method(typeof(ClsMetodosCRM), "customQueryString"), Prefijo(nameof(Escalar)));
+                h.Patch(AccessTools.Method(typeof(ClsMetodosCRM), "getFormatoFechaSql"), Prefijo(nameof(FormatoFecha)));
+            }
+            filasDe[tabla] = filas.Select(f => Enumerable.Range(0, f.Length / 2).ToDictionary(i => (string)f[2 * i], i => f[2 * i + 1])).ToArray();
+            return this;
+        }
+
+        static bool Select(string recibeTabla, string recibeCampos, ref DataTable __result)
+        {
+            if (!filasDe.TryGetValue(recibeTabla.Trim(), out var filas)) return true;
+            __result = Resultado(Columnas(recibeCampos, out _), filas);
+            return false;
+        }
+
+        static bool Llenar(DbDataAdapter __instance, DataTable dataTable)
+        {
+            List<string> columnas = Columnas(((SqlDataAdapter)__instance).SelectCommand.CommandText, out string resto);
+            string tabla = Regex.Match(resto, @"FROM\s+\[?(\w+)").Groups[1].Value;
+            foreach (DataRow r in Resultado(columnas, filasDe.TryGetValue(tabla, out var filas) ? filas : new Dictionary<string, object>[0]).Rows)
+            {
+                foreach (DataColumn c in r.Table.Columns) if (!dataTable.Columns.Contains(c.ColumnName)) dataTable.Columns.Add(c.ColumnName, c.DataType);
+                dataTable.Rows.Add(r.ItemArray);
+            }
+            return false;
+        }
+
+        /// <summary>El nivel de precios del cliente (SELECT_CRMPrecioProducto).</summary>
+        static bool Escalar(ref string __result) { __result = "PrecioMinimo"; return false; }
+        /// <summary>El formato de fecha de la empresa (MGW10009).</summary>
+        static bool FormatoFecha(ref string __result) { __result = "yyyyMMdd"; return false; }
+
+        static DataTable Resultado(List<string> columnas, Dictionary<string, object>[] filas)
+        {
+            var dt = new DataTable();
+            foreach (string c in columnas)
+            {
+                object valor = filas.Select(f => f.TryGetValue(c, out object v) ? v : null).FirstOrDefault(v => v != null);
+                dt.Columns.Add(c, valor?.GetType() ?? typeof(string));
+            }
+            foreach (var fila in filas)
+            {
+                string falta = fila.Keys.FirstOrDefault(k => !columnas.Contains(k));
+                Assert.True(falta == null, "La sentencia no devuelve " + falta + ": " + string.Join(", ", columnas));
+                dt.Rows.Add(columnas.Select(c => fila.TryGetValue(c, out object v) ? v : DBNull.Value).ToArray());
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Los nombres que devuelve una lista de campos de T-SQL (hasta su FROM, que queda en resto):
+        /// el alias de cada campo (AS x, [x] = ...) o su último nombre; uno repetido lleva un 1.
+        /// </summary>
+        static readonly Regex From = new Regex(@"\G\sFROM\s", RegexOptions.IgnoreCase);
+        static List<string> Columnas(string sql, out string resto)
+        {
+            var partes = new List<string>();
+            var campo = new StringBuilder();
+            int nivel = 0;
+            resto = "";
+            for (int i = 0; i < sql.Length; i++)
+            {
+                if (nivel == 0 && From.IsMatch(sql, i)) { resto = sql.Substring(i); break; }
+                char c = sql[i];
+                if (c == '(') nivel++;
+                if (c == ')') nivel--;
+                if (c == ',' && nivel == 0) { partes.Add(campo.ToString()); campo.Clear(); }
+                else campo.Append(c);
+            }
+            partes.Add(campo.ToString());
+            var nombres = new List<string>();
+            foreach (string parte in partes)
+            {
+                string t = Regex.Replace(parte.Trim(), @"^SELECT\s+(TOP\s*\(\d+\)\s*)?", "", RegexOptions.IgnoreCase);
+                if (t.Length == 0) continue;
+                Match m = Regex.Match(t, @"\bAS\s+\[?(\w+)\]?$", RegexOptions.IgnoreCase);
+                if (!m.Success) m = Regex.Match(t, @"^\[?(\w+)\]?\s*=");
+                if (!m.Success) m = Regex.Match(t, @"\[?(\w+)\]?$");
+                string nombre = m.Groups[1].Value;
+                while (nombres.Contains(nombre)) nombre += "1";
+                nombres.Add(nombre);
+            }
+            return nombres;
+        }
+
         static bool Conexion(ref SqlConnection __result) { __result = new SqlConnection(); return false; }
         static bool Insert(object[] __args) { Sentencias.Add("INSERT INTO " + __args[0] + " (" + __args[1] + ") VALUES (" + __args[2] + ")"); return false; }
         static bool Update(object[] __args) { Sentencias.Add("UPDATE " + __args[0] + " SET " + __args[1] + " WHERE " + __args[2]); return false; }
@@ -64,8 +167,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             return false;
         }
         static bool NoExiste(ref bool __result) { __result = false; return false; }
-        /// <summary>El mayor IdSeguimiento registrado.</summary>
-        static bool Maximo(ref int __result) { __result = 41; return false; }
+        /// <summary>El mayor IdSeguimiento registrado: 41 más los seguimientos dados de alta en la prueba.</summary>
+        static bool Maximo(ref int __result) { __result = 41 + Sentencias.Count(x => x.Contains("SEGSeguimientosAClientesProspectos")); return false; }
         static bool Consulta(MethodBase __originalMethod, ref Task<DataTable> __result)
         {
             __result = Task.FromResult(tablas[__originalMethod]);
@@ -143,46 +246,97 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(new[] { "Ana Ruiz", "555-1", "555-2", "ana@acme.mx" }, leidos);
         }
 
-        [Fact]
-        public void Seguimiento_ElProductoElegidoPasaAlGrid()
+        /// <summary>
+        /// En la respuesta a un diálogo: corre lo pendiente de la Cola hasta que se cumple la
+        /// condición, sin atender mensajes (el temporizador de Ui.Run volvería a entrar y cerraría el
+        /// diálogo que se está respondiendo).
+        /// </summary>
+        static void EnElDialogo(Func<bool> listo)
         {
-            // Las columnas que SeleccionarCatalogo lee del catálogo y copia al seguimiento (SELECT_Productos
-            // devuelve otras: Id, ClaveProducto, Nombre, ...).
-            var catalogo = new DataTable();
-            catalogo.Columns.Add("Codigo", typeof(int));
-            catalogo.Columns.Add("Chec", typeof(int));
-            foreach (string c in ("Ck,descripcionProducto,IDUM,abreviaturaUM,nombreUM,IDAlmacen,codigoAlmacen,nombreAlmacen,fechaEntrega," +
-                "IDSeguimientoCita,Importe,nombreProducto,cantidad,precioUnitarioPesos,precioUnitarioDolares,observaciones,Probabilidad").Split(','))
-                catalogo.Columns.Add(c);
-            foreach (string c in new[] { "Impuesto1", "Impuesto2", "Impuesto3", "Retencion1", "Retencion2", "Descuento1", "Descuento2", "Descuento3", "Descuento4", "Descuento5" })
+            for (DateTime fin = DateTime.Now.AddSeconds(120); !listo() && DateTime.Now < fin; Thread.Sleep(20))
+                Cola.Actual?.Atender();
+        }
+
+        /// <summary>
+        /// Acepta el renglón elegido del diálogo que se está respondiendo. El temporizador de Ui.Run no
+        /// vuelve a entrar mientras responde, así que otro contesta sí a la pregunta que abre.
+        /// </summary>
+        static void Aceptar(Form dialogo)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
             {
-                catalogo.Columns.Add("porc" + c);
-                catalogo.Columns.Add("monto" + c);
-            }
-            DataRow r = catalogo.Rows.Add(15, 1);
-            r["nombreProducto"] = "Póliza de soporte";
+                foreach (var p in Application.OpenForms.OfType<Mensajes.FrmPregunta>().Where(p => p.Visible).ToList())
+                {
+                    Ui.Vistos.Add(Ui.Describe(p));
+                    p.estatus = true;
+                    p.Close();
+                }
+            };
+            t.Start();
+            try { Clic(dialogo, "BtnAceptar_Click"); }
+            finally { t.Dispose(); }
+        }
+
+        /// <summary>Responde sí a cada pregunta (FrmPregunta).</summary>
+        static void Si(Form d) { if (d is Mensajes.FrmPregunta p) p.estatus = true; }
+
+        [Fact]
+        public void Seguimiento_ElProductoElegidoSeLigaAlGuardarYElSiguienteTomaOtroNumero()
+        {
+            string numero = null;
             int renglones = -1;
-            object producto = null;
-            using (new Servidor().Tabla(typeof(ClsMetodosProductos), "SELECT_Productos", catalogo))
+            List<string> vistos;
+            using (new Servidor().Filas("producto_Cat", new object[] { "Id", 15, "Nombre", "Póliza de soporte", "Codigo", 15, "nombreProducto", "Póliza de soporte", "Ck", 0 }))
             {
-                Correr(() =>
+                vistos = Correr(() =>
                 {
                     var f = new FrmGenSegV2(1);
-                    Ui.Invocar(f, "CrearTabla");        // lo último que hace Load
+                    Cola.Instalar();
+                    // Lo que dejan Load (número de seguimiento, tabla de productos, catálogos con las
+                    // columnas de sus consultas) y las búsquedas de cliente y contacto.
+                    var folio = (Task)Ui.Invocar(f, "ObtenerNumSeguimiento");
+                    Esperar(() => folio.IsCompleted);
+                    Ui.Invocar(f, "CrearTabla");
                     Poner(f, "IdCliente", 7);
-                    Clic(f, "BtnAgregarProducto_Click");
-                    var grid = Ui.Campo<DataGridView>(f, "DgvProductos");
+                    Poner(f, "IdContacto", "3");
+                    foreach (var combo in new[] { ("CmbNomSeg", "1", "Llamada"), ("CmbActAReal", "4", "Visita") })
+                    {
+                        var cb = Ui.Campo<ComboBox>(f, combo.Item1);
+                        cb.DisplayMember = "NOMBRE";
+                        cb.ValueMember = "Id";
+                        cb.DataSource = Tabla("ID,NOMBRE", new object[] { combo.Item2, combo.Item3 });
+                        cb.SelectedIndex = 0;
+                    }
+                    Ui.Campo<Label>(f, "LblPropietario").Text = "Ana Ruiz";
+                    // Los botones como los conecta el Designer; la cantidad se captura en el grid.
+                    Cola.Instalar();
+                    Ui.Invocar(Ui.Campo<Control>(f, "BtnAgregarProducto"), "OnClick", EventArgs.Empty);
+                    Ui.Campo<DataGridView>(f, "DgvProductos").Rows[0].Cells["cantidad"].Value = "2";
+                    Ui.Invocar(Ui.Campo<Control>(f, "BtnGuardar"), "OnClick", EventArgs.Empty);
+                    Esperar(() => Ui.Campo<Label>(f, "LblNumSeg").Text.EndsWith("43") || Ui.Vistos.Count > 2);
+                    numero = Ui.Campo<Label>(f, "LblNumSeg").Text;
                     renglones = Ui.Campo<DataTable>(f, "dtProd").Rows.Count;
-                    producto = grid.Rows.Count > 0 ? grid.Rows[0].Cells["NomProd"].Value : null;
                 }, d =>
                 {
                     if (!(d is FrmProductos fp)) return;
-                    Elegir(Ui.Campo<DataGridView>(fp, "DgvCatalogo"), 0);
+                    var catalogo = Ui.Campo<DataGridView>(fp, "DgvCatalogo");
+                    EnElDialogo(() => catalogo.Rows.Count > 0);
+                    Ui.Campo<CheckBox>(fp, "ChkDgv").Checked = true;
+                    Elegir(catalogo, 0);
                     Clic(fp, "BtnAceptar_Click");
                 });
             }
-            Assert.Equal(1, renglones);
-            Assert.Equal("Póliza de soporte", producto);
+            Assert.Contains("Información del seguimiento guardada de forma exitosa", vistos.Last());
+            Assert.Equal(3, Servidor.Sentencias.Count);
+            Assert.Equal("INSERT INTO [dbo].[SEGSeguimientosAClientesProspectos] ( [ClasificCliente] ,[IdUsuAsignado] ,[NombreSeg] ,[SegActARealizar_IdActARealizar] ," +
+                "[FechaCap] ,[FechaSeg] ,[Vendedor] ,[IdCampania] ,[VentaPro] ,[Comentarios] ,[NumeroSeguimiento] ,[StatusReg] ,[IdUsuCapturo] ) VALUES ( NULL ,1 ,'Llamada' ,4 ," +
+                $"'{DateTime.Today:yyyy-MM-dd}' ,'{DateTime.Today:yyyy-MM-dd}' ,'Ana Ruiz' ,NULL ,NULL ,'' ,42 ,1 ,1 )", Servidor.Plano(Servidor.Sentencias[0]));
+            Assert.Equal("delete from rel_seg_prod where IdSeg = 42", Servidor.Sentencias[1]);
+            Assert.Equal("insert into rel_seg_prod (IdSeg,IdProd,Cantidad) values (42, 15, 2)", Servidor.Sentencias[2]);
+            // La pantalla queda para el siguiente seguimiento, con el número que sigue.
+            Assert.Equal("Número de seguimiento: 43", numero);
+            Assert.Equal(0, renglones);
         }
 
         // ---------- Catálogos ----------
@@ -199,8 +353,6 @@ namespace SISTEMA_DE_VENTAS.Tests
                     var f = new FrmCampanias();
                     Clic(f, "tsmiBuscar_Click");
                     Clic(f, "tsmiEditar_Click");
-                    Poner(f, "IdUsuario", 4);           // el responsable, de FrmBusquedaUsuarios
-                    Ui.Campo<TextBox>(f, "txtUsuario").Text = "Ana";
                     Cola.Instalar();
                     Clic(f, "tsmiGuardar_Click");
                     Esperar(() => Servidor.Sentencias.Count > 0);
@@ -215,6 +367,50 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains("NOMBRECAMP='Verano'", sql);
             Assert.Contains(",FECHAINICIO='20250201' ,HORAINICIO='08:30:00' ,FECHAFIN='20250228' ,HORAFIN='18:00:00'", sql);
             Assert.Contains("IDCAMP='5'", sql);
+            Assert.Contains("NOMBREUSUARIO='Ana'", sql);
+            Assert.Contains(",CODUSUARIO='4'", sql);
+        }
+
+        [Fact]
+        public void Campanias_ElUsuarioElegidoCierraLaCampaniaConSuFecha()
+        {
+            var campanias = Tabla("IDCAMP,NOMBRECAMP,CODCAMPRECUR,FECHAINICIO,HORAINICIO,FECHAFIN,HORAFIN,VISIBILIDAD,NOMBREUSUARIO,CODUSUARIO,ESTADO",
+                new object[] { "5", "Verano", "", "2025-02-01", "08:30:00", "2025-02-28", "18:00:00", "1", "Ana", "4", "PROCESANDO-CIERRE" });
+            List<string> vistos;
+            using (new Servidor()
+                .Tabla(typeof(ClsMetodosCampania), "SELECT_Camp", campanias)
+                .Filas("ControlUsuarios AS usu", new object[] { "Codigousu", 9, "NombreUsu", "Luis Pérez" }))
+            {
+                vistos = Correr(() =>
+                {
+                    var f = new FrmCampanias();
+                    Cola.Instalar();
+                    Clic(f, "tsmiBuscar_Click");
+                    Cola.Instalar();     // Mono deja otro contexto al cerrar un diálogo
+                    Clic(f, "btnUsuario_Click");
+                    Clic(f, "tsmiCerrarCamp_Click");
+                    Esperar(() => Servidor.Sentencias.Count > 0 && Ui.Vistos.Count > 4);
+                }, d =>
+                {
+                    Si(d);
+                    if (d is FrmBusquedaCamp fb)
+                    {
+                        Elegir(fb.DgvCatalogo, 0);
+                        Clic(fb, "BtnAceptar_Click");
+                    }
+                    if (d is FrmBusquedaUsuarios fu)
+                    {
+                        EnElDialogo(() => fu.DgvCatalogo.Rows.Count > 0);
+                        Elegir(fu.DgvCatalogo, 0);
+                        Aceptar(fu);
+                    }
+                });
+            }
+            string sql = Servidor.Plano(Assert.Single(Servidor.Sentencias));
+            Assert.Contains("NOMBREUSUCIERRE='Luis Pérez'", sql);
+            Assert.Contains("CODUSUCIERRE='9'", sql);
+            Assert.Contains($"FECHACIERRE='{DateTime.Now:yyyyMMdd}'", sql);
+            Assert.Contains("La campaña se cerró correctamente.", vistos.Last());
         }
 
         [Fact]
@@ -238,51 +434,81 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         // ---------- Reasignación de seguimientos (FrmAsignacionSeg) ----------
 
-        [Fact]
-        public void AsignacionSeg_ListaLosAgentesYReasignaVariosSeguimientos()
+        /// <summary>
+        /// Con los seguimientos de los agentes 2 (Luis: 12 y 7) y 9 (Ana: 20) de SELECT_Seguimientos,
+        /// muestra la reasignación como el menú, filtra por el agente elegido en CmbAgente y hace
+        /// clic derecho en el primer renglón; luego corre lo demás.
+        /// </summary>
+        static List<string> Reasignar(Action<FrmAsignacionSeg> luego, Action<Form> respuesta = null)
         {
-            var seguimientos = Tabla("IdSeguimiento,IdAgenteAsignado", new object[] { "12", "2" }, new object[] { "7", "2" });
             var agentes = Tabla("IdAgente,Nombre", new object[] { "2", "Luis" }, new object[] { "9", "Ana" });
             var estatus = Tabla("EstatusID,Descripcion", new object[] { "1", "Abierto" });
-            string agente = null, estado = null;
-            List<string> vistos;
             using (new Servidor()
-                .Tabla(typeof(ClsMetodosAsignacionSeg), "SELECT_Seguimientos", seguimientos)
+                .Filas("ventaprom3.ComercialProm3.dbo.Seguimientos",
+                    new object[] { "IdSeguimiento", 12, "IdUsuario", 2, "NombreUsu", "Luis" },
+                    new object[] { "IdSeguimiento", 7, "IdUsuario", 2, "NombreUsu", "Luis" },
+                    new object[] { "IdSeguimiento", 20, "IdUsuario", 9, "NombreUsu", "Ana" })
+                .Filas("ControlUsuarios AS usu", new object[] { "Codigousu", 9, "NombreUsu", "Ana López" })
                 .Tabla(typeof(ClsMetodosAsignacionSeg), "SELECT_Agentes", agentes)
                 .Tabla(typeof(ClsMetodosAsignacionSeg), "SELECT_Estatus", estatus))
             {
-                vistos = Correr(() =>
+                return Correr(() =>
                 {
-                    var f = new FrmAsignacionSeg { TopLevel = false };
-                    var menu = new Form();
+                    var f = new FrmAsignacionSeg { TopLevel = false, Dock = DockStyle.Fill };
+                    var menu = new Form { Size = new System.Drawing.Size(1200, 700) };
                     menu.Controls.Add(f);
                     menu.Show();
                     Cola.Instalar();
                     f.Show();
-                    Esperar(() => Ui.Campo<ComboBox>(f, "CmbEstatus").DataSource != null);
-                    var cmbAgente = Ui.Campo<ComboBox>(f, "CmbAgente");
-                    cmbAgente.SelectedIndex = 1;
-                    agente = cmbAgente.Text + "=" + cmbAgente.SelectedValue;
-                    var cmbEstatus = Ui.Campo<ComboBox>(f, "CmbEstatus");
-                    cmbEstatus.SelectedIndex = 0;
-                    estado = cmbEstatus.Text + "=" + cmbEstatus.SelectedValue;
-
                     var grid = Ui.Campo<DataGridView>(f, "DgvAgentes");
-                    grid.SelectAll();
-                    Poner(f, "currentMouseOverRow", 0);  // el clic derecho sobre el grid
-                    Clic(f, "TsMiAsignarOReasignar_Click");
-                    Esperar(() => Ui.Vistos.Count > 1);
-                }, d =>
-                {
-                    if (!(d is FrmBusquedaUsuarios fu)) return;
-                    fu.IdUsuario = 9;
-                    fu.Estado = true;
-                });
+                    Esperar(() => Ui.Campo<ComboBox>(f, "CmbEstatus").DataSource != null && grid.Rows.Count == 3);
+                    var cmbAgente = Ui.Campo<ComboBox>(f, "CmbAgente");
+                    cmbAgente.SelectedIndex = 0;
+                    Clic(f, "CmbAgente_SelectionChangeCommitted");
+                    Application.DoEvents();
+                    var celda = grid.GetCellDisplayRectangle(grid.Columns["NombreUsu"].Index, 0, false);
+                    Ui.Invocar(f, "DgvAgentes_MouseClick", grid, new MouseEventArgs(MouseButtons.Right, 1, celda.X + 2, celda.Y + 2, 0));
+                    luego(f);
+                }, respuesta ?? (d => { }));
             }
-            Assert.Equal("Ana=9", agente);
-            Assert.Equal("Abierto=1", estado);
-            Assert.Matches(@"IdSeguimiento IN\((12,7|7,12)\)", Servidor.Plano(Assert.Single(Servidor.Sentencias)));
+        }
+
+        [Fact]
+        public void AsignacionSeg_FiltraPorAgenteYReasignaVariosSeguimientosAlUsuarioElegido()
+        {
+            int filtrados = -1;
+            var vistos = Reasignar(f =>
+            {
+                var grid = Ui.Campo<DataGridView>(f, "DgvAgentes");
+                filtrados = grid.Rows.Count;
+                grid.SelectAll();
+                Clic(f, "TsMiAsignarOReasignar_Click");
+                Esperar(() => Servidor.Sentencias.Count > 0 && Ui.Vistos.Count > 2);
+            }, d =>
+            {
+                Si(d);
+                if (!(d is FrmBusquedaUsuarios fu)) return;
+                EnElDialogo(() => fu.DgvCatalogo.Rows.Count > 0);
+                Elegir(fu.DgvCatalogo, 0);
+                Aceptar(fu);
+            });
+            Assert.Equal(2, filtrados);
+            string sql = Servidor.Plano(Assert.Single(Servidor.Sentencias));
+            Assert.Matches(@"IdSeguimiento IN\((12,7|7,12)\)", sql);
+            Assert.Contains("IdAgenteAsignado = 9", sql);
             Assert.Contains("Seguimiento(s) Asignaro(s) correctamente", vistos.Last());
+        }
+
+        [Fact]
+        public void AsignacionSeg_ElClicDerechoReasignaElSeguimientoAlAgenteDeLaLista()
+        {
+            Reasignar(f =>
+            {
+                Ui.Campo<ToolStripComboBox>(f, "TsCmbAgentes").SelectedIndex = 1;   // Ana
+                Clic(f, "TsCmbAgentes_DropDownClosed");
+                Esperar(() => Servidor.Sentencias.Count > 0);
+            });
+            Assert.Matches(@"IdAgenteAsignado = 9 .*IdSeguimiento IN\(12\)", Servidor.Plano(Assert.Single(Servidor.Sentencias)));
         }
 
         // ---------- Detallado por agente ----------
@@ -333,6 +559,42 @@ namespace SISTEMA_DE_VENTAS.Tests
             f.Show();
             Esperar(() => !Ui.Campo<bool>(f, "IsBackgroundRunning"));
             return f;
+        }
+
+        [Fact]
+        public void InfoCliente_MuestraYGuardaSoloElCorreoDelClienteYFiltraLosContactosPorCorreo()
+        {
+            var contactos = Tabla("IdContacto,Nombre,Telefono1,Telefono2,Correo1", new object[] { "3", "Ana", "555", "", "ana@acme.mx" }, new object[] { "4", "Luis", "556", "", "luis@otro.mx" });
+            string correo = null;
+            int filtrados = -1;
+            List<string> vistos;
+            using (new Servidor()
+                .Tabla(typeof(ClsMetodosContactosC), "SELECT_Contactos", contactos)
+                .Filas("SISTEMA_FACTURACION_DB.dbo.Clientes", new object[] { "IDCliente", "7", "Email", "compras@acme.mx", "Estado_Cliente", "ACTIVO" }))
+            {
+                vistos = Correr(() =>
+                {
+                    var f = new FrmInfoCliente("7");
+                    Cola.Instalar();
+                    f.Show();
+                    var txt = Ui.Campo<TextBox>(f, "TxtCorreoCli1");
+                    Esperar(() => txt.Text.Length > 0 || Ui.Vistos.Count > 0);
+                    correo = txt.Text;
+                    Ui.Campo<TextBox>(f, "TxtFiltrar").Text = "otro.mx";
+                    filtrados = Ui.Campo<DataTable>(f, "dtContactos").DefaultView.Count;
+                    Clic(f, "BtnEditarCli_Click");
+                    txt.Text = "pagos@acme.mx";
+                    Ui.Campo<TextBox>(f, "TxtCorreoAdicionalCli1").Text = "extra@acme.mx";
+                    Clic(f, "BtnGuardarCli_Click");
+                    Esperar(() => Servidor.Sentencias.Count > 0);
+                }, d => { });
+            }
+            Assert.Empty(vistos);
+            Assert.Equal("compras@acme.mx", correo);
+            Assert.Equal(1, filtrados);
+            string sql = Servidor.Plano(Assert.Single(Servidor.Sentencias));
+            Assert.Contains("Email = 'pagos@acme.mx'", sql);
+            Assert.DoesNotContain("extra@acme.mx", sql);
         }
 
         [Fact]

@@ -170,7 +170,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             // Load and CargarNombreConceptos each end by closing their NHibernate connection.
             h.Patch(AccessTools.Method(typeof(NHibernate), "CerrarConexionSiEstaConcted"), postfix: new HarmonyMethod(typeof(UsuariosTests), nameof(Cerro)));
             cierres = 0;
-            bool visible = false;
+            bool visible = false, permisos = false;
             List<Exception> excepciones;
             try
             {
@@ -180,12 +180,15 @@ namespace SISTEMA_DE_VENTAS.Tests
                     Esperar(() => cierres == 2);
                     Application.DoEvents();
                     visible = f.Visible;
+                    // A box of each permission tab (menus, special permissions, CRM) can be reached on the form.
+                    permisos = new[] { "chkbMark_Facturas", "chkbConsultasMarketing", "PCRMConceptos" }.All(n => Ui.Campo<Control>(f, n).FindForm() == f);
                 });
             }
             finally { h.UnpatchAll(h.Id); }
             Assert.Empty(excepciones);
             Assert.Equal(2, cierres);
             Assert.True(visible);
+            Assert.True(permisos);
         }
 
         [Fact]
@@ -274,6 +277,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             var escritas = Regex.Matches(primero, @"^(\w+)=", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value);
             Assert.Equal(TablaDe(duplicado), TablaDe(update));
             Assert.Empty(escritas.Where(c => !leidas.Contains(c, StringComparer.OrdinalIgnoreCase)));
+            // The CRM concept flags too are written where the list reads them.
+            Assert.Empty(leidas.Where(c => c.StartsWith("Concepto")).Except(escritas, StringComparer.OrdinalIgnoreCase));
             Assert.DoesNotMatch(@",\s*(WHERE|\))", update);
             Assert.Equal(new[] { "Error : rechazada" }, vistos);
         }
