@@ -118,7 +118,8 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 " WHEN (fechaInicio < '{0}' AND fechaFinal = '{0}') THEN CONVERT(VARCHAR(5), horaFinal, 108) " +
                 " WHEN (fechaInicio = '{0}' AND fechaFinal > '{0}') THEN CONVERT(VARCHAR(5), horaInicio, 108) " +
                 " ELSE MOVA0.totalhoras END) AS totalhoras", minutos), "");
-            sCommand.AppendLine("SELECT IDCalendario, Op, IDDocumento, IDContrato, IDOrdenServicio, cliente.Nombre, cliente.Nombre AS clienteC, usuario.Nombre AS usuario, calendario.fechaInicio, horaInicio, fechaFinal, horaFinal, calendario.Descripcion, calendario.Comentarios, calEstatusC.Nombre AS estatus, calClasificacion.Nombre AS clasificacion, areaTrabajo.Nombre AS area, contacto.Nombre AS contacto, calSistemaC.Nombre AS sistema, calTipoServicio.Nombre AS tipoDocumento, evidencia, prioridad FROM calendario");
+            // Un renglón por día como lo lee GeneraCalendario: citas, importe (ninguna cita lo lleva), día y minutos libres; DISTINCT y OVER porque la condición va al final.
+            sCommand.AppendLine(string.Format("SELECT DISTINCT COUNT(*) OVER (PARTITION BY CONVERT(VARCHAR(10), calendario.fechaInicio, 23)) AS citas, 0 AS importe, CONVERT(VARCHAR(10), calendario.fechaInicio, 23) AS fecha, {0} - SUM(DATEDIFF(MINUTE, '00:00', MOVA0.totalhoras)) OVER (PARTITION BY CONVERT(VARCHAR(10), calendario.fechaInicio, 23)) AS minutos FROM calendario", minutos));
             sCommand.AppendLine("INNER JOIN cliente ON calendario.IDCliente = cliente.IDCliente INNER JOIN usuario ON calendario.IDUsuario = usuario.IDUsuario INNER JOIN calEstatusC ON calendario.IDStatusC = calEstatusC.IDEstatus INNER JOIN calClasificacion ON calendario.IDClasificacion = calClasificacion.IDClasificacion INNER JOIN areaTrabajo ON calendario.IDArea = areaTrabajo.IDArea INNER JOIN contacto ON calendario.IDContacto = contacto.IDContacto INNER JOIN calSistemaC ON calendario.IDSistema = calSistemaC.IDSistema INNER JOIN calTipoServicio ON calendario.IDTipoServicio = calTipoServicio.IDTipoServicio INNER JOIN (SELECT MOV.*, (CASE WHEN CONVERT(VARCHAR(5), DATEADD(MINUTE, DATEDIFF(MINUTE, MOV.horaInicio, MOV.horaFinal), 0), 108) < '00:30' THEN '00:30' ELSE CONVERT(VARCHAR(5), DATEADD(MINUTE, DATEDIFF(MINUTE, MOV.horaInicio, MOV.horaFinal), 0), 108) END) as totalhoras FROM calendario MOV INNER JOIN cliente UMS on UMS.IDCliente=MOV.IDCliente ) AS MOVA0 ON MOVA0.IDCalendario = calendario.IDCalendario");
             lCondicion.Add(string.Format("((YEAR(calendario.fechaInicio) = {0} AND MONTH(calendario.fechaInicio) = {1}) OR (YEAR(calendario.fechaFinal) = {0} AND MONTH(calendario.fechaFinal) = {1}))", anio, mes));
             lCondicion.Add(string.Format("((calendario.fechaInicio BETWEEN '{0}-{1}-01' AND '{0}-{1}-{2}') OR (calendario.fechaFinal BETWEEN '{0}-{1}-01' AND '{0}-{1}-{2}'))", anio, mes, diaFinal));
@@ -354,7 +355,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
             campos.Add("comentariosoporte", "");
             campos.Add("evidenciasoporte", "");
             campos.Add("activo", "");
-            sCommand.AppendLine("SELECT horaFinal, cliente.Nombre AS cliente, op, IDDocumento, IDContrato, IDOrdenServicio, horaInicio, fechaInicio AS fecha, calendario.Descripcion AS descripcion, IDDocumento AS iddocumento, IDContrato as idcontrato, IDOrdenServicio as idordenservicio, calendario.IDCliente AS idcliente, usuario.Nombre as usuario, usuario.IDUsuario AS idusuario, calendario.comentarios AS comentario, IDStatusC AS idestatus, IDClasificacion AS idclasificacion, calendario.IDArea AS idarea, calendario.IDContacto AS idcontacto, calendario.IDSistema AS idsistema, calendario.IDTipoServicio AS idtiposervicio, IDCalendario AS id, tipoSoporte, IDEstatusSoporte As estatussoporte, calendario.evidencia AS evidencia, comentariosSoporte, evidenciaSoporte FROM calendario");
+            sCommand.AppendLine("SELECT horaFinal, cliente.Nombre AS cliente, op, IDDocumento, IDContrato, IDOrdenServicio, horaInicio, fechaInicio AS fecha, calendario.Descripcion AS descripcion, IDDocumento AS iddocumento, IDContrato as idcontrato, IDOrdenServicio as idordenservicio, calendario.IDCliente AS idcliente, usuario.Nombre as usuario, usuario.IDUsuario AS idusuario, calendario.comentarios AS comentario, IDStatusC AS idestatus, IDClasificacion AS idclasificacion, calendario.IDArea AS idarea, calendario.IDContacto AS idcontacto, calendario.IDSistema AS idsistema, calendario.IDTipoServicio AS idtiposervicio, IDCalendario AS id, tipoSoporte, IDEstatusSoporte As estatussoporte, calendario.evidencia AS evidencia, calendario.prioridad AS prioridad, comentariosSoporte, evidenciaSoporte FROM calendario");
             sCommand.AppendLine("INNER JOIN cliente");
             sCommand.AppendLine("ON calendario.IDCliente = cliente.IDCliente");
             sCommand.AppendLine("INNER JOIN calEstatusC");
@@ -662,7 +663,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 if (tipoCita.Equals("Cliente"))
                 {
                     campos.Add("IDCliente", string.Format("{0}", idcliente));
-                    lCondicion2.Add(string.Format("IDArea = {0}", IDUsuarioPersonalizado));
+                    lCondicion2.Add(string.Format("IDUsuario = {0}", IDUsuarioPersonalizado));
                     string fechaTexto = EscaparTexto(fecha);
                     string horaInicioTexto = EscaparTexto(horaInicio);
                     string horaFinalTexto = EscaparTexto(horaFinal);

@@ -131,8 +131,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (metodos.dtTablaCon.Rows.Count > 0)
                     {
                         cbConcepto.DataSource = metodos.dtTablaCon;
-                        cbConcepto.DisplayMember = "CNOMBRECONCEPTO";
-                        cbConcepto.ValueMember = "CCODIGOCONCEPTO";
+                        cbConcepto.DisplayMember = "NOMBRECONCEPTO";
+                        cbConcepto.ValueMember = "CODIGOCONCEPTO";
                     }
                 }
             }

@@ -377,12 +377,12 @@ namespace SISTEMA_DE_VENTAS.Catalogos
 
                             camposSB.AppendLine("Medio_Pago");
 
-                            contenidoSB.AppendLine(string.Format("{0},", row.Cells["cCIDDOCUMENTO"].Value));
                             contenidoSB.AppendLine(string.Format("{0},", row.Cells["cIdMov"].Value));
-                            contenidoSB.AppendLine("'" + LimpiarSql(idContrato) + "',");
-                            contenidoSB.AppendLine("'" + medioPago + "',");
                             contenidoSB.AppendLine("'" + LimpiarSql(tipoContratoMovto) + "',");
-                            contenidoSB.AppendLine("'" + DateTime.Today.ToString(formatoFechaSql) + "'");
+                            contenidoSB.AppendLine("'" + DateTime.Today.ToString(formatoFechaSql) + "',");
+                            contenidoSB.AppendLine(string.Format("{0},", row.Cells["cCIDDOCUMENTO"].Value));
+                            contenidoSB.AppendLine("'" + LimpiarSql(idContrato) + "',");
+                            contenidoSB.AppendLine("'" + medioPago + "'");
 
                             if (metodos.setInsertQueryCon(tablaSB.ToString(), camposSB.ToString(), contenidoSB.ToString()))
                             {

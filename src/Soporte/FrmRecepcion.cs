@@ -329,9 +329,9 @@ namespace SISTEMA_DE_VENTAS.Soporte
         {
             List<MMovimientos> movimientosF = new List<MMovimientos>();
             List<MMovimientos> movimientos = new List<MMovimientos>();
-            // Column 0 of the agent row identifies the agent and column 2 holds the count shown in
-            // the label.
-            funciones = new clsFuncionesCalendario(dgvAgentes.Rows[e.RowIndex].Cells[0].Value.ToString());
+            // The listed agents are those of this user (SELECT_AsesorSoporte filters by IDUsuario),
+            // whose bookings carry that user id; column 2 holds the count shown in the label.
+            funciones = new clsFuncionesCalendario(IDUsuario);
             lblCitasAgendadas.Text = "N° CITAS AGENDADAS: "+ dgvAgentes.Rows[e.RowIndex].Cells[2].Value.ToString();
             // Both queries use today's date, not the date selected in the calendar. Only the first
             // returned item is used from each.
@@ -378,23 +378,23 @@ namespace SISTEMA_DE_VENTAS.Soporte
                         {
 
                             // Both ends are inclusive. A slot whose time equals an appointment's
-                            // end time (dr[3]) is still marked as covered by that agent.
-                            if (Convert.ToDateTime(fila.Cells[1].Value) >= Convert.ToDateTime(dr[0]) && Convert.ToDateTime(fila.Cells[1].Value) <= Convert.ToDateTime(dr[3]))
+                            // end time (dr[2]) is still marked as covered by that appointment.
+                            if (Convert.ToDateTime(fila.Cells[1].Value) >= Convert.ToDateTime(dr[1]) && Convert.ToDateTime(fila.Cells[1].Value) <= Convert.ToDateTime(dr[2]))
                             {
 
 
                                 if (fila.Cells[2].Value.ToString().Trim().Length == 0)
                                 {
-                                    fila.Cells[2].Value = dr[2];
+                                    fila.Cells[2].Value = dr[0];
                                 }
                                 else
                                 {
-                                    // This keeps one agent from being listed twice in a slot when
-                                    // several of their appointments overlap it. Further agents are
-                                    // appended, e.g. "A / B".
-                                    if (!fila.Cells[2].Value.ToString().Contains(dr[2].ToString()))
+                                    // This keeps one client (AgendaDiaB's column 0) from being listed
+                                    // twice in a slot when several of their appointments overlap it.
+                                    // Further clients are appended, e.g. "A / B".
+                                    if (!fila.Cells[2].Value.ToString().Contains(dr[0].ToString()))
                                     {
-                                        fila.Cells[2].Value = fila.Cells[2].Value?.ToString() + " / " + dr[2]?.ToString();
+                                        fila.Cells[2].Value = fila.Cells[2].Value?.ToString() + " / " + dr[0]?.ToString();
                                     }
                                     
                                 }

@@ -12,6 +12,7 @@ using SISTEMA_DE_VENTAS.Catalogos.Extra;
 using SISTEMA_DE_VENTAS.Clases;
 using SISTEMA_DE_VENTAS.Configuracion;
 using SISTEMA_DE_VENTAS.Modelos;
+using HarmonyLib;
 using Xunit;
 using C = SISTEMA_DE_VENTAS.Tests.ContratosExistentesTests;
 
@@ -184,36 +185,113 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains(leeCampo, escribeCampos.Split(','));
         }
 
-        [Fact]
-        public void Facturacion_ElContratoMarcadoEnLaRejillaEsElQueSeFactura()
+        /// <summary>
+        /// ClsMetodos.getSelectQueryDataTable: a la consulta de conceptos de CONTPAQi le da un concepto
+        /// en las columnas que devuelve su sentencia; las demás consultas siguen sin servidor.
+        /// </summary>
+        static bool Conceptos(string recibeTabla, string recibeCampos, ref DataTable __result, ref bool ___error)
         {
-            object seleccion = null, id = null;
-            var vistos = C.Correr(() =>
+            if (!recibeTabla.Contains("admConceptos")) return true;
+            __result = new DataTable();
+            foreach (string c in DatosTests.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c);
+            PanelDatosTests.Renglon(__result, ("CODIGOCONCEPTO", "4"), ("NOMBRECONCEPTO", "Factura"));
+            ___error = false;
+            return false;
+        }
+
+        /// <summary>ClsMetodos.getSelectQueryDataTableCon: un movimiento en las columnas que devuelve la consulta.</summary>
+        static bool Movimiento(string recibeTabla, string recibeCampos, ref DataTable __result, ref bool error)
+        {
+            __result = new DataTable();
+            foreach (string c in DatosTests.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c);
+            PanelDatosTests.Renglon(__result, ("id_movimiento", "15"), ("Cpt_Cantidad", "2"), ("Cpt_Fecha", "2024-01-15"), ("CIDDOCUMENTO", "900"));
+            error = false;
+            return false;
+        }
+
+        /// <summary>ClsSDKFunciones.setCurrentDirectory: sin el SDK de CONTPAQi (ni su registro) no abre empresa.</summary>
+        static bool SinSDK() => false;
+
+        /// <summary>ClsMetodos.getFormatoFechaSql: el formato de fecha que daría el servidor.</summary>
+        static bool FormatoFecha(ref string __result) { __result = "yyyy-MM-dd"; return false; }
+
+        static (string campos, string valores) alta;
+        static bool Insertar(string recibeCampos, string recibeContenido, ref bool __result) { alta = (recibeCampos, recibeContenido); __result = false; return false; }
+
+        static Harmony Parchar(params (System.Reflection.MethodBase original, string prefijo)[] parches)
+        {
+            var h = new Harmony("tests.contratos");
+            foreach (var p in parches) h.Patch(p.original, new HarmonyMethod(typeof(ContratosTests), p.prefijo));
+            return h;
+        }
+
+        [Fact]
+        public void Facturacion_CargaLosConceptosYElContratoMarcadoEnLaRejillaEsElQueSeFactura()
+        {
+            object seleccion = null, id = null, valor = null;
+            string texto = null;
+            var h = Parchar((AccessTools.Method(typeof(ClsSDKFunciones), "setCurrentDirectory"), nameof(SinSDK)),
+                (AccessTools.Method(typeof(ClsMetodos), "getSelectQueryDataTable", new[] { typeof(string), typeof(string), typeof(string), typeof(SqlConnection), typeof(SqlParameter[]) }), nameof(Conceptos)));
+            List<string> vistos;
+            try
             {
-                var f = C.Abrir(new FrmFacturacion());
-                var concepto = Ui.Campo<ComboBox>(f, "cbConcepto");
-                concepto.DataSource = C.Tabla("CCODIGOCONCEPTO,CNOMBRECONCEPTO", new object[] { "4", "Factura" });
-                concepto.ValueMember = "CCODIGOCONCEPTO";
-                Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 0; // Puntual
-                // Un renglón con las columnas de filtroContratos (Seleccion, IDContrato e IDCliente numéricos).
-                var dt = new DataTable();
-                foreach (string c in "Seleccion,IDContrato,CodigoContrato,IDCliente,CodigoCliente,RazonSocial,RFC,Estatus,TipoFacturacion,MetodoPago,CuentaPago,Fecha,Periodo,Duracion,Observaciones,TotalContrato,Moneda,Clasificacion".Split(','))
-                    dt.Columns.Add(c, c == "Seleccion" || c.StartsWith("ID") ? typeof(int) : typeof(string));
-                dt.Rows.Add(0, 5, "K1", 7, "C001", "Cliente", "XAXX010101000", "Activo", "Efectivo", "01", "", "2024-01-15", "", "0", "", "100", "MXN", "SOPORTE");
-                var dgv = Ui.Campo<DataGridView>(f, "dgvContratos");
-                dgv.DataSource = dt;
-                dgv.CurrentCell = dgv.Rows[0].Cells[2];
-                // Sus movimientos ya revisados (FrmVentAuxMov).
-                Ui.Campo<List<MMovimientos>>(f, "Movimientos").Add(new MMovimientos { IdContrato = "5", Movimientos = C.Tabla("cIdMov", new object[] { "15" }) });
-                Ui.Invocar(f, "dgvContratos_CellClick", dgv, new DataGridViewCellEventArgs(0, 0));
-                seleccion = dt.Rows[0]["Seleccion"];
-                id = dt.Rows[0]["IDContrato"];
-                C.Clic(f, "tsmiFacturar_Click");
-            });
+                vistos = C.Correr(() =>
+                {
+                    var f = C.Abrir(new FrmFacturacion());
+                    var concepto = Ui.Campo<ComboBox>(f, "cbConcepto");
+                    texto = concepto.Text;
+                    valor = concepto.SelectedValue;
+                    Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 0; // Puntual
+                    // Un renglón con las columnas de filtroContratos (Seleccion, IDContrato e IDCliente numéricos).
+                    var dt = new DataTable();
+                    foreach (string c in "Seleccion,IDContrato,CodigoContrato,IDCliente,CodigoCliente,RazonSocial,RFC,Estatus,TipoFacturacion,MetodoPago,CuentaPago,Fecha,Periodo,Duracion,Observaciones,TotalContrato,Moneda,Clasificacion".Split(','))
+                        dt.Columns.Add(c, c == "Seleccion" || c.StartsWith("ID") ? typeof(int) : typeof(string));
+                    dt.Rows.Add(0, 5, "K1", 7, "C001", "Cliente", "XAXX010101000", "Activo", "Efectivo", "01", "", "2024-01-15", "", "0", "", "100", "MXN", "SOPORTE");
+                    var dgv = Ui.Campo<DataGridView>(f, "dgvContratos");
+                    dgv.DataSource = dt;
+                    dgv.CurrentCell = dgv.Rows[0].Cells[2];
+                    // Sus movimientos ya revisados (FrmVentAuxMov).
+                    Ui.Campo<List<MMovimientos>>(f, "Movimientos").Add(new MMovimientos { IdContrato = "5", Movimientos = C.Tabla("cIdMov", new object[] { "15" }) });
+                    Ui.Invocar(f, "dgvContratos_CellClick", dgv, new DataGridViewCellEventArgs(0, 0));
+                    seleccion = dt.Rows[0]["Seleccion"];
+                    id = dt.Rows[0]["IDContrato"];
+                    C.Clic(f, "tsmiFacturar_Click");
+                });
+            }
+            finally { h.UnpatchAll(h.Id); }
+            Assert.Equal("Factura", texto);
+            Assert.Equal("4", valor);
             Assert.Equal(1, seleccion);
             Assert.Equal(5, id);
             Assert.DoesNotContain(vistos, v => v.Contains("Primero comprueba los movimientos"));
             Assert.DoesNotContain(vistos, v => v.Contains("No existen Clientes seleccionadas para facturar"));
+        }
+
+        [Fact]
+        public void VentAuxMov_LosMovimientosMarcadosComoFacturadosGuardanCadaValorEnSuColumna()
+        {
+            alta = (null, null);
+            var h = Parchar((AccessTools.Method(typeof(ClsMetodos), "getSelectQueryDataTableCon"), nameof(Movimiento)),
+                (AccessTools.Method(typeof(ClsMetodos), "getFormatoFechaSql"), nameof(FormatoFecha)),
+                (AccessTools.Method(typeof(ClsMetodos), "setInsertQueryCon"), nameof(Insertar)));
+            try
+            {
+                C.Correr(() =>
+                {
+                    // Como FrmFacturacion.dgvContratos_CellDoubleClick, con el movimiento 15 ya marcado para el contrato 5.
+                    var movimientos = new List<MMovimientos> { new MMovimientos { IdContrato = "5", Movimientos = C.Tabla("cIdMov", new object[] { "15" }) } };
+                    var aux = C.Abrir(new FrmVentAuxMov("2024-01-01", "2024-01-31", "4", "5", new DataTable(), movimientos, "Puntual", 0));
+                    C.Clic(aux, "tsmiFacturados_Click");
+                }, d => Ui.Todos(d).OfType<Button>().FirstOrDefault(b => b.Text == "Yes")?.PerformClick());   // MessageBox de Mono
+            }
+            finally { h.UnpatchAll(h.Id); }
+            string[] Lineas(string texto) => texto.Split('\n').Select(l => l.Trim().TrimEnd(',').Trim()).Where(l => l.Length > 0).ToArray();
+            var fila = Lineas(alta.campos).Zip(Lineas(alta.valores), (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v);
+            Assert.Equal("15", fila["id_movimiento"]);
+            Assert.Equal("900", fila["id_Movimiento_Original"]);
+            Assert.Equal("'" + DateTime.Today.ToString("yyyy-MM-dd") + "'", fila["Fch_Movimiento"]);
+            Assert.Equal("'5'", fila["CID_ASIGNACION"]);
+            Assert.Equal("'O'", fila["Medio_Pago"]);
         }
 
         [Fact]

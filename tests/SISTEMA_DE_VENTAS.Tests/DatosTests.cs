@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
@@ -25,6 +26,27 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         /// <summary>Sin cadena de conexión: clsQuery arma la sentencia y falla al enviarla.</summary>
         static SqlConnection SinServidor => new SqlConnection();
+
+        /// <summary>
+        /// Las columnas que devuelve un SELECT, en orden: el alias (AS) o el nombre tras el último punto;
+        /// "" para una que no lo dice (*). Las comas entre paréntesis no separan columnas.
+        /// </summary>
+        internal static string[] Columnas(string select)
+        {
+            var columnas = new List<string>();
+            int nivel = 0, inicio = Regex.Match(select, @"^\s*SELECT\s+(DISTINCT\s+)?", RegexOptions.IgnoreCase).Length;
+            for (int i = inicio; i <= select.Length; i++)
+            {
+                char c = i < select.Length ? select[i] : ',';
+                nivel += c == '(' ? 1 : c == ')' ? -1 : 0;
+                bool fin = i == select.Length || nivel == 0 && Regex.IsMatch(select.Substring(i), @"^\s+FROM\s", RegexOptions.IgnoreCase);
+                if (nivel != 0 || c != ',' && !fin) continue;
+                columnas.Add(Regex.Match(select.Substring(inicio, i - inicio).Trim(), @"(?:\bAS\s+|\.|^)(\w+)$", RegexOptions.IgnoreCase).Groups[1].Value);
+                if (fin) break;
+                inicio = i + 1;
+            }
+            return columnas.ToArray();
+        }
 
         static string[] parametros;
         /// <summary>Lee los parámetros de la sentencia y no la envía.</summary>
@@ -93,6 +115,83 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.False(exito);
             Assert.Equal("INSERT INTO calendario (Fecha,Comentarios,FechaSync,IDArea) VALUES (@p0,@p1,GETDATE(),@p2)", Una(Ui.Campo<string>(query, "query")));
             Assert.Equal(new[] { "@p0=2024-01-15", "@p1=O'Brien", "@p2=3" }, parametros);
+        }
+
+        /// <summary>La celda de citas del día del mes mostrado (la de abajo de su número, que no está en gris).</summary>
+        static DataGridViewCell Dia(FrmCalendarioAgenda cal, int dia)
+        {
+            var dgv = Ui.Campo<DataGridView>(cal, "dgvCalendario");
+            for (int r = 0; r < dgv.Rows.Count; r += 2)
+                foreach (DataGridViewCell c in dgv.Rows[r].Cells)
+                    if ((string)c.Value == dia.ToString("00") && c.Style.BackColor != Color.FromArgb(100, 100, 100)) return dgv.Rows[r + 1].Cells[c.ColumnIndex];
+            return null;
+        }
+
+        [Fact]
+        public void Calendario_ElMesMuestraCadaDiaConSusCitasYSusMinutosLibres()
+        {
+            MQuery consulta = null;
+            string citas = null;
+            Color color = Color.Empty;
+            var h = PanelDatosTests.Parchar(true);
+            // Lo que da la sentencia para un día con dos citas y 10 de los 45 minutos libres.
+            PanelDatosTests.filasAgenda = (q, dt) =>
+            {
+                consulta = q;
+                PanelDatosTests.Renglon(dt, ("citas", 2), ("importe", 0), ("fecha", System.DateTime.Today.ToString("yyyy-MM-dd")), ("minutos", 10));
+            };
+            try
+            {
+                Ui.ConexionSinServidor();
+                Ui.Run(() =>
+                {
+                    var cal = new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45);   // como FrmMenuPrincipal
+                    Ui.EnPanel(cal);
+                    DataGridViewCell dia = Dia(cal, System.DateTime.Today.Day);
+                    citas = dia.Value?.ToString().Trim();
+                    color = dia.Style.BackColor;
+                });
+            }
+            finally { PanelDatosTests.Quitar(h); }
+            // La sentencia que clsQuery arma con esa consulta: las condiciones van al final.
+            var query = new clsQuery();
+            var resultado = new List<MMovimientos>();
+            bool exito = true;
+            query.select(new List<MQuery> { consulta }, ref resultado, ref exito, SinServidor);
+            Assert.Matches(@"^SELECT .* FROM calendario INNER JOIN .* WHERE \(\(YEAR\(calendario\.fechaInicio\) = \d+ .* AND calendario\.Activo = 1 AND calendario\.IDUsuario = 1 AND calendario\.surtido = 0$",
+                Una(Ui.Campo<string>(query, "query")));
+            Assert.Equal("D2", citas);
+            Assert.Equal(Color.FromArgb(244, 152, 31), color);   // naranja: 10 minutos libres, la mitad o menos
+        }
+
+        [Fact]
+        public void Calendario_LaCitaDeLaListaDelDiaAbreSuHistorial()
+        {
+            MQuery historial = null;
+            var h = PanelDatosTests.Parchar(true);
+            PanelDatosTests.filasAgenda = (q, dt) =>
+            {
+                if (dt.Columns.Contains("minutos")) PanelDatosTests.Renglon(dt, ("citas", 1), ("importe", 0), ("fecha", System.DateTime.Today.ToString("yyyy-MM-dd")), ("minutos", 30));
+                else if (dt.Columns.Contains("agendadas")) PanelDatosTests.Cita(dt);   // AgendaDia
+                else historial = q;
+            };
+            List<string> vistos;
+            try
+            {
+                Ui.ConexionSinServidor();
+                vistos = Ui.Run(() =>
+                {
+                    var cal = new FrmCalendarioAgenda("1", 0, "", "", 1, 503, true, 45);
+                    Ui.EnPanel(cal);
+                    DataGridViewCell dia = Dia(cal, System.DateTime.Today.Day);
+                    Ui.Invocar(cal, "ObtenerAgenda", cal, new DataGridViewCellEventArgs(dia.ColumnIndex, dia.RowIndex));
+                    Ui.Invocar(cal, "dgvLista_CellDoubleClick", Ui.Campo<DataGridView>(cal, "dgvLista"), new DataGridViewCellEventArgs(3, 0));
+                });
+            }
+            finally { PanelDatosTests.Quitar(h); }
+            Assert.Contains("ACME SA", Assert.Single(vistos, v => v.StartsWith("FrmHistorialAgenda:")));
+            Assert.Contains("IDCalendario = '41'", historial.condicion);
+            Assert.Contains("IDUsuario = 1", historial.condicion);
         }
 
         // ---------- ClsMetodosCRM (la sentencia queda en su Command antes de enviarse) ----------

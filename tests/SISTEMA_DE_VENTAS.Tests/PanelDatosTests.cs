@@ -68,14 +68,19 @@ namespace SISTEMA_DE_VENTAS.Tests
         static readonly List<string> Sentencias = new List<string>();
         static void Sentencia(object[] __args) { lock (Sentencias) Sentencias.Add((string)__args[0]); }
 
-        /// <summary>Filas que la agenda (clsQuery.select) devuelve para una consulta; columnas = sus campos.</summary>
-        static Action<MQuery, DataTable> filasAgenda;
+        /// <summary>
+        /// Filas que la agenda (clsQuery.select) devuelve para una consulta; columnas = las que da su
+        /// sentencia cuando la tabla ya es un SELECT (como clsQuery, que entonces no usa los campos), si no sus campos.
+        /// </summary>
+        internal static Action<MQuery, DataTable> filasAgenda;
         static readonly List<MQuery> Insertadas = new List<MQuery>();
         static bool AbrirAgenda(ref SqlConnection conexion, ref bool exitosa) { conexion = new SqlConnection(); exitosa = true; return false; }
         static bool SelectAgenda(List<MQuery> transac, ref List<MMovimientos> result, ref bool process)
         {
             var dt = new DataTable();
-            foreach (string campo in transac[0].campos.Keys) if (!dt.Columns.Contains(campo)) dt.Columns.Add(campo);
+            string[] columnas = transac[0].table.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) ? DatosTests.Columnas(transac[0].table) : new string[0];
+            if (columnas.Length == 0 || columnas.Contains("")) columnas = transac[0].campos.Keys.ToArray();   // SELECT * o solo el nombre de la tabla
+            foreach (string campo in columnas) if (!dt.Columns.Contains(campo)) dt.Columns.Add(campo);
             filasAgenda?.Invoke(transac[0], dt);
             result.Add(new MMovimientos { IdContrato = "1", Movimientos = dt });
             process = true;
@@ -87,7 +92,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// Aplica los parches: siempre el registro de SqlCommand; con agenda, la conexión y el
         /// select/insert de la agenda (Calendario) responden como un servidor con esas filas.
         /// </summary>
-        static Harmony Parchar(bool agenda, params (System.Reflection.MethodBase original, string prefijo)[] otros)
+        internal static Harmony Parchar(bool agenda, params (System.Reflection.MethodBase original, string prefijo)[] otros)
         {
             Sentencias.Clear();
             Insertadas.Clear();
@@ -105,7 +110,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             return h;
         }
 
-        static void Quitar(Harmony h) { h.UnpatchAll(h.Id); filasAgenda = null; }
+        internal static void Quitar(Harmony h) { h.UnpatchAll(h.Id); filasAgenda = null; }
 
         static string[] Lista(string texto) => texto.Split(',').Select(x => x.Trim()).ToArray();
 
@@ -247,7 +252,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- Agenda: historial, cita de soporte, recepción y cierre del servicio ----------
 
         /// <summary>Llena el renglón con los valores dados por columna; las demás columnas quedan en "1".</summary>
-        static void Renglon(DataTable dt, params (string columna, object valor)[] valores)
+        internal static void Renglon(DataTable dt, params (string columna, object valor)[] valores)
         {
             var fila = dt.NewRow();
             foreach (DataColumn c in dt.Columns) fila[c] = "1";
@@ -256,7 +261,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         /// <summary>Una cita de la tabla calendario como la devuelven AgendaDia y AgendaDiaC.</summary>
-        static void Cita(DataTable dt) => Renglon(dt, ("id", "41"), ("idordenservicio", DBNull.Value), ("fecha", "2024-05-03"), ("horainicio", "10:00"),
+        internal static void Cita(DataTable dt) => Renglon(dt, ("id", "41"), ("idordenservicio", DBNull.Value), ("fecha", "2024-05-03"), ("horainicio", "10:00"),
             ("horaFinal", "11:00"), ("cliente", "ACME SA"), ("usuario", "Beto"), ("prioridad", "Alta"), ("comentario", "Revisar póliza"), ("evidencia", ""));
 
         [Fact]
@@ -283,6 +288,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains("colCliente=ACME SA", fila);
             Assert.Contains("colHoraInicio=10:00", fila);
             Assert.Contains("colComentario=Revisar póliza", fila);
+            Assert.Contains("colPrioridad=Alta", fila);
         }
 
         static readonly Dictionary<string, string> valoresSoporte = new Dictionary<string, string>();
@@ -291,7 +297,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             __instance.error = false;
             __result = new DataTable();
-            foreach (string campo in Lista(recibeCampos)) __result.Columns.Add(campo.Split('.').Last());
+            foreach (string campo in DatosTests.Columnas("SELECT " + recibeCampos + " FROM x")) __result.Columns.Add(campo);
             __result.Rows.Add(__result.Columns.Cast<DataColumn>().Select(c => valoresSoporte.TryGetValue(c.ColumnName, out string v) ? v : "1").ToArray());
             return false;
         }
@@ -306,8 +312,10 @@ namespace SISTEMA_DE_VENTAS.Tests
             var h = Parchar(true,
                 (AccessTools.Method(typeof(ClsMetodosSoporte), "ConexionSQL"), nameof(ConexionVacia)),
                 (AccessTools.Method(typeof(ClsMetodosSoporte), "getSelectQueryDataTable", new[] { typeof(string), typeof(string), typeof(string), typeof(SqlConnection), typeof(SqlParameter[]) }), nameof(TablaSoporte)));
+            MQuery revision = null;
             filasAgenda = (q, dt) =>
             {
+                if (dt.Columns.Contains("calendario.Activo")) revision = q;   // Agendar: ¿ya tiene una cita a esa hora?
                 if (dt.Columns.Contains("IDEstatus")) Renglon(dt, ("IDEstatus", "1"), ("Nombre", "Pendiente"));
                 if (dt.Columns.Contains("IDClasificacion") && dt.Columns.Count == 2) Renglon(dt, ("IDClasificacion", "1"), ("Nombre", "Visita"));
             };
@@ -325,6 +333,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
             finally { Quitar(h); }
             Assert.Contains("Se agenda exitosamente", Assert.Single(vistos));
+            Assert.Contains("IDUsuario = 9", revision.condicion);
             Assert.Equal("9", Assert.Single(Insertadas).campos["IDUsuario"]);
         }
 
@@ -348,7 +357,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             filasAgenda = (q, dt) =>
             {
                 if (dt.Columns.Contains("colorco")) Renglon(dt, ("Cliente", "ACME SA"), ("horainicio", "10:00"), ("horaFinal", "11:00"));
-                else if (dt.Columns.Contains("IDStatusC") && !dt.Columns.Contains("estatussoporte")) Cita(dt);   // AgendaDia
+                else if (dt.Columns.Contains("agendadas")) Cita(dt);   // AgendaDia
             };
             List<string> vistos;
             try
@@ -369,6 +378,33 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains("ACME SA", servicio);
             Assert.Contains("Revisar póliza", servicio);
             Assert.Contains("Beto", servicio);
+        }
+
+        [Fact]
+        public void Recepcion_ElClicEnUnAsesorMuestraSusCitasDeHoyEnElHorario()
+        {
+            valoresSoporte.Clear();
+            valoresSoporte["Nombre"] = "Beto";    // renglón de SOPORTE.tbAsesorSoporte del usuario 5
+            valoresSoporte["HoraFin"] = "10:30";  // franja de INDICADORES.tbHorarioTrabajo
+            MQuery horario = null;
+            string franja = null;
+            var h = Parchar(true,
+                (AccessTools.Method(typeof(ClsMetodosSoporte), "ConexionSQL"), nameof(ConexionVacia)),
+                (AccessTools.Method(typeof(ClsMetodosSoporte), "getSelectQueryDataTable", new[] { typeof(string), typeof(string), typeof(string), typeof(SqlConnection), typeof(SqlParameter[]) }), nameof(TablaSoporte)));
+            filasAgenda = (q, dt) => { if (dt.Columns.Contains("colorco")) { horario = q; Renglon(dt, ("Cliente", "ACME SA"), ("horainicio", "10:00"), ("horaFinal", "11:00")); } };
+            try
+            {
+                Correr(() =>
+                {
+                    var fh7 = new FrmRecepcion("5", 0, "", "", 2, 45);
+                    Ui.EnPanel(fh7);
+                    Ui.Invocar(fh7, "dgvAgentes_CellClick", Ui.Campo<DataGridView>(fh7, "dgvAgentes"), new DataGridViewCellEventArgs(0, 0));
+                    franja = Convert.ToString(Ui.Campo<DataGridView>(fh7, "dgvHorario").Rows[0].Cells[2].Value);
+                });
+            }
+            finally { Quitar(h); }
+            Assert.Contains("calendario.IDUsuario = 5", horario.condicion);
+            Assert.Equal("ACME SA", franja);
         }
 
         [Fact]
@@ -414,6 +450,50 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.StartsWith("SELECT ID_CONTACTO, TXT_NOM_COMPLETO", sql);
             Assert.Contains("FROM CONTACTOS_CLIENTES", sql);
             Assert.Contains("ID_CLIENTE='7'", sql);
+        }
+
+        // ---------- TeamViewer: carga del Excel de conexiones ----------
+
+        [Fact]
+        public void TeamViewer_LaCargaDelExcelEscribeLasColumnasQueLeeLaListaDelCliente()
+        {
+            string ruta = Path.Combine(Dir, "conexiones-tv.xlsx");
+            using (var paquete = new OfficeOpenXml.ExcelPackage(new FileInfo(ruta)))
+            {
+                var hoja = paquete.Workbook.Worksheets.Add("TV");   // columnas de LeerArchivoExcel; sin fechas
+                string[] fila = { "7", "ACME SA", "123456789", "clave", "Remota", null, null, "Alta", "1.5", "Activo", "G1", "Soporte" };
+                for (int c = 0; c < fila.Length; c++) { hoja.Cells[1, c + 1].Value = "C" + c; hoja.Cells[2, c + 1].Value = fila[c]; }
+                paquete.Save();
+            }
+            string lista = null;
+            var h = Parchar(false, (AccessTools.Method(typeof(ClsMetodosMarketing), "ConexionSQL"), nameof(ConexionVacia)));
+            try
+            {
+                Correr(() =>
+                {
+                    var subir = ContratosExistentesTests.Abrir(new FrmUploadTeam());   // como FrmTeamViewer.btnSubirTeams_Click
+                    _ = Ui.Campo<Control>(subir, "lblProceso").Handle;
+                    _ = Ui.Campo<Control>(subir, "pbProceso").Handle;
+                    Ui.Campo<TextBox>(subir, "txtRuta").Text = ruta;
+                    ContratosExistentesTests.Cola.Instalar();
+                    Clic(subir, "btnSubir_Click");
+                    ContratosExistentesTests.Esperar(() => Ui.Campo<Button>(subir, "btnSubir").Enabled);
+                    var m = new ClsMetodosMarketing();   // la lista del cliente (FrmTeamCliente)
+                    m.SELECT_AllTeamClientes("7");
+                    lista = Ui.Campo<StringBuilder>(m, "query").ToString();
+                });
+            }
+            finally { Quitar(h); File.Delete(ruta); }
+            var alta = Regex.Match(Assert.Single(Sentencias, x => x.StartsWith("INSERT")), @"^INSERT INTO\s+(\w+)\s*\((.*)\)\s*VALUES\s*\((.*)\)$", RegexOptions.Singleline);
+            string[] columnas = Lista(alta.Groups[2].Value), valores = Lista(alta.Groups[3].Value);
+            Assert.Equal(Regex.Match(lista, @"FROM\s+(\w+)").Groups[1].Value, alta.Groups[1].Value);
+            Assert.Equal(DatosTests.Columnas(lista).OrderBy(c => c), columnas.OrderBy(c => c));
+            Assert.Equal(columnas.Length, valores.Length);
+            var renglon = columnas.Zip(valores, (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v);
+            Assert.Equal("'7'", renglon["IDCliente"]);
+            Assert.Equal("'123456789'", renglon["IDTVCliente"]);
+            Assert.Equal("'clave'", renglon["PasswordTV"]);
+            Assert.Equal("'Soporte'", renglon["ContratoTV"]);
         }
 
         // ---------- Configuración de correo: correo de prueba ----------

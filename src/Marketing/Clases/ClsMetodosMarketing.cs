@@ -1274,35 +1274,23 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa.ToString(), servidor);
                 if (con != null)
                 {
-                    campoSB.AppendLine("IDMovimientosContratoCliente");
-                    campoSB.AppendLine(",Direccion");
-                    campoSB.AppendLine(",Direccion2");
-                    campoSB.AppendLine(",Clave");
-                    campoSB.AppendLine(",ClaveSucursal");
-                    campoSB.AppendLine(",Pais");
-                    campoSB.AppendLine(",Ciudad");
-                    campoSB.AppendLine(",Estado");
-                    campoSB.AppendLine(",CP");
-                    campoSB.AppendLine(",RazonSocial");
-                    campoSB.AppendLine(",FechaAlta");
+                    // En el orden de los valores de LeerArchivoExcel; SELECT_AllTeamClientes los lee.
+                    campoSB.AppendLine("IDCliente");
+                    campoSB.AppendLine(",ClienteNuevo");
+                    campoSB.AppendLine(",IDTVCliente");
+                    campoSB.AppendLine(",PasswordTV");
+                    campoSB.AppendLine(",Conexion");
+                    campoSB.AppendLine(",FechaPrimeraConexion");
                     campoSB.AppendLine(",FechaUltimaConexion");
-                    campoSB.AppendLine(",CfiServidor");
-                    campoSB.AppendLine(",BDSistema");
-                    campoSB.AppendLine(",BDComercial");
-                    campoSB.AppendLine(",BDConta");
-                    campoSB.AppendLine(",CorreoElectronico");
-                    campoSB.AppendLine(",CorreoElectronicoDos");
-                    campoSB.AppendLine(",CorreoElectronicoTres");
-                    campoSB.AppendLine(",CorreoElectronicoCuatro");
-                    campoSB.AppendLine(",CorreoElectronicoCinco");
+                    campoSB.AppendLine(",Prioridad");
                     campoSB.AppendLine(",MfoResumen");
-                    campoSB.AppendLine(",Estado");
+                    campoSB.AppendLine(",TVEstado");
                     campoSB.AppendLine(",Grupo");
-                    campoSB.AppendLine(",NombreContratoAgente");
-                    campoSB.AppendLine(",TeamViewerContacto");
-                    campoSB.AppendLine(",Telefono3");
+                    campoSB.AppendLine(",ContratoTV");
+                    campoSB.AppendLine(",FechaAltaTV");
+                    campoSB.AppendLine(",FechaExpiraTV");
 
-                    tablaSB.AppendLine("ClientesAgente");
+                    tablaSB.AppendLine("TeamViewerClientes");
 
 
                     this.setInsertQueryMultiple(tablaSB.ToString(), campoSB.ToString(), teamViewer, con);
