@@ -121,10 +121,11 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         /// <summary>
         /// Los nombres que devuelve una lista de campos de T-SQL (hasta su FROM, que queda en resto):
-        /// el alias de cada campo (AS x, [x] = ...) o su último nombre; uno repetido lleva un 1.
+        /// el alias de cada campo (AS x, [x] = ...) o su último nombre ("" si no lo tiene, como *);
+        /// uno repetido lleva un 1. Las comas entre paréntesis no separan campos.
         /// </summary>
         static readonly Regex From = new Regex(@"\G\sFROM\s", RegexOptions.IgnoreCase);
-        static List<string> Columnas(string sql, out string resto)
+        internal static List<string> Columnas(string sql, out string resto)
         {
             var partes = new List<string>();
             var campo = new StringBuilder();
@@ -143,7 +144,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             var nombres = new List<string>();
             foreach (string parte in partes)
             {
-                string t = Regex.Replace(parte.Trim(), @"^SELECT\s+(TOP\s*\(\d+\)\s*)?", "", RegexOptions.IgnoreCase);
+                string t = Regex.Replace(parte.Trim(), @"^SELECT\s+(DISTINCT\s+)?(TOP\s*\(\d+\)\s*)?", "", RegexOptions.IgnoreCase);
                 if (t.Length == 0) continue;
                 Match m = Regex.Match(t, @"\bAS\s+\[?(\w+)\]?$", RegexOptions.IgnoreCase);
                 if (!m.Success) m = Regex.Match(t, @"^\[?(\w+)\]?\s*=");

@@ -27,26 +27,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// <summary>Sin cadena de conexión: clsQuery arma la sentencia y falla al enviarla.</summary>
         static SqlConnection SinServidor => new SqlConnection();
 
-        /// <summary>
-        /// Las columnas que devuelve un SELECT, en orden: el alias (AS) o el nombre tras el último punto;
-        /// "" para una que no lo dice (*). Las comas entre paréntesis no separan columnas.
-        /// </summary>
-        internal static string[] Columnas(string select)
-        {
-            var columnas = new List<string>();
-            int nivel = 0, inicio = Regex.Match(select, @"^\s*SELECT\s+(DISTINCT\s+)?", RegexOptions.IgnoreCase).Length;
-            for (int i = inicio; i <= select.Length; i++)
-            {
-                char c = i < select.Length ? select[i] : ',';
-                nivel += c == '(' ? 1 : c == ')' ? -1 : 0;
-                bool fin = i == select.Length || nivel == 0 && Regex.IsMatch(select.Substring(i), @"^\s+FROM\s", RegexOptions.IgnoreCase);
-                if (nivel != 0 || c != ',' && !fin) continue;
-                columnas.Add(Regex.Match(select.Substring(inicio, i - inicio).Trim(), @"(?:\bAS\s+|\.|^)(\w+)$", RegexOptions.IgnoreCase).Groups[1].Value);
-                if (fin) break;
-                inicio = i + 1;
-            }
-            return columnas.ToArray();
-        }
+        /// <summary>Las columnas que devuelve un SELECT, en orden (Servidor.Columnas).</summary>
+        internal static string[] Columnas(string select) => Servidor.Columnas(select, out _).ToArray();
 
         static string[] parametros;
         /// <summary>Lee los parámetros de la sentencia y no la envía.</summary>
