@@ -112,7 +112,7 @@ namespace SISTEMA_DE_VENTAS
         /// Escapes text for a DataView RowFilter LIKE pattern. A quote is doubled and [, ], * and %
         /// are wrapped in brackets so they match literally, e.g. O'Neil 50% becomes O''Neil 50[%].
         /// </summary>
-        private static string EscaparFiltro(string Valor)
+        internal static string EscaparFiltro(string Valor)
         {
             StringBuilder sb = new StringBuilder(Valor.Length);
             foreach (char c in Valor)

@@ -491,19 +491,12 @@ namespace SISTEMA_DE_VENTAS
             {
                 IsBackgroundRunning = true;
 
-                // Slot order is the contract with ClsMetodosClientes.UPDATE_InfoCliente. Index 0
-                // is the client, 1 to 3 the e-mails, 4 to 6 the additional addresses and 7 the
-                // notes; only the first e-mail has a column in Clientes.
-                string[] datos = new string[8];
+                // Slot order is the contract with ClsMetodosClientes.UPDATE_InfoCliente: index 0
+                // is the client and 1 the e-mail, the one box with a column in Clientes.
+                string[] datos = new string[2];
 
                 datos[0] = IdCliente.Trim();
                 datos[1] = TxtCorreoCli1.Text.Trim();
-                datos[2] = TxtCorreoCli2.Text.Trim();
-                datos[3] = TxtCorreoCli3.Text.Trim();
-                datos[4] = TxtCorreoAdicionalCli1.Text.Trim();
-                datos[5] = TxtCorreoAdicionalCli2.Text.Trim();
-                datos[6] = TxtCorreoAdicionalCli3.Text.Trim();
-                datos[7] = TxtObservacionesCli.Text.Trim();
 
                 await MetodosCli.UPDATE_InfoCliente(datos);
 

@@ -193,7 +193,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             if (!recibeTabla.Contains("admConceptos")) return true;
             __result = new DataTable();
-            foreach (string c in DatosTests.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c);
+            foreach (string c in Servidor.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c);
             PanelDatosTests.Renglon(__result, ("CODIGOCONCEPTO", "4"), ("NOMBRECONCEPTO", "Factura"));
             ___error = false;
             return false;
@@ -203,7 +203,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         static bool Movimiento(string recibeTabla, string recibeCampos, ref DataTable __result, ref bool error)
         {
             __result = new DataTable();
-            foreach (string c in DatosTests.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c);
+            foreach (string c in Servidor.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c);
             PanelDatosTests.Renglon(__result, ("id_movimiento", "15"), ("Cpt_Cantidad", "2"), ("Cpt_Fecha", "2024-01-15"), ("CIDDOCUMENTO", "900"));
             error = false;
             return false;

@@ -81,7 +81,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         static bool Select(string recibeTabla, string recibeCampos, ref DataTable __result)
         {
             if (!filasDe.TryGetValue(recibeTabla.Trim(), out var filas)) return true;
-            __result = Resultado(Columnas(recibeCampos, out _), filas);
+            __result = Resultado(Columnas(recibeCampos), filas);
             return false;
         }
 
@@ -97,6 +97,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             return false;
         }
 
+        // Filas también pone lo que la empresa contestaría a las dos consultas escalares que preceden
+        // a esas listas: el nivel de precios del cliente y el formato de fecha.
         /// <summary>El nivel de precios del cliente (SELECT_CRMPrecioProducto).</summary>
         static bool Escalar(ref string __result) { __result = "PrecioMinimo"; return false; }
         /// <summary>El formato de fecha de la empresa (MGW10009).</summary>
@@ -125,6 +127,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// uno repetido lleva un 1. Las comas entre paréntesis no separan campos.
         /// </summary>
         static readonly Regex From = new Regex(@"\G\sFROM\s", RegexOptions.IgnoreCase);
+        internal static List<string> Columnas(string sql) => Columnas(sql, out _);
         internal static List<string> Columnas(string sql, out string resto)
         {
             var partes = new List<string>();
@@ -455,12 +458,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 return Correr(() =>
                 {
-                    var f = new FrmAsignacionSeg { TopLevel = false, Dock = DockStyle.Fill };
-                    var menu = new Form { Size = new System.Drawing.Size(1200, 700) };
-                    menu.Controls.Add(f);
-                    menu.Show();
-                    Cola.Instalar();
-                    f.Show();
+                    var f = new FrmAsignacionSeg();
+                    Ui.EnPanel(f, Cola.Instalar);
                     var grid = Ui.Campo<DataGridView>(f, "DgvAgentes");
                     Esperar(() => Ui.Campo<ComboBox>(f, "CmbEstatus").DataSource != null && grid.Rows.Count == 3);
                     var cmbAgente = Ui.Campo<ComboBox>(f, "CmbAgente");
@@ -639,10 +638,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                     Poner(f, "IdContacto", "3");         // como lo deja el doble clic en el renglón
                     Clic(f, "BtnEliminarCon_Click");
                     Esperar(() => Ui.Vistos.Count > 1);
-                }, d =>
-                {
-                    if (d is Mensajes.FrmPregunta p) p.estatus = true;
-                });
+                }, Si);
             }
             Assert.Contains("IdContacto = 3", Servidor.Plano(Assert.Single(Servidor.Sentencias)));
             Assert.Contains("El proceso se concretó.", vistos.Last());

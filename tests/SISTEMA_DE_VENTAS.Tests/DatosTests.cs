@@ -27,8 +27,6 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// <summary>Sin cadena de conexión: clsQuery arma la sentencia y falla al enviarla.</summary>
         static SqlConnection SinServidor => new SqlConnection();
 
-        /// <summary>Las columnas que devuelve un SELECT, en orden (Servidor.Columnas).</summary>
-        internal static string[] Columnas(string select) => Servidor.Columnas(select, out _).ToArray();
 
         static string[] parametros;
         /// <summary>Lee los parámetros de la sentencia y no la envía.</summary>

@@ -23,16 +23,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// <summary>Como AddFormEnPanelPrueba: TopLevel false dentro de un panel del menú.</summary>
         static T EnPanel<T>(T fh) where T : Form
         {
-            var menu = new Form { Size = new Size(1366, 768) };
-            var plContainer = new Panel { Dock = DockStyle.Fill };
-            menu.Controls.Add(plContainer);
-            menu.Show();
-            fh.TopLevel = false;
-            fh.FormBorderStyle = FormBorderStyle.None;
-            fh.Dock = DockStyle.Fill;
-            plContainer.Controls.Add(fh);
-            Cola.Instalar();
-            fh.Show();
+            Ui.EnPanel(fh, Cola.Instalar);
             return fh;
         }
 

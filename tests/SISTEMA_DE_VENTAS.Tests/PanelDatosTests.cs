@@ -78,7 +78,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         static bool SelectAgenda(List<MQuery> transac, ref List<MMovimientos> result, ref bool process)
         {
             var dt = new DataTable();
-            string[] columnas = transac[0].table.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) ? DatosTests.Columnas(transac[0].table) : new string[0];
+            string[] columnas = transac[0].table.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) ? Servidor.Columnas(transac[0].table).ToArray() : new string[0];
             if (columnas.Length == 0 || columnas.Contains("")) columnas = transac[0].campos.Keys.ToArray();   // SELECT * o solo el nombre de la tabla
             foreach (string campo in columnas) if (!dt.Columns.Contains(campo)) dt.Columns.Add(campo);
             filasAgenda?.Invoke(transac[0], dt);
@@ -297,7 +297,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             __instance.error = false;
             __result = new DataTable();
-            foreach (string campo in DatosTests.Columnas("SELECT " + recibeCampos + " FROM x")) __result.Columns.Add(campo);
+            foreach (string campo in Servidor.Columnas("SELECT " + recibeCampos + " FROM x")) __result.Columns.Add(campo);
             __result.Rows.Add(__result.Columns.Cast<DataColumn>().Select(c => valoresSoporte.TryGetValue(c.ColumnName, out string v) ? v : "1").ToArray());
             return false;
         }
@@ -487,7 +487,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             var alta = Regex.Match(Assert.Single(Sentencias, x => x.StartsWith("INSERT")), @"^INSERT INTO\s+(\w+)\s*\((.*)\)\s*VALUES\s*\((.*)\)$", RegexOptions.Singleline);
             string[] columnas = Lista(alta.Groups[2].Value), valores = Lista(alta.Groups[3].Value);
             Assert.Equal(Regex.Match(lista, @"FROM\s+(\w+)").Groups[1].Value, alta.Groups[1].Value);
-            Assert.Equal(DatosTests.Columnas(lista).OrderBy(c => c), columnas.OrderBy(c => c));
+            Assert.Equal(Servidor.Columnas(lista).OrderBy(c => c), columnas.OrderBy(c => c));
             Assert.Equal(columnas.Length, valores.Length);
             var renglon = columnas.Zip(valores, (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v);
             Assert.Equal("'7'", renglon["IDCliente"]);

@@ -107,10 +107,13 @@ namespace SISTEMA_DE_VENTAS.Tests
         public static T Campo<T>(object o, string nombre) =>
             (T)o.GetType().GetField(nombre, Flags).GetValue(o);
 
-        /// <summary>Hosts the screen as AddFormEnPanelPrueba does: TopLevel false inside a panel.</summary>
-        public static void EnPanel(Form fh)
+        /// <summary>
+        /// Hosts the screen as AddFormEnPanelPrueba does: TopLevel false inside a panel of a 1366x768
+        /// menu. antes runs just before the screen is shown (and its Load runs).
+        /// </summary>
+        public static void EnPanel(Form fh, Action antes = null)
         {
-            var menu = new Form();
+            var menu = new Form { Size = new System.Drawing.Size(1366, 768) };
             var plContainer = new Panel { Dock = DockStyle.Fill };
             menu.Controls.Add(plContainer);
             menu.Show();
@@ -118,6 +121,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             fh.FormBorderStyle = FormBorderStyle.None;
             fh.Dock = DockStyle.Fill;
             plContainer.Controls.Add(fh);
+            antes?.Invoke();
             fh.Show();
         }
 
