@@ -597,14 +597,17 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.DoesNotContain("extra@acme.mx", sql);
         }
 
+        /// <summary>Servidor con estos contactos del cliente y sin renglón de sus datos.</summary>
+        static Servidor ConContactos(DataTable contactos) => new Servidor()
+            .Tabla(typeof(ClsMetodosContactosC), "SELECT_Contactos", contactos)
+            .Tabla(typeof(ClsMetodosClientes), "SELECT_InfoCliente", new DataTable());
+
         [Fact]
         public void InfoCliente_ElContactoNuevoSeDaDeAltaYAvisaQueSeGuardo()
         {
             var contactos = Tabla("IdContacto,Nombre,Telefono1,Telefono2,Correo1");
             List<string> vistos;
-            using (new Servidor()
-                .Tabla(typeof(ClsMetodosContactosC), "SELECT_Contactos", contactos)
-                .Tabla(typeof(ClsMetodosClientes), "SELECT_InfoCliente", new DataTable()))
+            using (ConContactos(contactos))
             {
                 vistos = Correr(() =>
                 {
@@ -628,9 +631,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         {
             var contactos = Tabla("IdContacto,Nombre,Telefono1,Telefono2,Correo1", new object[] { "3", "Ana", "555", "", "ana@acme.mx" });
             List<string> vistos;
-            using (new Servidor()
-                .Tabla(typeof(ClsMetodosContactosC), "SELECT_Contactos", contactos)
-                .Tabla(typeof(ClsMetodosClientes), "SELECT_InfoCliente", new DataTable()))
+            using (ConContactos(contactos))
             {
                 vistos = Correr(() =>
                 {
