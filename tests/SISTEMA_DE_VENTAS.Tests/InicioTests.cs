@@ -107,9 +107,10 @@ namespace SISTEMA_DE_VENTAS.Tests
             return dt;
         }
 
+        /// <summary>Bombea mensajes hasta que se cumple la condición; el tope es el de Ui.Run.</summary>
         static void Esperar(Func<bool> condicion)
         {
-            for (DateTime fin = DateTime.Now.AddSeconds(120); !condicion() && DateTime.Now < fin; )
+            while (!condicion())
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
@@ -138,6 +139,24 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static bool Omitir() => false;
 
+        /// <summary>
+        /// Las pantallas del panel cargan sus datos en un BackgroundWorker que, desde el hilo del
+        /// worker, muestra un MessageBox si la consulta falla o pasa la tabla a un grid con Invoke
+        /// (Mono crea ahí el handle de un grid oculto). Mono no admite dibujar desde dos hilos: el
+        /// proceso puede caer o perder mensajes del hilo de la prueba (el fin de la carga de clientes
+        /// del menú). Esas cargas no son del menú; las pruebas que abren el menú las parchan con esto.
+        /// </summary>
+        internal static Harmony SinCargasDelPanel(string id)
+        {
+            var h = new Harmony(id);
+            foreach (var carga in new[] { (typeof(SISTEMA_DE_VENTAS.Marketing.FrmDocumentos), "CargarDocumentos"),
+                (typeof(SISTEMA_DE_VENTAS.Marketing.FrmTeamViewer), "CargarTeamViewer"),
+                (typeof(SISTEMA_DE_VENTAS.Marketing.FrmContratoCotizacion), "CargarContratos"),
+                (typeof(SISTEMA_DE_VENTAS.Soporte.FrmRecepcion), "Cargar_Asesores") })
+                h.Patch(AccessTools.Method(carga.Item1, carga.Item2), new HarmonyMethod(typeof(InicioTests), nameof(Omitir)));
+            return h;
+        }
+
         [Fact]
         public void MenuAbreLaPantallaDeCadaSeccion()
         {
@@ -146,16 +165,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             var errores = new List<string>();
             // Sin servidor varias formas fallan en su Load; eso no es del menú.
             ThreadExceptionEventHandler ignorar = (s, e) => { };
-            // Las pantallas del panel cargan sus datos en un BackgroundWorker que, desde el hilo del
-            // worker, muestra un MessageBox si la consulta falla o pasa la tabla a un grid con Invoke
-            // (Mono crea ahí el handle de un grid oculto). Mono no admite dibujar desde dos hilos y el
-            // proceso puede caer; esas cargas no son del menú y aquí no corren.
-            var h = new Harmony("tests.menu");
-            foreach (var carga in new[] { (typeof(SISTEMA_DE_VENTAS.Marketing.FrmDocumentos), "CargarDocumentos"),
-                (typeof(SISTEMA_DE_VENTAS.Marketing.FrmTeamViewer), "CargarTeamViewer"),
-                (typeof(SISTEMA_DE_VENTAS.Marketing.FrmContratoCotizacion), "CargarContratos"),
-                (typeof(SISTEMA_DE_VENTAS.Soporte.FrmRecepcion), "Cargar_Asesores") })
-                h.Patch(AccessTools.Method(carga.Item1, carga.Item2), new HarmonyMethod(typeof(InicioTests), nameof(Omitir)));
+            var h = SinCargasDelPanel("tests.menu");
             try
             {
                 Ui.Run(() =>

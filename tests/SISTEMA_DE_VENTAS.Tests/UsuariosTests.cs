@@ -22,9 +22,10 @@ namespace SISTEMA_DE_VENTAS.Tests
         static int cierres;
         static void Cerro() => Interlocked.Increment(ref cierres);
 
+        /// <summary>Pumps messages until the condition holds; Ui.Run's bound is the only limit.</summary>
         static void Esperar(Func<bool> condicion)
         {
-            for (int i = 0; i < 3000 && !condicion(); i++)
+            while (!condicion())
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
@@ -342,11 +343,16 @@ namespace SISTEMA_DE_VENTAS.Tests
         // In place of the reception screen's answer: the customer the menu hands it.
         static bool Recepcion(int IDClienteCDel) { clientesRecepcion.Add(IDClienteCDel); return false; }
 
-        /// <summary>Opens the main menu as the login does and presses Recepción, then runs accion.</summary>
+        /// <summary>
+        /// Opens the main menu as the login does and presses Recepción, then runs accion. The start
+        /// section's and the reception's own loads are left out, as in the menu test
+        /// (InicioTests.SinCargasDelPanel): their MessageBox from a worker thread can crash Mono or
+        /// lose the menu's end of the customer load.
+        /// </summary>
         static void ConLaRecepcion(Action<FrmMenuPrincipal> accion)
         {
             Ui.ConexionSinServidor();
-            var h = new Harmony("tests.usuarios.recepcion");
+            var h = InicioTests.SinCargasDelPanel("tests.usuarios.recepcion");
             h.Patch(AccessTools.Method(typeof(FrmRecepcion), "DelegadoRecepcion"), new HarmonyMethod(typeof(UsuariosTests), nameof(Recepcion)));
             try
             {
