@@ -142,9 +142,9 @@ namespace SISTEMA_DE_VENTAS.Tests
         /// <summary>
         /// Las pantallas del panel cargan sus datos en un BackgroundWorker que, desde el hilo del
         /// worker, muestra un MessageBox si la consulta falla o pasa la tabla a un grid con Invoke
-        /// (Mono crea ahí el handle de un grid oculto). Mono no admite dibujar desde dos hilos: el
-        /// proceso puede caer o perder mensajes del hilo de la prueba (el fin de la carga de clientes
-        /// del menú). Esas cargas no son del menú; las pruebas que abren el menú las parchan con esto.
+        /// (Mono crea ahí el handle de un grid oculto). Mono no admite dibujar desde dos hilos: la
+        /// memoria se corrompe y el proceso puede caer. Esas cargas no son del menú; las pruebas que
+        /// abren el menú las dejan fuera con esto.
         /// </summary>
         internal static Harmony SinCargasDelPanel(string id)
         {

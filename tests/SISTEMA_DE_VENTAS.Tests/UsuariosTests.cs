@@ -344,10 +344,10 @@ namespace SISTEMA_DE_VENTAS.Tests
         static bool Recepcion(int IDClienteCDel) { clientesRecepcion.Add(IDClienteCDel); return false; }
 
         /// <summary>
-        /// Opens the main menu as the login does and presses Recepción, then runs accion. The start
-        /// section's and the reception's own loads are left out, as in the menu test
-        /// (InicioTests.SinCargasDelPanel): their MessageBox from a worker thread can crash Mono or
-        /// lose the menu's end of the customer load.
+        /// Opens the main menu as the login does and presses Recepción, then runs accion. The panel
+        /// screens' loads are left out, as in the menu test (InicioTests.SinCargasDelPanel): the
+        /// start section's (FrmDocumentos) shows its MessageBox from a worker thread, a second
+        /// message loop beside this one, which Mono's X11 driver does not support.
         /// </summary>
         static void ConLaRecepcion(Action<FrmMenuPrincipal> accion)
         {
