@@ -108,7 +108,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         /// <summary>Bombea mensajes hasta que se cumple la condición; el tope es el de Ui.Run.</summary>
-        static void Esperar(Func<bool> condicion)
+        internal static void Esperar(Func<bool> condicion)
         {
             while (!condicion())
             {

@@ -114,6 +114,13 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         static string[] Lista(string texto) => texto.Split(',').Select(x => x.Trim()).ToArray();
 
+        /// <summary>Cada columna de un INSERT con su valor; antes comprueba que haya un valor por columna.</summary>
+        static Dictionary<string, string> Renglon(string[] columnas, string[] valores)
+        {
+            Assert.Equal(columnas.Length, valores.Length);
+            return columnas.Zip(valores, (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v);
+        }
+
         // ---------- Servicios (MariaDB) ----------
 
         static void MySql(string sql)
@@ -196,9 +203,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 });
             }
             finally { Quitar(h); }
-            string[] columnas = Lista(insertContacto.campos), valores = Lista(insertContacto.valores);
-            Assert.Equal(columnas.Length, valores.Length);
-            var fila = columnas.Zip(valores, (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v);
+            var fila = Renglon(Lista(insertContacto.campos), Lista(insertContacto.valores));
             Assert.Equal("'Marta'", fila["Nombre"]);
             Assert.Equal("'Compras'", fila["Puesto"]);
             Assert.Equal("7", fila["IDCliente"]);
@@ -488,8 +493,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             string[] columnas = Lista(alta.Groups[2].Value), valores = Lista(alta.Groups[3].Value);
             Assert.Equal(Regex.Match(lista, @"FROM\s+(\w+)").Groups[1].Value, alta.Groups[1].Value);
             Assert.Equal(Servidor.Columnas(lista).OrderBy(c => c), columnas.OrderBy(c => c));
-            Assert.Equal(columnas.Length, valores.Length);
-            var renglon = columnas.Zip(valores, (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v);
+            var renglon = Renglon(columnas, valores);
             Assert.Equal("'7'", renglon["IDCliente"]);
             Assert.Equal("'123456789'", renglon["IDTVCliente"]);
             Assert.Equal("'clave'", renglon["PasswordTV"]);

@@ -22,16 +22,6 @@ namespace SISTEMA_DE_VENTAS.Tests
         static int cierres;
         static void Cerro() => Interlocked.Increment(ref cierres);
 
-        /// <summary>Pumps messages until the condition holds; Ui.Run's bound is the only limit.</summary>
-        static void Esperar(Func<bool> condicion)
-        {
-            while (!condicion())
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>
         /// The continuations of the form's async void handlers run on this thread (Mono sends every
         /// Post of WindowsFormsSynchronizationContext to the process's first UI thread). What one of
@@ -178,7 +168,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 excepciones = EnSuHilo(() =>
                 {
                     var f = Abrir();
-                    Esperar(() => cierres == 2);
+                    InicioTests.Esperar(() => cierres == 2);
                     Application.DoEvents();
                     visible = f.Visible;
                     // A box of each permission tab (menus, special permissions, CRM) can be reached on the form.
@@ -360,7 +350,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 {
                     var menu = new FrmMenuPrincipal(Permisos(), "1", InicioTests.Usuario(), "adEMPRESA", "EMPRESA | Usuario Prueba", "EMPRESA", "Asesor");
                     menu.Show();
-                    Esperar(() => Ui.Campo<Panel>(menu, "plContainer").Visible);
+                    InicioTests.Esperar(() => Ui.Campo<Panel>(menu, "plContainer").Visible);
                     Pulsar(menu, "btnRecepción");
                     clientesRecepcion.Clear();
                     accion(menu);
