@@ -162,8 +162,10 @@ namespace SISTEMA_DE_VENTAS
                 if (File.Exists(RutaPlantilla))
                 {
                     var oApp = new Microsoft.Office.Interop.Word.Application();
+                    Microsoft.Office.Interop.Word.Document oDoc = null;
+                    try
+                    {
                     Microsoft.Office.Interop.Word.Documents oDocs = oApp.Documents;
-                    Microsoft.Office.Interop.Word.Document oDoc;
                     object plantilla = RutaPlantilla;
                     object oMissing = System.Reflection.Missing.Value;
                     object templateName = oMissing;
@@ -195,12 +197,19 @@ namespace SISTEMA_DE_VENTAS
                     pdfFilePath = RutaReporte + "_reload.pdf";
 
                     oDoc.SaveAs2(pdfFilePath, Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatPDF);
-                    // The PDF export does not mark the document as saved, so this prevents a save
-                    // prompt on Close.
-                    oDoc.Saved = true;
+                    }
+                    finally
+                    {
+                        if (oDoc != null)
+                        {
+                            // The PDF export does not mark the document as saved, so this prevents a save
+                            // prompt on Close.
+                            oDoc.Saved = true;
 
-                    ((Microsoft.Office.Interop.Word._Document)oDoc).Close();
-                    ((Microsoft.Office.Interop.Word._Application)oApp).Quit();
+                            ((Microsoft.Office.Interop.Word._Document)oDoc).Close();
+                        }
+                        ((Microsoft.Office.Interop.Word._Application)oApp).Quit();
+                    }
                     bandera = true;
                 }
                 else
