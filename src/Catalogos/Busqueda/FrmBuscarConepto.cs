@@ -78,6 +78,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
         #region BOTONES
         private void tsmiAceptar_Click(object sender, EventArgs e)
         {
+            if (dgvConceptos.CurrentRow == null)
+                return;
             bandera = true;
             Close();
         }
@@ -138,6 +140,8 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Busqueda
 
         private void dgvConceptos_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             bandera = true;
             Close();
         }
