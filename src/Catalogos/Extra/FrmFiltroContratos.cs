@@ -133,7 +133,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos.Extra
             cbMoneda.ValueMember = "Key";
             // crearFiltro treats "(Selecciona)" as "no currency filter", so the placeholder text
             // must match that check.
-            cbMoneda.Text = "(Todos)";
+            cbMoneda.Text = "(Selecciona)";
 
             cbTipoFacturacion.Items.Add("(Todos)"); cbTipoFacturacion.Items.Add("PREPAGO");            cbTipoFacturacion.Items.Add("POSTPAGO");
             cbTipoFacturacion.Text = "(Todos)";
