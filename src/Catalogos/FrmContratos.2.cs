@@ -225,6 +225,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                         MessageBox.Show("Ocurrio un error al pasar el folio de contrato", "ERROR SISTEMA", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                     }
                                 }
+                                if (error) { break; }
                             }
 
                             if (!error)
