@@ -52,10 +52,9 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                         txtDuracion.Text.Trim(), rtbObservacionesContrato.Text.Trim(), txtTotalContrato.Text.Trim(), moneda, cbClasificacion.Text);
                     if (!error)
                     {
-                        // The new contract's id is taken from the first row of a descending
-                        // listing. This assumes the header just inserted is the newest one at this
-                        // point.
-                        error = metodos.SELECT_ContratosClientes("", "", "DESC", "", "", "");
+                        // The new contract's id is taken from the first row of the listing
+                        // filtered by the contract number just inserted, which is unique.
+                        error = metodos.SELECT_ContratosClientes(txtCodigoContrato.Text.Trim(), "", "", "", "", "");
                         if (!error)
                         {
                             if (metodos.dtTablaCon != null)
@@ -205,7 +204,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                             // and their Nuevo value is kept in the values sent.
                             if (dtTemp.Rows[i]["Nuevo"].ToString().Trim() == "true")
                             {
-                                // Only an insert failure stops the loop here.
+                                // An insert failure stops the loop here.
                                 error = metodos.INSERT_MovimientosContratosClientes(valores);
                                 if (error)
                                 {
@@ -215,6 +214,10 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                             else
                             {
                                 error = metodos.UPDATE_MovimientosContratosClientes(valores);
+                                if (error)
+                                {
+                                    break;
+                                }
                             }
                         }
                     }
