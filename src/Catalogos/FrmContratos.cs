@@ -144,6 +144,13 @@ namespace SISTEMA_DE_VENTAS.Catalogos
             if (e.ColumnIndex != 25)
             {
                 dgvProductos.Rows[e.RowIndex].ErrorText = string.Empty;
+                // Quantity, price and percent cells only keep text that parses as a number.
+                float valorNumerico;
+                if ((e.ColumnIndex == 10 || e.ColumnIndex == 12 || e.ColumnIndex == 14 || e.ColumnIndex == 16 || e.ColumnIndex == 17 || e.ColumnIndex == 19)
+                    && !float.TryParse(Convert.ToString(dgvProductos.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Trim(), out valorNumerico))
+                {
+                    dgvProductos.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
+                }
                 // An empty or null percent leaves its amount at 0, and that amount's cell is not
                 // rewritten.
                 double cantidad = 0, precio = 0, descuentoPorcentaje = 0, descuentoMonto = 0, iva = 0, ivaPorcentaje = 0, totalProducto = 0, retencion1 = 0, retencion1porcentaje = 0, retencion2 = 0, retencion2porcentaje = 0;
