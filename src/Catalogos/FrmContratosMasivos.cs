@@ -213,7 +213,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     CODIGOCONTRATO = worksheet.Cells[FilaActual, 1].Value == null ? "" : worksheet.Cells[FilaActual, 1].Value.ToString().Length <= 50 ?  Regex.Replace(worksheet.Cells[FilaActual, 1].Value.ToString().Replace('-', ' '), @"^\s+", "") : Regex.Replace(worksheet.Cells[FilaActual, 1].Value.ToString().Substring(0, 50).Replace('-', ' '), @"^\s+", "") ;
 
                     CODIGOCLIENTE = worksheet.Cells[FilaActual, 2].Value == null ? "" : worksheet.Cells[FilaActual, 2].Value.ToString().Length <= 30 ? worksheet.Cells[FilaActual, 2].Value.ToString() :  worksheet.Cells[FilaActual, 2].Value.ToString().Substring(0, 30);
-                    FECHA = worksheet.Cells[FilaActual, 3].Value == null ? "" : worksheet.Cells[FilaActual, 3].Value.ToString();
+                    FECHA = FechaCelda(worksheet.Cells[FilaActual, 3].Value, formatoFechaMetodoSql);
                     OBSERVACIONES = worksheet.Cells[FilaActual, 4].Value == null ? "" : worksheet.Cells[FilaActual, 4].Value.ToString().Length <= 50 ? worksheet.Cells[FilaActual, 4].Value.ToString() : worksheet.Cells[FilaActual, 4].Value.ToString().Substring(0, 50);
                     MONEDACONTRATO = worksheet.Cells[FilaActual, 5].Value == null ? "" : worksheet.Cells[FilaActual, 5].Value.ToString();
                     CODIGOPRODUCTO = worksheet.Cells[FilaActual, 6].Value == null ? "" : worksheet.Cells[FilaActual, 6].Value.ToString();
@@ -253,18 +253,23 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                         MONEDAPRODUCTO = "1";
                     }
                    
-                    if(noContrato <= 900)
+                    if(noContrato <= 900 && FECHA != "")
                     {
                         datos += datos != "" ?
-                    ",(" + CODIGOCONTRATO + "," + CODIGOCLIENTE + "," + Convert.ToDateTime(FECHA).ToString(formatoFechaMetodoSql) + "," + OBSERVACIONES + "," + MONEDACONTRATO + "," + CODIGOPRODUCTO + "," +
+                    ",(" + CODIGOCONTRATO + "," + CODIGOCLIENTE + "," + FECHA + "," + OBSERVACIONES + "," + MONEDACONTRATO + "," + CODIGOPRODUCTO + "," +
                     CANTIDAD + "," + PRECIO + "," + MONEDAPRODUCTO + "," + IVA + "," + RET_ISR + "," + RET_IVA + "," + DESC + "," + texto1 + "," + texto2 + "," + texto3 + "," + numerico1 + "," + numerico2 + "," + numerico3 + "," + observacionesMovto + ")" :
-                    "(" + CODIGOCONTRATO + "," + CODIGOCLIENTE + "," + Convert.ToDateTime(FECHA).ToString(formatoFechaMetodoSql) + "," + OBSERVACIONES + "," + MONEDACONTRATO + "," + CODIGOPRODUCTO + "," +
+                    "(" + CODIGOCONTRATO + "," + CODIGOCLIENTE + "," + FECHA + "," + OBSERVACIONES + "," + MONEDACONTRATO + "," + CODIGOPRODUCTO + "," +
                     CANTIDAD + "," + PRECIO + "," + MONEDAPRODUCTO + "," + IVA + "," + RET_ISR + "," + RET_IVA + "," + DESC + "," + texto1 + "," + texto2 + "," + texto3 + "," + numerico1 + "," + numerico2 + "," + numerico3 + "," + observacionesMovto + ")";
+                    }
+                    else if (FECHA == "")
+                    {
+                        procesamiento += "Fila " + FilaActual + " sin fecha valida, no se cargo \n\r " + CODIGOCONTRATO + "\n \n\r";
                     }
 
                     if (noContrato == 900 || FilaActual == worksheet.Dimension.End.Row)
                     {
-                        lsListaContratos.Add(datos);
+                        if (datos != "")
+                            lsListaContratos.Add(datos);
                         datos = "";
                         noContrato = 0;
                     }
@@ -295,6 +300,15 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                 procesamiento += "Eror al insertar Contrato Temporal \n\r" + ex.Message + "\n \n\r";
             }
 
+        }
+
+        private static string FechaCelda(object valor, string formato)
+        {
+            DateTime fecha;
+            if (valor is DateTime) return ((DateTime)valor).ToString(formato);
+            if (valor is double) return DateTime.FromOADate((double)valor).ToString(formato);
+            if (valor != null && DateTime.TryParse(valor.ToString(), out fecha)) return fecha.ToString(formato);
+            return "";
         }
 
         private string Convertx( string ruta)
@@ -397,6 +411,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                 }
                             }
 
+                            precioFinalProd = 0;
                             error = metodos.INSERT_ContratosClientes(CODIGOCONTRATO, CLIENTE, CODIGOCLIENTE,"1", facturaServicios, metodoPago,"2", fechaInicial.ToString(formatoFecha), periodoContrato, duracion, OBSERVACIONES, precioFinalProd.ToString(), MONEDACONTRATO, clasificacion);
 
                             if (!error)
