@@ -135,6 +135,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                     mensual = float.Parse(dgvTablaPeriodicidad.Rows[i].Cells[6].Value.ToString());
                                     //Se recibe el resultado de la operacion.
                                     error = metodos.INSERT_TablaPeriodicidad(codigoIdentif,clave, anual, semestral, trimestral, mensual);
+                                    if (error) break;
                                 }
                                 //Si no hay error.
                                 if (!error)
@@ -166,6 +167,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                             error = metodos.UPDATE_TablaPeriodicidad(dgvTablaPeriodicidad.Rows[i].Cells[0].Value.ToString(), dgvTablaPeriodicidad.Rows[i].Cells[1].Value.ToString(),dgvTablaPeriodicidad.Rows[i].Cells[2].Value.ToString(),
                                 float.Parse(dgvTablaPeriodicidad.Rows[i].Cells[3].Value.ToString()),float.Parse(dgvTablaPeriodicidad.Rows[i].Cells[4].Value.ToString()),
                                 float.Parse(dgvTablaPeriodicidad.Rows[i].Cells[5].Value.ToString()),float.Parse(dgvTablaPeriodicidad.Rows[i].Cells[6].Value.ToString()));
+                            if (error) break;
                         }
                         //Si no hay error.
                         if (!error)
@@ -204,6 +206,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                     error = metodos.INSERT_TablaPeriodicidad(codigoIdentif, clave, anual, semestral, trimestral, mensual);
                                 }
                             }
+                            if (error) break;
                         }
                         //Si no hay error.
                         if (!error)
@@ -368,6 +371,9 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                             }
                             //Desactivar menu de nuevo registro.
                             tsmiNuevo.Visible = false;
+                            nuevo = false;
+                            editar = false;
+                            agregar = false;
                             //Desactivar el menu de nuevo registro ya guardado.
                             tsmiGuardar.Visible = false;
                             //Activar el menu de modificar un nuevo registro.
@@ -786,6 +792,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (!ValidarCantidadesEntero(txtAnual.Text))
                     {
                         txtAnual.Focus();
+                        e.Cancel = txtAnual.Text.Trim().Length > 0;
                     }
                 }
                 
@@ -804,6 +811,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (!ValidarCantidadesEntero(txtSemestral.Text))
                     {
                         txtAnual.Focus();
+                        e.Cancel = txtSemestral.Text.Trim().Length > 0;
                     }
                 }
                 
@@ -823,6 +831,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (!ValidarCantidadesEntero(txtTrimestral.Text))
                     {
                         txtAnual.Focus();
+                        e.Cancel = txtTrimestral.Text.Trim().Length > 0;
                     }
                 }
                 
@@ -842,6 +851,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                     if (!ValidarCantidadesEntero(txtMensual.Text))
                     {
                         txtAnual.Focus();
+                        e.Cancel = txtMensual.Text.Trim().Length > 0;
                     }
                 }
                 
