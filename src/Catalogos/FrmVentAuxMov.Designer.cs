@@ -359,7 +359,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
             // 
             // cIdAlmacen
             // 
-            this.cIdAlmacen.DataPropertyName = "Par_Cod_UniMed";
+            this.cIdAlmacen.DataPropertyName = "Cpt_ALMACEN";
             this.cIdAlmacen.HeaderText = "Cpt_ALMACEN";
             this.cIdAlmacen.Name = "cIdAlmacen";
             this.cIdAlmacen.ReadOnly = true;
