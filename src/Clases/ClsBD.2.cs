@@ -122,7 +122,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SQL_Result.AppendLine(" [sPODAPI_NumeroCliente_FI] [varchar](30) NULL,");
             SQL_Result.AppendLine(" [sPODAPI_Token_FI] [varchar](120) NULL,");
             SQL_Result.AppendLine(" [sPODAPI_Ambiente_FI] [varchar](20) NULL");
-            SQL_Result.AppendLine("))");
+            SQL_Result.AppendLine(")");
             return SQL_Result.ToString();
         }
         internal static string CREATE_Tabla_AYADocumentosFacturados()
@@ -141,7 +141,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SQL_Result.AppendLine(" [dIVA] [decimal](18, 2) NULL,");
             // Fifty characters hold a 36-character UUID in its usual hyphenated text form.
             SQL_Result.AppendLine(" [sUUID] [nvarchar](50) NULL");
-            SQL_Result.AppendLine("))");
+            SQL_Result.AppendLine(")");
             return SQL_Result.ToString();
         }
         internal static string CREATE_Tabla_AYAUsuarios()
@@ -168,7 +168,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SQL_Result.AppendLine(" [sEmail] [varchar](200) NULL,");
             SQL_Result.AppendLine(" [sCelular] [varchar](30) NULL,");
             SQL_Result.AppendLine(" [sIDioma] [varchar](30) NULL");
-            SQL_Result.AppendLine("))");
+            SQL_Result.AppendLine(")");
             return SQL_Result.ToString();
         }
         internal static string CREATE_Tabla_AYAMovtoServicioAdicional()
@@ -208,7 +208,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             SQL_Result.AppendLine(" [sCampoVariable04] [varchar](100) NULL,");
             SQL_Result.AppendLine(" [sCampoVariable05] [varchar](100) NULL,");
             SQL_Result.AppendLine(" [sEliminado] [varchar](1) NULL");
-            SQL_Result.AppendLine("))");
+            SQL_Result.AppendLine(")");
             return SQL_Result.ToString();
         }
         internal static string CREATE_Tabla_AYAPeriodicidadPagoContrato()
