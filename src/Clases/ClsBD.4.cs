@@ -172,7 +172,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             sb.AppendLine("FolletosDev INTEGER NOT NULL,");
             sb.AppendLine("FolletosCost DECIMAL(10,2) NOT NULL,");
             sb.AppendLine("Status SMALLINT NOT NULL,");
-            sb.AppendLine("Tipo SMALLINT NOT NULL,");
+            sb.AppendLine("Tipo INTEGER NOT NULL,");
             sb.AppendLine("Usuario SMALLINT NOT NULL,");
             sb.AppendLine("Fecha_Creacion DATETIME NOT NULL,");
             sb.AppendLine("Usuario_Modifico SMALLINT NOT NULL,");
