@@ -60,7 +60,8 @@ namespace SISTEMA_DE_VENTAS.Clases
             CREATE_CMD.AppendLine("	   [nu_mesespromosmesanterior]            DECIMAL(17, 2)      NULL,");
             CREATE_CMD.AppendLine("	   [nu_porcentajemantenimientomesactual]  DECIMAL(17, 2) NULL,    ");
             CREATE_CMD.AppendLine("	   [nu_porcentajemantenimientomesanterior] DECIMAL(17, 2) NULL,    ");
-            CREATE_CMD.AppendLine("	   [nu_porcentajepublicadomesactual]      DECIMAL(17, 2) NULL,    ");
+            CREATE_CMD.AppendLine("	   [nu_porcentajepublicadomesactual]      DECIMAL(17, 2) NULL    ");
+            CREATE_CMD.AppendLine(")");
             // The script text is only returned, never run here. Whatever runs it has to split on
             // GO, because GO is a batch separator for client tools, not a T-SQL statement.
             CREATE_CMD.AppendLine("GO" + "\n");
@@ -91,7 +92,8 @@ namespace SISTEMA_DE_VENTAS.Clases
             CREATE_CMD.AppendLine("	   [nu_cantotal]                          INTEGER      NULL, ");
             CREATE_CMD.AppendLine("	   [nu_mtototal]                          DECIMAL(17, 2) NULL,");
             CREATE_CMD.AppendLine("	   [nu_porcmeta]                          DECIMAL(17, 2) NULL,");
-            CREATE_CMD.AppendLine("	   [nu_porcentajeexceso]                  DECIMAL(17, 2) NULL,");
+            CREATE_CMD.AppendLine("	   [nu_porcentajeexceso]                  DECIMAL(17, 2) NULL");
+            CREATE_CMD.AppendLine(")");
             CREATE_CMD.AppendLine("");
             CREATE_CMD.AppendLine("GO" + "\n");
 
@@ -105,12 +107,12 @@ namespace SISTEMA_DE_VENTAS.Clases
         {
             StringBuilder ALTER_CMD = new System.Text.StringBuilder();
             ALTER_CMD.AppendLine("ALTER TABLE AYAContrato");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("ADD" + "\n");
             // Each default is a named constraint so it can be dropped by name later. SQL Server
             // will not drop a column while its default constraint still exists.
             ALTER_CMD.AppendLine("	   [nu_idusuariovendedor]                  INTEGER CONSTRAINT DF_AYAContrato_nu_idusuariovendedor DEFAULT 0 NOT NULL,");
             ALTER_CMD.AppendLine("	   [nu_idusuariocreo]                      INTEGER CONSTRAINT DF_AYAContrato_nu_idusuariocreo DEFAULT 0 NOT NULL,");
-            ALTER_CMD.AppendLine("	   [nu_idusuariomodifico]                  INTEGER CONSTRAINT DF_AYAContrato_nu_idusuariomodifico DEFAULT 0 NOT NULL,");
+            ALTER_CMD.AppendLine("	   [nu_idusuariomodifico]                  INTEGER CONSTRAINT DF_AYAContrato_nu_idusuariomodifico DEFAULT 0 NOT NULL");
 
             return ALTER_CMD.ToString();
         }
@@ -129,42 +131,42 @@ namespace SISTEMA_DE_VENTAS.Clases
             ALTER_CMD.AppendLine("ADD [nu_idusuariopago] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_idusuariopago DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_idusuariocreo] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_idusuariocreo DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_idusuariomodifico] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_idusuariomodifico DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             // This column defaults to 1, not 0, so every movement that existed before the upgrade
             // gets 1.
             ALTER_CMD.AppendLine("ADD [nu_idformapago] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_idformapago DEFAULT 1 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_iva] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_iva DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_ieps] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_ieps DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_ivaRetenido] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_ivaRetenido DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_isrRetenido] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_isrRetenido DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [nu_subtotal] INTEGER CONSTRAINT DF_AYAMOVimientos_nu_subtotal DEFAULT 0 NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAMovimientos" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
-            ALTER_CMD.AppendLine("ADD [va_usocfdi] VARCHAR(10) NOT NULL" + "\n");
+            ALTER_CMD.AppendLine("");
+            ALTER_CMD.AppendLine("ADD [va_usocfdi] VARCHAR(10) CONSTRAINT DF_AYAMOVimientos_va_usocfdi DEFAULT '' NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
 
             return ALTER_CMD.ToString();
@@ -193,49 +195,49 @@ namespace SISTEMA_DE_VENTAS.Clases
         {
             StringBuilder ALTER_CMD = new System.Text.StringBuilder();
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
-            ALTER_CMD.AppendLine("ADD [va_telempresa] VARCHAR(12) NOT NULL" + "\n");
+            ALTER_CMD.AppendLine("");
+            ALTER_CMD.AppendLine("ADD [va_telempresa] VARCHAR(12) CONSTRAINT DF_AYAUsuarios_va_telempresa DEFAULT '' NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             // These contact and address columns are nullable with no default, so users created
             // before the upgrade read NULL in each of them.
             ALTER_CMD.AppendLine("ADD [va_email] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_calle] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_colonia] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_municipio] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_estado] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_pais] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_cp] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
-            ALTER_CMD.AppendLine("ADD [va_rfcempresa] VARCHAR(20) NOT NULL" + "\n");
+            ALTER_CMD.AppendLine("");
+            ALTER_CMD.AppendLine("ADD [va_rfcempresa] VARCHAR(20) CONSTRAINT DF_AYAUsuarios_va_rfcempresa DEFAULT '' NOT NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_nombreempresa] VARCHAR(100) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE AYAUsuarios" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD [va_razonsocial] VARCHAR(255) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
 
@@ -309,7 +311,7 @@ namespace SISTEMA_DE_VENTAS.Clases
         {
             StringBuilder ALTER_CMD = new System.Text.StringBuilder();
             ALTER_CMD.AppendLine("ALTER TABLE AYAContratoTemporal" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             // Existing temporary contracts get 0 here, the same default as nu_idusuariopago in
             // AYAMovimientos.
             ALTER_CMD.AppendLine("ADD [nu_idusuariopago] INTEGER CONSTRAINT DF_AYAContratoTemporal_nu_idusuariopago DEFAULT 0 NOT NULL" + "\n");
