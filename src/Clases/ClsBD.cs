@@ -80,9 +80,9 @@ namespace SISTEMA_DE_VENTAS.Clases
                 
                 /*crea tabla contrato*/
                 error = metodos.QueryCrearTodo(CREATE_Tabla_AYAContrato(), BDSistema);
-                // The shown CREATE_Tabla_AYAContrato uses a plain CREATE TABLE with no IF NOT
-                // EXISTS. On a schema that already has sistemaC6Cliente, MySQL rejects the
-                // statement, and this step appends its entry on every run after the first.
+                // The shown CREATE_Tabla_AYAContrato uses CREATE TABLE IF NOT EXISTS. On a schema
+                // that already has sistemaC6Cliente, MySQL leaves the table as it is, and this
+                // step appends no entry on later runs.
                 if (error)
                 {
                     mensaje = mensaje + clsVariables.MaintablaAYACONTRATO + metodos.mensaje + clsVariables.cierreParentesis;
@@ -434,7 +434,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             // TABLE statement, so a syntax error in any line fails the whole table.
             StringBuilder querry = new StringBuilder();
             /*INFORMACION DE QUERY */
-            querry.AppendLine("CREATE TABLE sistemaC6Cliente(");
+            querry.AppendLine("CREATE TABLE IF NOT EXISTS sistemaC6Cliente(");
             // ContratoC and PeriodoPagoC use utf8_general_ci, which matches the table default.
             // Most other text columns use utf8mb4_general_ci. No primary or unique key is
             // declared, so the table does not reject repeated ContratoC values.
