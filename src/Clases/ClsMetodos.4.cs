@@ -33,12 +33,12 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 tabla = "admUnidadesMedidaPeso";
                 campos = "CIDUNIDAD AS ClaveUnidadPeso,CNOMBREUNIDAD AS nombreUnidad,(REPLACE(CCLAVESAT, ' ', '')) AS ClavesUnidades";
-                where = "WHERE CIDUNIDAD = " + idbase;
+                where = "WHERE CIDUNIDAD = " + Numero(idbase);
                 conceptos = getSelectQueryDataTable(tabla, campos, where, con);
 
                 tabla = "c_ClaveUnidadPeso";
                 campos = "cClave,cDescripcion,(REPLACE(cClave, ' ', '')) AS codigosUnidades";
-                where = "WHERE cIdUnidad = " + idbase;
+                where = "WHERE cIdUnidad = " + Numero(idbase);
                 auxiliar = getSelectQueryDataTable(tabla, campos, where, con);
 
                 for (int i = 0; i < auxiliar.Rows.Count; i++)
@@ -118,7 +118,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 //Datos necesarios para la ejecución
                 tabla = "Ventas_Vendedores_Contratos";
-                where = "WHERE VVCFID = " + IDContrato;
+                where = "WHERE VVCFID = " + Numero(IDContrato);
 
                 setDeleteQuery(tabla, where, con);
             }
@@ -148,12 +148,12 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 //Datos necesarios para la ejecución
                 tabla = "Ventas_Vendedores_Contratos";
-                campos = "VVCFESTATUS = " + estatus + ",VVCFTIPOFACTURACION = '" + TextoSql(tipoFacturacion)
+                campos = "VVCFESTATUS = " + Numero(estatus) + ",VVCFTIPOFACTURACION = '" + TextoSql(tipoFacturacion)
                     + "',VVCFMETODOPAGO = '" + TextoSql(metodoPago) + "',VVCFCUENTAPAGO = '" + TextoSql(cuentaPago)
-                    + "',VVCFPERIODO = '" + TextoSql(periodo) + "',VVCFDURACION = " + duracion
-                    + ",VVCFOBSERVACIONES = '" + TextoSql(observaciones) + "',VVCFTOTALCONTRATO = " + totalContrato
+                    + "',VVCFPERIODO = '" + TextoSql(periodo) + "',VVCFDURACION = " + Numero(duracion)
+                    + ",VVCFOBSERVACIONES = '" + TextoSql(observaciones) + "',VVCFTOTALCONTRATO = " + Numero(totalContrato)
                     + ",VVCFMONEDA = '" + TextoSql(moneda) + "', VVCFCLASIFICACION = '" + TextoSql(clasificacion) + "', VVCFFECHAINICIO = '" + TextoSql(fecha) + "'";
-                where = "WHERE VVCFID = " + IDContrato;
+                where = "WHERE VVCFID = " + Numero(IDContrato);
 
                 setUpdateQuery(tabla, campos, where, con);
 
@@ -184,7 +184,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 //Datos necesarios para la ejecución
                 tabla = "Ventas_Vendedores_Contratos";
                 campos = "VVCFTOTALCONTRATO = '" + TextoSql(totalContrato) + "'";
-                where = "WHERE VVCFID = " + IDContrato;
+                where = "WHERE VVCFID = " + Numero(IDContrato);
 
                 setUpdateQuery(tabla, campos, where, con);
             }
@@ -277,10 +277,10 @@ namespace SISTEMA_DE_VENTAS.Clases
                 tabla = "Ventas_Vendedores_Contratos";
                 campos = "VVCFCODIGOCONTRATO,VVCFIDCLIENTEPROVEEDOR,VVCFCODIGOCLIENTEPROVEEDOR,VVCFESTATUS,VVCFTIPOFACTURACION,VVCFMETODOPAGO" +
                     ",VVCFCUENTAPAGO,VVCFFECHAINICIO,VVCFPERIODO,VVCFDURACION,VVCFOBSERVACIONES,VVCFTOTALCONTRATO,VVCFMONEDA,VVCFCLASIFICACION";
-                contenido = "'" + TextoSql(codigoContrato) + "'," + IDCliente + ","
-                     + "'" + TextoSql(codigoCliente) + "'," + estatus + "," + "'" + TextoSql(tipoFacturacion) + "'," + "'" + TextoSql(metodoPago) +
-                     "'," + "'" + TextoSql(cuentaPago) + "'," + "'" + TextoSql(fecha) + "'," + "'" + TextoSql(periodo) + "'," + duracion + "," + "'" + TextoSql(observaciones)
-                     +  "'," + totalContrato + ","
+                contenido = "'" + TextoSql(codigoContrato) + "'," + Numero(IDCliente) + ","
+                     + "'" + TextoSql(codigoCliente) + "'," + Numero(estatus) + "," + "'" + TextoSql(tipoFacturacion) + "'," + "'" + TextoSql(metodoPago) +
+                     "'," + "'" + TextoSql(cuentaPago) + "'," + "'" + TextoSql(fecha) + "'," + "'" + TextoSql(periodo) + "'," + Numero(duracion) + "," + "'" + TextoSql(observaciones)
+                     +  "'," + Numero(totalContrato) + ","
                      + "'" + TextoSql(moneda) + "','" + TextoSql(clasificacion) +"'";
 
                 setInsertQuery(tabla, campos, contenido, con);
@@ -310,7 +310,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 if (!IDMovimientos.Equals(""))
                 {
-                    IDMovimientos = "AND MVTO.CIDMOVIMIENTO NOT IN (" + IDMovimientos + ")";
+                    IDMovimientos = "AND MVTO.CIDMOVIMIENTO NOT IN (" + ListaNumeros(IDMovimientos) + ")";
                 }
 
                 //Llamar al metodo de la conexion sql
@@ -320,13 +320,13 @@ namespace SISTEMA_DE_VENTAS.Clases
                 tabla = "admMovimientos AS MVTO";
                 campos = "MVTO.CIDMOVIMIENTO AS idDocumentoMov,MVTO.CIDDOCUMENTO AS IDDOCUMENTO,MVTO.CUNIDADES AS UNIDADES " +
                 " ,CDOCU.CIDDOCUMENTO AS IDDOCUMENTOORIGEN";
-                where = "INNER JOIN admDocumentos AS CDOCU ON CDOCU.CIDDOCUMENTO = MVTO.CIDDOCUMENTO  AND  CDOCU.CIDDOCUMENTODE = " + IDConceptoDocumento.Trim()
-                + " AND  CDOCU.CIDCLIENTEPROVEEDOR = " + IDCliente + " AND MVTO.CIDPRODUCTO IN (" + IDProductos
+                where = "INNER JOIN admDocumentos AS CDOCU ON CDOCU.CIDDOCUMENTO = MVTO.CIDDOCUMENTO  AND  CDOCU.CIDDOCUMENTODE = " + Numero(IDConceptoDocumento)
+                + " AND  CDOCU.CIDCLIENTEPROVEEDOR = " + Numero(IDCliente) + " AND MVTO.CIDPRODUCTO IN (" + IDProductos
                 + ") AND CDOCU.CFOLIO != 0 AND CDOCU.CFECHA >= '" + TextoSql(fechaInicio)
 
                 + "' AND CDOCU.CFECHA <= '" + TextoSql(fechaFinal)
 
-                + "' WHERE CDOCU.CIDCONCEPTODOCUMENTO = " + tipoContrato + " "+IDMovimientos+"";
+                + "' WHERE CDOCU.CIDCONCEPTODOCUMENTO = " + Numero(tipoContrato) + " "+IDMovimientos+"";
 
 
                 dtTotalUnidades = getSelectQueryDataTable(tabla, campos, where, con);
@@ -359,7 +359,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             {
                 if (!IDMovimientos.Equals(""))
                 {
-                    IDMovimientos = "AND MVTO.CIDMOVIMIENTO NOT IN (" + IDMovimientos + ")";
+                    IDMovimientos = "AND MVTO.CIDMOVIMIENTO NOT IN (" + ListaNumeros(IDMovimientos) + ")";
                 }
                 //Llamar al metodo de la conexion sql
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
@@ -368,8 +368,8 @@ namespace SISTEMA_DE_VENTAS.Clases
                 tabla = "admMovimientos AS MVTO";
                 campos = "MVTO.CIDMOVIMIENTO AS idDocumentoMov,MVTO.CIDDOCUMENTO AS IDDOCUMENTO,MVTO.CUNIDADES AS UNIDADES " +
                 " ,CDOCU.CIDDOCUMENTO AS IDDOCUMENTOORIGEN";
-                where = "INNER JOIN admDocumentos AS CDOCU ON CDOCU.CIDDOCUMENTO = MVTO.CIDDOCUMENTO  AND  CDOCU.CIDDOCUMENTODE = " + IDConceptoDocumento.Trim()
-                + " AND  CDOCU.CIDCLIENTEPROVEEDOR = " + IDCliente + " AND MVTO.CIDPRODUCTO IN (" + IDProductos
+                where = "INNER JOIN admDocumentos AS CDOCU ON CDOCU.CIDDOCUMENTO = MVTO.CIDDOCUMENTO  AND  CDOCU.CIDDOCUMENTODE = " + Numero(IDConceptoDocumento)
+                + " AND  CDOCU.CIDCLIENTEPROVEEDOR = " + Numero(IDCliente) + " AND MVTO.CIDPRODUCTO IN (" + IDProductos
                 + ") AND CDOCU.CFOLIO != 0 AND CDOCU.CFECHA >= '" + TextoSql(fechaInicio)
 
                 + "' AND CDOCU.CFECHA <= '" + TextoSql(fechaFinal)
@@ -410,8 +410,8 @@ namespace SISTEMA_DE_VENTAS.Clases
                 //Datos necesarios para la ejecución
                 tabla = "admMovimientos AS MVTO";
                 campos = "MVTO.CIDMOVIMIENTO AS idDocumentoMov,MVTO.CIDDOCUMENTO AS IDDOCUMENTO,MVTO.CUNIDADES AS UNIDADES ";
-                 where = "INNER JOIN admDocumentos AS CDOCU ON CDOCU.CIDDOCUMENTO = MVTO.CIDDOCUMENTO  AND  CDOCU.CIDDOCUMENTODE = " + IDConceptoDocumento
-                + " AND  CDOCU.CIDCLIENTEPROVEEDOR = " + IDCliente + " AND MVTO.CIDPRODUCTO IN (" + IDProductos + ")";
+                 where = "INNER JOIN admDocumentos AS CDOCU ON CDOCU.CIDDOCUMENTO = MVTO.CIDDOCUMENTO  AND  CDOCU.CIDDOCUMENTODE = " + Numero(IDConceptoDocumento)
+                + " AND  CDOCU.CIDCLIENTEPROVEEDOR = " + Numero(IDCliente) + " AND MVTO.CIDPRODUCTO IN (" + IDProductos + ")";
 
                 dtDocumentosCliente = getSelectQueryDataTable(tabla, campos, where, con);
             }
