@@ -360,7 +360,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             }
             catch (Exception ex)
             {
-                this.error = false;
+                this.error = true;
                 this.mensaje = ex.Message;
             }
             return dt;
