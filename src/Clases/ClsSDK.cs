@@ -223,7 +223,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             public string cTextoExtra2;
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 51)]
             public string cTextoExtra3;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 51)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 24)]
             public string cFechaExtra;
             public double cImporteExtra1;
             public double cImporteExtra2;
