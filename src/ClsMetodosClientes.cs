@@ -160,7 +160,7 @@ namespace SISTEMA_DE_VENTAS
             }
             catch (Exception ex)
             {
-                error = false;
+                error = true;
                 mensajeError = ex.Message;
             }
 
