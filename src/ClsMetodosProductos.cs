@@ -60,7 +60,7 @@ namespace SISTEMA_DE_VENTAS
 
                 // 'NULL' and 'ERROR' are tier names this code cannot use as a column, so the
                 // customer price falls back to the PrecioMinimo column.
-                if (CRMPrecioProducto == "NULL" || CRMPrecioProducto == "ERROR")
+                if (string.IsNullOrEmpty(CRMPrecioProducto) || CRMPrecioProducto == "NULL" || CRMPrecioProducto == "ERROR")
                 {
                     CRMPP = "PrecioMinimo";
                 }
@@ -93,7 +93,7 @@ namespace SISTEMA_DE_VENTAS
                     query.AppendLine();
                     // The tier name is appended without quotes, so it is read as a column
                     // reference rather than a string literal.
-                    query.AppendLine(" ,[CRMPrecioProducto] = " + CRMPrecioProducto);
+                    query.AppendLine(" ,[CRMPrecioProducto] = " + CRMPP);
                     // Yields the customer's tier value only when that column equals 1 for this
                     // customer; otherwise the subquery gives NULL.
                     query.AppendLine(" ,[Precio] = (SELECT " + CRMPP + " FROM cliente_Cat WHERE Id = " + IdCliente + " AND " + CRMPP + " = 1)");
@@ -223,6 +223,8 @@ namespace SISTEMA_DE_VENTAS
                     query.AppendLine("OR Estatus = 1");
                     query.AppendLine(" AND Medida LIKE '%' + @Prob + '%'");
                     query.AppendLine("ORDER BY Nombre ASC");
+                    query.Replace("(SELECT Precio FROM producto_Cat WHERE Id = Id)", "(SELECT p.Precio FROM producto_Cat p WHERE p.Id = producto_Cat.Id)");
+                    query.Replace("(SELECT PrecioVenta FROM producto_Cat WHERE Id = Id)", "(SELECT p.PrecioVenta FROM producto_Cat p WHERE p.Id = producto_Cat.Id)");
 
                     using (SqlCommand cmd = new SqlCommand(query.ToString(), con))
                     {
