@@ -193,8 +193,9 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                     MessageBox.Show(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(90018) + this.metodos.mensaje, WP6RZJql8gZrNhVA9v.L3hoFlcqP6(10108), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                MessageBox.Show(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(90018) + exception.Message, WP6RZJql8gZrNhVA9v.L3hoFlcqP6(10108), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
@@ -306,7 +307,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                 DataTable selectQueryDataTableCon = this.metodos.getSelectQueryDataTableCon(WP6RZJql8gZrNhVA9v.L3hoFlcqP6(46764), WP6RZJql8gZrNhVA9v.L3hoFlcqP6(152822), "", ref this.error);
                 if (!this.error)
                 {
-                    if ((selectQueryDataTableCon != null) && (selectQueryDataTableCon.Rows.Count > 0))
+                    if (selectQueryDataTableCon != null)
                     {
                         this.dgvClasificaciones.DataSource = selectQueryDataTableCon;
                     }
