@@ -219,8 +219,7 @@ namespace SISTEMA_DE_VENTAS.Configuracion
                 codigoAlmacen = dgvUsuarios.Rows[dgvUsuarios.SelectedCells[0].RowIndex].Cells[13].Value.ToString();
                 txtAlmacen.Text = dgvUsuarios.Rows[dgvUsuarios.SelectedCells[0].RowIndex].Cells[14].Value.ToString();
 
-                if (Convert.ToBoolean(dgvUsuarios.Rows[dgvUsuarios.SelectedCells[0].RowIndex].Cells[7].Value.ToString().Trim()))
-                    chkSupervisor.CheckState = CheckState.Checked;
+                chkSupervisor.Checked = Convert.ToBoolean(dgvUsuarios.Rows[dgvUsuarios.SelectedCells[0].RowIndex].Cells[7].Value.ToString().Trim());
 
                 txtAgenteTV.Text = dgvUsuarios.Rows[dgvUsuarios.SelectedCells[0].RowIndex].Cells[8].Value.ToString().Trim();
 
