@@ -779,19 +779,19 @@ namespace SISTEMA_DE_VENTAS
 
             try
             {
-                var swConSeg = ChckConSeg.Checked ? "AND IdSeguimiento" : "AND (IdSeguimiento IS NULL OR IdSeguimiento = '')";
+                var swConSeg = ChckConSeg.Checked ? "IdSeguimiento <> '0'" : "(IdSeguimiento IS NULL OR Convert(IdSeguimiento, 'System.String') = '')";
 
                 if (string.IsNullOrEmpty(Busqueda))
                 {
-                    Busqueda = swConSeg + " <> '0'";
+                    Busqueda = swConSeg;
                 }
                 else if (Busqueda.Contains(SegFiltrado) && !string.IsNullOrEmpty(SegFiltrado))
                 {
-                    Busqueda = !Busqueda.Contains(swConSeg) ? Busqueda.Replace(SegFiltrado, swConSeg + " <> '0'") : Busqueda.Replace(SegFiltrado, string.Empty);
+                    Busqueda = Busqueda.Replace(SegFiltrado, swConSeg);
                 }
                 else
                 {
-                    Busqueda += $" AND {swConSeg} <> '0'";
+                    Busqueda += $" AND {swConSeg}";
                 }
 
                 SegFiltrado = swConSeg;
@@ -943,7 +943,7 @@ namespace SISTEMA_DE_VENTAS
 
             try
             {
-                if (DgvAgentes.Rows[currentMouseOverRow].Cells["NombreUsu"].Value.ToString() != TsCmbAgentes.SelectedItem.ToString())
+                if (DgvAgentes.Rows[currentMouseOverRow].Cells["IdUsu"].Value.ToString() != IdAgente)
                 {
                     var idSeguimiento = DgvAgentes.Rows[currentMouseOverRow].Cells["IdSeg"].Value.ToString();
                     blnAct = await MetodosAsignSeg.UPDATE_Agente(IdAgente, idSeguimiento);
@@ -986,7 +986,7 @@ namespace SISTEMA_DE_VENTAS
                     }
                     else if (Busqueda.Contains(AgenteFiltrado) && !string.IsNullOrEmpty(AgenteFiltrado))
                     {
-                        Busqueda = Busqueda.Replace(AgenteFiltrado + " AND", $"IdUsuario = {CmbAgente.SelectedValue}");
+                        Busqueda = Busqueda.Replace(AgenteFiltrado, $"IdUsuario = {CmbAgente.SelectedValue}");
                     }
                     else
                     {
@@ -1056,7 +1056,7 @@ namespace SISTEMA_DE_VENTAS
                     }
                     else if (Busqueda.Contains(EtapaFiltrada) && !string.IsNullOrEmpty(EtapaFiltrada))
                     {
-                        Busqueda = Busqueda.Replace(EtapaFiltrada + " AND", $"IDEtapa = {CmbEstatus.SelectedValue}");
+                        Busqueda = Busqueda.Replace(EtapaFiltrada, $"IDEtapa = {CmbEstatus.SelectedValue}");
                     }
                     else
                     {
@@ -1103,7 +1103,7 @@ namespace SISTEMA_DE_VENTAS
                     }
                     else if (Busqueda.Contains(FechaIniFiltrada) && !string.IsNullOrEmpty(FechaIniFiltrada))
                     {
-                        Busqueda = Busqueda.Replace(FechaIniFiltrada + " AND", $"FechaCreacionseg = '{FechaCreacion}'");
+                        Busqueda = Busqueda.Replace(FechaIniFiltrada, $"FechaCreacionseg = '{FechaCreacion}'");
                     }
                     else
                     {
