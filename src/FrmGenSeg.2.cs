@@ -119,10 +119,10 @@ namespace SISTEMA_DE_VENTAS
                     CmbProb.ValueMember = "IdProbabilidad";
                     CmbProb.DataSource = dtCmb;
                     CmbProb.SelectedIndex = -1;
-                    // The smallest Nombre is found by text order and then converted. An empty
+                    // Each Nombre is converted and the smallest number is taken. An empty
                     // table gives a null minimum, and Convert.ToDecimal turns that into 0.
                     // Non-numeric text throws FormatException, which is caught below and reported.
-                    BUDProb.Minimum = Convert.ToDecimal(dtCmb.AsEnumerable().Min(row => row.Field<string>("Nombre")));
+                    BUDProb.Minimum = Convert.ToDecimal(dtCmb.AsEnumerable().Min(row => row.Field<string>("Nombre") is string s ? Convert.ToDecimal(s) : (decimal?)null));
 
                     resultado = true;
                 }
