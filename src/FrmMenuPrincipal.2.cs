@@ -160,9 +160,12 @@ namespace SISTEMA_DE_VENTAS
             // already empty, the event is not raised and IDCliente keeps its value.
             txtBuscar.Text = "";
             dgvClientes.Visible = false;
-            // m_oWorkerA must be idle here, because BackgroundWorker.RunWorkerAsync throws
+            // m_oWorkerA is started only when idle, because BackgroundWorker.RunWorkerAsync throws
             // InvalidOperationException while the worker is busy.
-            m_oWorkerA.RunWorkerAsync();
+            if (!m_oWorkerA.IsBusy)
+            {
+                m_oWorkerA.RunWorkerAsync();
+            }
 
             // The cleared searches are saved before the view is reopened below, so they are
             // already empty in the stored settings when it opens.
