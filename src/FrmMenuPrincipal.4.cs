@@ -88,7 +88,12 @@ namespace SISTEMA_DE_VENTAS
         {
             for (int x = 0; x < this.plCalendario.Controls.Count; x++)
             {
+                Control anterior = this.plCalendario.Controls[x];
                 this.plCalendario.Controls.RemoveAt(x);
+                if (anterior != FormChild)
+                {
+                    anterior.Dispose();
+                }
             }
             Form MyForm = FormChild as Form;
             // TopLevel has to be false before the form is added to Controls, because WinForms does
