@@ -93,6 +93,7 @@ namespace SISTEMA_DE_VENTAS
             }
             catch (Exception ex)
             {
+                IsBackgroundRunning = false;
                 MostrarMensaje("¡AVISO!", string.Concat("Se generó un error, intente de nuevo o notifique el siguiente error:\n", ex.Message));
                 estatus = false;
             }
