@@ -90,8 +90,8 @@ namespace SISTEMA_DE_VENTAS
                         decimal CantSeguimientosPorcen = (CantSeguimientos / (CantNoRealizado + CantSeguimientos)) * 100;
                         decimal CantNoRealizadoPorcen = 100 - CantSeguimientosPorcen;
 
-                        string PorcentajeSeguimientos = string.Format("{0:#.00%}", Math.Round(CantSeguimientosPorcen));
-                        string PorcentajeNoRealizados = string.Format("{0:#.00%}", Math.Round(CantNoRealizadoPorcen));
+                        string PorcentajeSeguimientos = string.Format("{0:#.00}%", Math.Round(CantSeguimientosPorcen));
+                        string PorcentajeNoRealizados = string.Format("{0:#.00}%", Math.Round(CantNoRealizadoPorcen));
 
                         ChSeguimientosMes.Series["CantidadClientes"].Points.AddXY(PorcentajeSeguimientos, CantSeguimientosPorcen.ToString());
                         // Index 0 assumes the series had no points before this call.
@@ -159,7 +159,7 @@ namespace SISTEMA_DE_VENTAS
                             var Etapa = item.Select(x => x.Field<string>("Etapa")).First().ToString();
                             decimal Cantidad = Convert.ToDecimal(item.Count());
                             decimal Por = (Cantidad / TotalRegisros) * 100;
-                            string Porcentaje = string.Format("{0:#.00%}", Math.Round(Por));
+                            string Porcentaje = string.Format("{0:#.00}%", Math.Round(Por));
 
                             ChClientesEtapas.Series["CantidadClientes"].Points.AddXY(Porcentaje, Por.ToString());
                             // Cont equals the index of the point just added, provided the series
@@ -212,8 +212,8 @@ namespace SISTEMA_DE_VENTAS
                         decimal CantRealizadoPorcen = (CantRealizado / (CantNoRealizado + CantRealizado)) * 100;
                         decimal CantNoRealizadoPorcen = 100 - CantRealizadoPorcen;
 
-                        string PorcentajeRealizadoPorcen = string.Format("{0:#.00%}", Math.Round(CantRealizadoPorcen));
-                        string PorcentajeNoRealizado = string.Format("{0:#.00%}", Math.Round(CantNoRealizadoPorcen));
+                        string PorcentajeRealizadoPorcen = string.Format("{0:#.00}%", Math.Round(CantRealizadoPorcen));
+                        string PorcentajeNoRealizado = string.Format("{0:#.00}%", Math.Round(CantNoRealizadoPorcen));
 
                         ChConversionesFecha.Series["CantidadClientes"].Points.AddXY(PorcentajeRealizadoPorcen, CantRealizadoPorcen.ToString());
                         ChConversionesFecha.Series["CantidadClientes"].Points[0].LegendText = "Con fecha de cierre preestablecida";
