@@ -447,6 +447,12 @@ namespace SISTEMA_DE_VENTAS.Logistica {
         }
 
         private void tsmiAgregarNota_Click(object sender, EventArgs e) {
+            editarNota = false;
+            limpiarNota();
+            observacionNotas = Cadena.vacia;
+            idContacto = Numerico.cero;
+            estatusNota = Numerico.cero;
+            idDocAsignado = Numerico.cero;
             rtbNota.Enabled = true;
             btnAgregarObserv.Enabled = true;
             btnAgregarContacto.Enabled = true;
@@ -479,6 +485,7 @@ namespace SISTEMA_DE_VENTAS.Logistica {
                 if (frmBuscarclientes.dgvClientes != null) {
                     if (frmBuscarclientes.dgvClientes.Rows.Count > 0) {
                         limpiarDGV(dgvContactos);
+                        contactos = new DataTable();
                         limpiarDGV(dgvNotasDelCliente);
                         idCliente = frmBuscarclientes.dgvClientes.Rows[frmBuscarclientes.dgvClientes.SelectedCells[0].RowIndex].Cells[0].Value.ToString();
                         txtCodCliente.Text = frmBuscarclientes.dgvClientes.Rows[frmBuscarclientes.dgvClientes.SelectedCells[0].RowIndex].Cells[1].Value.ToString();
