@@ -321,9 +321,13 @@ namespace SISTEMA_DE_VENTAS.Logistica
         /// </summary>
         private void dgvNotas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvNotas[8, dgvNotas.CurrentCell.RowIndex].Value.ToString().Equals(idUsuario))
+            if (e.RowIndex < 0)
             {
-                FrmClienteTM frm = new FrmClienteTM(idUsuario, sysFormat, sqlFormat, dgvNotas[7, dgvNotas.CurrentCell.RowIndex].Value.ToString(), dgvNotas[0, dgvNotas.CurrentCell.RowIndex].Value.ToString());
+                return;
+            }
+            if (dgvNotas[8, e.RowIndex].Value.ToString().Equals(idUsuario))
+            {
+                FrmClienteTM frm = new FrmClienteTM(idUsuario, sysFormat, sqlFormat, dgvNotas[7, e.RowIndex].Value.ToString(), dgvNotas[0, e.RowIndex].Value.ToString());
                 frm.ShowDialog();
                 // After the card closes, statuses are updated and all lists are reloaded, in the
                 // same order as on load.
