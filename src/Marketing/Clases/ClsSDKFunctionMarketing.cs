@@ -67,7 +67,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                 }
                 if (metodos.datosAA[9].Trim().Length > 0)
                 {
-                    ClsSDK.fInicioSesionSDKCONTPAQi(metodos.datosAA[9], metodos.datosAA[10]);
+                    Estatus = ClsSDK.fInicioSesionSDKCONTPAQi(metodos.datosAA[9], metodos.datosAA[10]);
                     if (Estatus != 0)
                     {
                         ClsSDK.rError(Estatus);
@@ -147,17 +147,17 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                 string sReferencia = informacion[9];
                 double dTipoCambio = Convert.ToDouble(informacion[10]);
 
-                // The folio is requested with an empty serie. informacion[12] is applied
-                // afterwards and only to the document itself.
+                if (informacion[12].Trim().Length > 0)
+                {
+                    sSerieDocumento = informacion[12];
+                }
+
+                // The folio is requested with the serie from informacion[12], which is also
+                // applied to the document itself.
                 ClsSDK.lError = ClsSDK.fSiguienteFolio(sCodConcepto, sSerieDocumento, ref folio);
 
                 if (ClsSDK.lError == 0)
                 {
-                    if (informacion[12].Trim().Length > 0)
-                    {
-                        sSerieDocumento = informacion[12];
-                    }
-
                     tDocto.aCodConcepto = sCodConcepto;
                     tDocto.aCodigoAgente = sCodigoAgente;
                     tDocto.aCodigoCteProv = sCodigoCteProv;
@@ -188,11 +188,12 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                             {
                                 // The first failing line ends the loop. AltaMovimientos may
                                 // already have deleted the document by then.
+                                bError_Fun = true;
                                 break;
                             }
                         }
 
-                        bError_Fun = DesbloquearDocumento(sSerieDocumento, folio, sCodigoCteProv, sCodConcepto);
+                        bError_Fun = DesbloquearDocumento(sSerieDocumento, folio, sCodigoCteProv, sCodConcepto) || bError_Fun;
                     }
                     else
                     {
