@@ -240,7 +240,7 @@ namespace SISTEMA_DE_VENTAS.Marketing
         /// </summary>
         private void dgvContratosClientes_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0 && dgvContratosClientes.SelectedCells.Count > 0)
             {
                 if (dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[0].Value != null &&
                     Convert.ToBoolean(dgvContratosClientes.Rows[dgvContratosClientes.SelectedCells[0].RowIndex].Cells[0].Value))
@@ -511,11 +511,17 @@ namespace SISTEMA_DE_VENTAS.Marketing
         /// <summary>
         /// Recomputes one line from its cells whenever an edit ends: quantity in 7, price in 8,
         /// first discount percent in 16 (amount written to 17), second discount percent in 10
-        /// (amount written to 11), line amount written to 18. An empty cell counts as 0. Text that
-        /// is not a number makes float.Parse throw, and nothing here catches it.
+        /// (amount written to 11), line amount written to 18. An empty cell counts as 0, and text
+        /// that is not a number is cleared from the edited cell.
         /// </summary>
         private void dgvMovtoCon_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            float valorNumerico;
+            if ((e.ColumnIndex == 7 || e.ColumnIndex == 8 || e.ColumnIndex == 16 || e.ColumnIndex == 10)
+                && !float.TryParse(Convert.ToString(dgvMovtoCon.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Trim(), out valorNumerico))
+            {
+                dgvMovtoCon.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
+            }
             double cantidad = 0;
             double precio = 0;
             double descuento1 = 0;
@@ -590,7 +596,7 @@ namespace SISTEMA_DE_VENTAS.Marketing
         /// </summary>
         private void dgvMovtoCon_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 if (dgvMovtoCon.Rows.Count > 0)
                 {
@@ -703,7 +709,10 @@ namespace SISTEMA_DE_VENTAS.Marketing
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception err)
+            {
+                MessageBox.Show("ERROR AL ACTUALIZAR CONTRATOS :" + err.Message, "SISTEMA DE VENTAS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
