@@ -336,10 +336,15 @@ namespace SISTEMA_DE_VENTAS.Marketing
                 {
                    busqueda += busqueda != "" ? "AND (IDAgenda = 0)": "(IDAgenda = 0)";
                 }
-                // This replaces the whole RowFilter, including any Pendiente clause added by
-                // ChkbSoloCSaldo, ChkbSSurtir or chkbSurtido. Those handlers append to busqueda,
-                // so busqueda must keep holding the filter without that clause.
-                dtDocumentos.DefaultView.RowFilter = busqueda;
+                // This replaces the whole RowFilter and appends the Pendiente clause of whichever of
+                // ChkbSoloCSaldo, ChkbSSurtir or chkbSurtido is checked. Those handlers append to
+                // busqueda, so busqueda must keep holding the filter without that clause.
+                string filtroPendiente = busqueda;
+                if (ChkbSoloCSaldo.Checked || ChkbSSurtir.Checked)
+                    filtroPendiente = (busqueda != "" ? busqueda + " and " : "") + "Pendiente > 0";
+                else if (chkbSurtido.Checked)
+                    filtroPendiente = (busqueda != "" ? busqueda + " and " : "") + "Pendiente = 0";
+                dtDocumentos.DefaultView.RowFilter = filtroPendiente;
             }
             catch (Exception)
             {
@@ -427,8 +432,8 @@ namespace SISTEMA_DE_VENTAS.Marketing
             // Restoring these fires their CheckedChanged handlers, which save the setting again
             // and apply Pendiente filters. Order matters: if SinSurtir and Surtido were both saved
             // true, chkbSurtido comes later, unchecks ChkbSSurtir, and "Pendiente = 0" wins.
-            // chkbAgendado comes last of all; if its value changes, BuscarDocumento drops any
-            // Pendiente clause.
+            // chkbAgendado comes last of all; if its value changes, BuscarDocumento reapplies the
+            // Pendiente clause of the checked box.
             ChkbSSurtir.Checked = Properties.Settings.Default.SinSurtir;
             ChkbVisResumida.Checked = Properties.Settings.Default.VistaResumida;
             ChkbSoloCSaldo.Checked = Properties.Settings.Default.SoloConSaldo;
@@ -553,6 +558,7 @@ namespace SISTEMA_DE_VENTAS.Marketing
             documentosEnviar = new List<string>();
             tituloProcesoError = "";
             mensajeProcesoError = "";
+            mensajeError = "";
             try
             {
 
@@ -598,6 +604,11 @@ namespace SISTEMA_DE_VENTAS.Marketing
                             {
                                 documentosEnviar.Add(PDF + @"\" + serie + folio.ToString());
                             }
+                        }
+                        if (mensajeError.Trim().Length > 0)
+                        {
+                            tituloProcesoError = "Error";
+                            mensajeProcesoError = "Error al generar el archivo PDF: " + mensajeError;
                         }
                     }
                     if (empresaAbiertaSDK)
@@ -860,9 +871,9 @@ namespace SISTEMA_DE_VENTAS.Marketing
                         tituloProcesoError = "Documentos";
                         mensajeProcesoError = "Verificar que empresa sea la indicada " + SDKFunctionM.sMensaje?.ToString();
                     }
-                    // mensajeError is a field and keeps text from earlier GenerarPDF failures. If
-                    // any is left, the error fields are set here even when the company opened, and
-                    // the send ends by showing that message.
+                    // mensajeError is cleared when each send starts and checked again after the
+                    // PDFs are generated. If any is present, the error fields are set here even when
+                    // the company opened, and the send ends by showing that message.
                     if (mensajeError.Trim().Length > 0)
                     {
                         tituloProcesoError = "Error";
@@ -1029,8 +1040,8 @@ namespace SISTEMA_DE_VENTAS.Marketing
         {
             Properties.Settings.Default.Surtido = chkbSurtido.Checked;
             Properties.Settings.Default.Save();
-            // Unchecking only saves the setting; the RowFilter keeps "Pendiente = 0" until another
-            // filter change.
+            // Unchecking saves the setting and filters again through BuscarDocumento, which keeps
+            // the Pendiente clause of a box still checked.
             if (chkbSurtido.Checked)
             {
                 // Unchecking ChkbSSurtir runs its handler first, which resets RowFilter to
@@ -1039,6 +1050,8 @@ namespace SISTEMA_DE_VENTAS.Marketing
                 string Filtro = !string.IsNullOrEmpty(busqueda) ? busqueda + " and " : "";
                 dtDocumentos.DefaultView.RowFilter = Filtro + "Pendiente = 0";
             }
+            else
+                BuscarDocumento();
         }
 
         /// <summary>
