@@ -79,22 +79,21 @@ namespace SISTEMA_DE_VENTAS.Marketing
         }
 
         private bool ClientesInactivos = false;
-        async private void CargarTeamViewer()
+        private void CargarTeamViewer()
         {
             try
             {
                 metodosM = new ClsMetodosMarketing();
                 // Verificar si hay algun cliente de baja pero que este en las sucursales.
-                ClientesInactivos = await metodosM.SELECT_ClientesInactivos();
+                ClientesInactivos = metodosM.SELECT_ClientesInactivos().GetAwaiter().GetResult();
                 // verificar si no existe algun error al obtener registros
                 if (!metodosM.SELECT_AllDocumentos(IDClienteTV, "", false, "", ClientesInactivos, ""))
                 {
                     // SELECT_AllDocumentos returns false on success, and the rows are then read
                     // from metodosM.dtTeamViewer. The grid is set through Invoke because this can
                     // run on the worker thread.
-                    dtTeamViewer = metodosM.dtTeamViewer;
                     // cargar datos en la tabla 
-                    mgTeamViewer.Invoke((MethodInvoker)(() => { mgTeamViewer.DataSource = dtTeamViewer; }));
+                    mgTeamViewer.Invoke((MethodInvoker)(() => { dtTeamViewer = metodosM.dtTeamViewer; mgTeamViewer.DataSource = dtTeamViewer; }));
                 }
                 else
                 {
