@@ -67,6 +67,10 @@ namespace SISTEMA_DE_VENTAS.Soporte
             // The support-methods calls are treated as returning false on success, so everything
             // below runs only when the status update reports false. The minutes saved come from
             // the text box, which may be lower than the full start-to-end span.
+            double minutosCaja;
+            if (!double.TryParse(txtMinutos.Text, out minutosCaja))
+                return;
+
             if (!metodosS.UPDATE_Servicio(Convert.ToInt32(datosServicio[0]), "COMPLETADO", dtpHoraFinal.Value.ToString("yyyy/MM/dd HH:mm"), txtMinutos.Text, "", "CONSULTA"))
             {
                 ventanaRS = new FrmReporteServicio();
@@ -117,9 +121,9 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 ventanaRS.datosServicio[17] = datosServicio[16];
 
                 // Crear tabla a pasar a Reporte
-                DataTable dt = dtPrecioSExtra.Clone();
+                DataTable dt = dtPrecioSExtra != null ? dtPrecioSExtra.Clone() : new DataTable();
 
-                for (int i = 0; i < dtPrecioSExtra.Rows.Count; i++)
+                for (int i = 0; dtPrecioSExtra != null && i < dtPrecioSExtra.Rows.Count; i++)
                 {
                     if (dtPrecioSExtra.Rows[i]["CHEC"].ToString() == "True")
                     {
@@ -132,10 +136,13 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 }
 
                 //Eliminar columnas para Reporte
-                dt.Columns.RemoveAt(0);
-                // After the first RemoveAt(0), the former second column sits at index 0, so both
-                // leading columns are dropped.
-                dt.Columns.RemoveAt(0);
+                if (dtPrecioSExtra != null)
+                {
+                    dt.Columns.RemoveAt(0);
+                    // After the first RemoveAt(0), the former second column sits at index 0, so both
+                    // leading columns are dropped.
+                    dt.Columns.RemoveAt(0);
+                }
 
                 ventanaRS.dtServiciosExtra = dt;
 
