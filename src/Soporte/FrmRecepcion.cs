@@ -327,6 +327,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
 
         private void dgvAgentes_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             List<MMovimientos> movimientosF = new List<MMovimientos>();
             List<MMovimientos> movimientos = new List<MMovimientos>();
             // The listed agents are those of this user (SELECT_AsesorSoporte filters by IDUsuario),
@@ -482,6 +483,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
         /// </summary>
         private void dgvCitas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             FrmConsultarServicio frm = new FrmConsultarServicio();
             frm.txtRazonSocial.Text = dgvCitas.Rows[e.RowIndex].Cells["cCliente"].Value.ToString();
             frm.txtTipoServicio.Text = Convert.ToString(dgvCitas.Rows[e.RowIndex].Cells["cTipoServicio"].Value);
