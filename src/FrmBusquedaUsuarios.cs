@@ -217,6 +217,8 @@ namespace SISTEMA_DE_VENTAS
         #region Evento Doble Click al seleccionar Usuario
         private void DgvCatalogo_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             SeleccionarCatalogo();
         }
 

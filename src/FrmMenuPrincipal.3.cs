@@ -422,7 +422,7 @@ namespace SISTEMA_DE_VENTAS
 
         private void dgvClientes_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvClientes != null && dgvClientes.Rows.Count > 0)
+            if (dgvClientes != null && dgvClientes.Rows.Count > 0 && e.RowIndex >= 0)
             {
                 AsignarCliente();
             }

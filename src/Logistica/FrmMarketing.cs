@@ -346,7 +346,11 @@ namespace SISTEMA_DE_VENTAS.Logistica
         /// </summary>
         private void dgvRecordatorios_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            FrmClienteTM frm = new FrmClienteTM(idUsuario, sysFormat, sqlFormat, dgvRecordatorios[7, dgvRecordatorios.CurrentCell.RowIndex].Value.ToString(), dgvRecordatorios[0, dgvRecordatorios.CurrentCell.RowIndex].Value.ToString());
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            FrmClienteTM frm = new FrmClienteTM(idUsuario, sysFormat, sqlFormat, dgvRecordatorios[7, e.RowIndex].Value.ToString(), dgvRecordatorios[0, e.RowIndex].Value.ToString());
             frm.ShowDialog();
             actEstadoDocs();
             cargarNotas();
@@ -357,7 +361,11 @@ namespace SISTEMA_DE_VENTAS.Logistica
         /// </summary>
         private void dgvSeguimientos_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            FrmClienteTM frm = new FrmClienteTM(idUsuario, sysFormat, sqlFormat, dgvSeguimientos[9, dgvSeguimientos.CurrentCell.RowIndex].Value.ToString(), dgvSeguimientos[0, dgvSeguimientos.CurrentCell.RowIndex].Value.ToString());
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            FrmClienteTM frm = new FrmClienteTM(idUsuario, sysFormat, sqlFormat, dgvSeguimientos[9, e.RowIndex].Value.ToString(), dgvSeguimientos[0, e.RowIndex].Value.ToString());
             frm.ShowDialog();
             actEstadoDocs();
             cargarNotas();
