@@ -130,10 +130,9 @@ namespace SISTEMA_DE_VENTAS
                 CmbProb.ValueMember = "Id";
                 CmbProb.DataSource = dtCmb;
                 CmbProb.SelectedIndex = -1;
-                // The smallest probability is chosen by comparing the column's text and only then
-                // converted. Text that is not a number makes Convert throw, and the catch below
-                // reports it.
-                BUDProb.Minimum = Convert.ToDecimal(dtCmb.AsEnumerable().Min(row => row.Field<string>("NOMBRE")));
+                // Each probability is converted and the smallest number is taken. Text that is not a
+                // number makes Convert throw, and the catch below reports it.
+                BUDProb.Minimum = Convert.ToDecimal(dtCmb.AsEnumerable().Min(row => row.Field<string>("NOMBRE") is string s ? Convert.ToDecimal(s) : (decimal?)null));
 
                 return true;
             }
