@@ -383,9 +383,12 @@ namespace SISTEMA_DE_VENTAS
 
         private void btnActualizarClientes_Click(object sender, EventArgs e)
         {
-            // BackgroundWorker throws InvalidOperationException if this is clicked again while the
-            // previous load is still running.
-            m_oWorkerA.RunWorkerAsync();
+            // m_oWorkerA is started only when idle, because BackgroundWorker.RunWorkerAsync throws
+            // InvalidOperationException while the worker is busy.
+            if (!m_oWorkerA.IsBusy)
+            {
+                m_oWorkerA.RunWorkerAsync();
+            }
         }
 
         private void btnHideUnhideBarra_Click(object sender, EventArgs e)
