@@ -87,7 +87,7 @@ namespace SISTEMA_DE_VENTAS.Clases
 
                 if (this.metodos.datosAA[9].Trim().Length > 0)
                 {
-                    ClsSDK.fInicioSesionSDKCONTPAQi(this.metodos.datosAA[9], this.metodos.datosAA[10]);
+                    i = ClsSDK.fInicioSesionSDKCONTPAQi(this.metodos.datosAA[9], this.metodos.datosAA[10]);
                     if (i != 0)
                     {
                         ClsSDK.rError(i);
