@@ -511,6 +511,22 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Matches(@"IdAgenteAsignado = 9 .*IdSeguimiento IN\(12\)", Servidor.Plano(Assert.Single(Servidor.Sentencias)));
         }
 
+        [Fact]
+        public void AsignacionSeg_SinSeguimientoYConSeguimientoFiltranSobreElAgente()
+        {
+            var filas = new List<int>();
+            Reasignar(f =>
+            {
+                var con = Ui.Campo<CheckBox>(f, "ChckConSeg");
+                con.Checked = true;
+                filas.Add(Ui.Campo<DataGridView>(f, "DgvAgentes").Rows.Count);
+                con.Checked = false;
+                filas.Add(Ui.Campo<DataGridView>(f, "DgvAgentes").Rows.Count);
+            });
+            // Los dos seguimientos de Luis (el agente elegido) tienen número: sin seguimiento no queda ninguno.
+            Assert.Equal(new[] { 2, 0 }, filas);
+        }
+
         // ---------- Detallado por agente ----------
 
         [Fact]
