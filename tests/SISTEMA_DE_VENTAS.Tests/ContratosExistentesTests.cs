@@ -180,6 +180,25 @@ namespace SISTEMA_DE_VENTAS.Tests
         }
 
         [Fact]
+        public void Contratos_RenglonConTextoEnLaCantidadLaDejaVaciaYNoCuenta()
+        {
+            string cantidad = null, total = null;
+            Ui.Run(() =>
+            {
+                var f = Abrir(new FrmContratos());
+                var dgv = Ui.Campo<DataGridView>(f, "dgvProductos");
+                dgv.DataSource = Renglones(new string[28]);
+                var c = dgv.Rows[0].Cells;
+                c[10].Value = "diez"; c[17].Value = "50";
+                Ui.Invocar(f, "dgvProductos_CellEndEdit", dgv, new DataGridViewCellEventArgs(10, 0));
+                cantidad = c[10].Value.ToString();
+                total = c[21].Value.ToString();
+            });
+            Assert.Equal("", cantidad);
+            Assert.Equal("0", total);
+        }
+
+        [Fact]
         public void CalcularFechasContrato_DaUnaFechaPorPeriodoDesdeLaInicialEnElFormatoQueLeeElAlta()
         {
             var metodos = new ClsMetodos();
