@@ -186,6 +186,33 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.StartsWith("FrmMensaje: Aceptar | Error al desplegar ventana de Contpaqi:", vistos[1]);
         }
 
+        [Fact]
+        public void Documentos_SoloConSaldoSigueFiltrandoCuandoElMenuCambiaDeCliente()
+        {
+            var docs = Tabla("IDCliente,Documento", new object[] { "7", "10" }, new object[] { "7", "11" });
+            docs.Columns.Add("Fecha", typeof(DateTime));
+            docs.Columns.Add("IDAgenda", typeof(int));
+            docs.Columns.Add("Pendiente", typeof(decimal));
+            foreach (DataRow r in docs.Rows) { r["Fecha"] = DateTime.Today; r["IDAgenda"] = 0; r["Pendiente"] = 0m; }
+            docs.Rows[1]["Pendiente"] = 5m;
+            string[] visibles = null;
+            Ui.Run(() =>
+            {
+                var fh = new FrmDocumentos("8", "FrmCotizaciones", "1", "adEMPRESA", "", "", "", "Cotizaciones", 1, 1, "EMPRESA", false);
+                _ = fh.Handle;
+                Poner(fh, "dtDocumentos", docs);
+                var saldo = Ui.Campo<CheckBox>(fh, "ChkbSoloCSaldo");
+                try
+                {
+                    saldo.Checked = true;
+                    new FrmDocumentos.DelegateMethod(fh.DelegadoDoc).Invoke("7", "", "", "");
+                    visibles = docs.DefaultView.Cast<DataRowView>().Select(r => r["Documento"].ToString()).ToArray();
+                }
+                finally { saldo.Checked = false; }   // la casilla se guarda en la configuración
+            });
+            Assert.Equal(new[] { "11" }, visibles);
+        }
+
         // ---------- J30 TeamViewer ----------
 
         [Fact]
