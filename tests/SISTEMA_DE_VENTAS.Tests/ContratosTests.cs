@@ -116,7 +116,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 var f = C.Abrir(new FrmContratos());
                 C.Poner(f, "IDContrato", "5");
-                // Sin servidor getIntCon cierra después una conexión nula (ClsMetodos.6.cs).
+                // Sin servidor getIntCon cierra después una conexión nula (ClsMetodos.Conexion.cs).
                 try { C.Clic(f, "tsmiEliminar_Click"); } catch (NullReferenceException) { }
                 sentencia = Sentencia(Metodos(f));
             });
