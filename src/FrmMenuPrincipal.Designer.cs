@@ -2,7 +2,7 @@ namespace SISTEMA_DE_VENTAS
 {
     partial class FrmMenuPrincipal
     {
-        // Los campos de los controles están declarados en FrmMenuPrincipal.cs y Dispose en FrmMenuPrincipal.4.cs.
+        // Los campos de los controles están declarados en FrmMenuPrincipal.cs y Dispose en FrmMenuPrincipal.CRM.cs.
         private MetroFramework.Controls.MetroButton metroButton1;
 
         #region Código generado por el Diseñador de Windows Forms
