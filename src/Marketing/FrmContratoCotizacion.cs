@@ -510,7 +510,7 @@ namespace SISTEMA_DE_VENTAS.Marketing
 
         /// <summary>
         /// Recomputes one line from its cells whenever an edit ends: quantity in 7, price in 8,
-        /// first discount percent in 16 (amount written to 17), second discount percent in 10
+        /// first discount percent in 16 (amount written to 17), tax percent in 10
         /// (amount written to 11), line amount written to 18. An empty cell counts as 0, and text
         /// that is not a number is cleared from the edited cell.
         /// </summary>
@@ -526,8 +526,8 @@ namespace SISTEMA_DE_VENTAS.Marketing
             double precio = 0;
             double descuento1 = 0;
             double descuento1Aplicado = 0;
-            double descuento2 = 0;
-            double descuento2Aplicado = 0;
+            double impuesto = 0;
+            double impuestoAplicado = 0;
             double importe = 0;
 
             if (dgvMovtoCon.Rows[e.RowIndex].Cells[7].Value != null && dgvMovtoCon.Rows[e.RowIndex].Cells[7].Value.ToString().Trim().Length > 0)
@@ -549,17 +549,17 @@ namespace SISTEMA_DE_VENTAS.Marketing
 
             if (dgvMovtoCon.Rows[e.RowIndex].Cells[10].Value != null && dgvMovtoCon.Rows[e.RowIndex].Cells[10].Value.ToString().Trim().Length > 0)
             {
-                descuento2 = float.Parse(dgvMovtoCon.Rows[e.RowIndex].Cells[10].Value.ToString().Trim());
-                // The second discount is taken on the base left after the first. Example: quantity
+                impuesto = float.Parse(dgvMovtoCon.Rows[e.RowIndex].Cells[10].Value.ToString().Trim());
+                // The tax is taken on the base left after the discount. Example: quantity
                 // 2, price 50 gives base 100; 10% in cell 16 gives 10.00; 5% in cell 10 gives (100
                 // - 10) * 0.05 = 4.50.
-                descuento2Aplicado = Math.Round(((cantidad * precio) - descuento1Aplicado) * (descuento2 / 100), 2);
-                dgvMovtoCon.Rows[e.RowIndex].Cells[11].Value = descuento2Aplicado.ToString();
+                impuestoAplicado = Math.Round(((cantidad * precio) - descuento1Aplicado) * (impuesto / 100), 2);
+                dgvMovtoCon.Rows[e.RowIndex].Cells[11].Value = impuestoAplicado.ToString();
             }
 
             // With the numbers above this gives 100 - 10 + 4.50 = 94.50, which goes into cell 18
             // rounded to two decimals.
-            importe = (cantidad * precio) - descuento1Aplicado + descuento2Aplicado;
+            importe = (cantidad * precio) - descuento1Aplicado + impuestoAplicado;
 
             dgvMovtoCon.Rows[e.RowIndex].Cells[18].Value = Math.Round(importe, 2).ToString();
             CalcularTotalContrato();
