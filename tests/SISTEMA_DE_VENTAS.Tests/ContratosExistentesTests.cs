@@ -101,7 +101,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             return f;
         }
 
-        // ---------- J05 Contratos ----------
+        // ---------- Contratos ----------
 
         [Fact]
         public void Contratos_AvisaSinServidorPideClienteYCamposYAbreReporteYAltaMasiva()
@@ -211,7 +211,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 Leer(metodos.SELECT_CalcularFechasContrato(new DateTime(2024, 1, 15), "Quincenal", 2)));
         }
 
-        // ---------- J06 Alta masiva ----------
+        // ---------- Alta masiva ----------
 
         [Fact]
         public void ContratosMasivos_ValidaRutaYCriteriosYTerminaElProcesoSinServidor()
@@ -267,7 +267,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
         }
 
-        // ---------- J07 Reporte de contratos ----------
+        // ---------- Reporte de contratos ----------
 
         [Fact]
         public void FiltroContratos_ValidaElRangoYSinServidorNoGeneraElReporte()
@@ -293,7 +293,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(" AND no_activo=1 AND moneda=1 AND fecha_periodo LIKE 'Mensual%' AND tipo_facturacion LIKE 'PREPAGO%'", filtro);
         }
 
-        // ---------- J09 Clasificaciones ----------
+        // ---------- Clasificaciones ----------
 
         [Fact]
         public void Clasificaciones_SinServidorAvisaYPideCodigoYNombre()
@@ -314,7 +314,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.DoesNotContain(vistos, v => v.EndsWith("| 152186"));
         }
 
-        // ---------- J38 Facturación ----------
+        // ---------- Facturación ----------
 
         [Fact]
         public void Facturacion_PideFechasEnOrdenYPeriodoYLosMovimientosAvisanSiNoCarganOSiNoHay()

@@ -30,7 +30,7 @@ namespace SISTEMA_DE_VENTAS.Tests
         static string[] Fila(DataGridView g, int fila) =>
             g.Rows[fila].Cells.Cast<DataGridViewCell>().Take(7).Select(c => c.Value + "").ToArray();
 
-        // ---------- J36 / J22 Calendario (agenda y vista CRM) ----------
+        // ---------- Calendario (agenda y vista CRM) ----------
 
         [Fact]
         public void Calendario_ArmaSeisSemanasDesdeElDomingoPasaDeAnioYPideClienteParaCitaDeSoporteYDesdeCrmOcultaFiltros()
@@ -67,7 +67,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.False(filtrosCrm);
         }
 
-        // ---------- J20 Seguimiento CRM: orden de las validaciones ----------
+        // ---------- Seguimiento CRM: orden de las validaciones ----------
 
         [Fact]
         public void GenSegV2_GuardarValidaClienteContactoConceptoActividadYProductosEnOrden()
@@ -99,7 +99,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains("Debe asignar un producto antes de continuar", mensajes[4]);
         }
 
-        // ---------- J23 Reasignación de seguimientos ----------
+        // ---------- Reasignación de seguimientos ----------
 
         [Fact]
         public void AsignacionSeg_EnPanelCargaSeguimientosAgentesYEtapasSinServidor()
@@ -126,7 +126,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(0, renglones);
         }
 
-        // ---------- J25 Datos y contactos del cliente ----------
+        // ---------- Datos y contactos del cliente ----------
 
         [Fact]
         public void InfoCliente_PideLosDatosDelContactoYSinServidorAvisaQueNoSeGuardo()
@@ -150,7 +150,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains("Mensaje del error: ", vistos[1]);
         }
 
-        // ---------- J26 / J27 Documentos de venta ----------
+        // ---------- Documentos de venta ----------
 
         [Fact]
         public void Documentos_ElMenuFiltraPorClienteMesesYAgendaYEnviarSinContpaqiAvisa()
@@ -213,7 +213,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(new[] { "11" }, visibles);
         }
 
-        // ---------- J30 TeamViewer ----------
+        // ---------- TeamViewer ----------
 
         [Fact]
         public void TeamViewer_SinClienteNoRegistraConexionYElMenuFiltraPorClienteYMeses()
@@ -242,7 +242,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(new[] { "7/" + DateTime.Today.Year }, visibles);
         }
 
-        // ---------- J31 Cotización desde contratos ----------
+        // ---------- Cotización desde contratos ----------
 
         [Fact]
         public void ContratoCotizacion_PideAgenteYFiltraContratosPorClienteYAgente()
@@ -268,7 +268,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(new[] { "1" }, delAgente);
         }
 
-        // ---------- J34 Recepción de soporte ----------
+        // ---------- Recepción de soporte ----------
 
         [Fact]
         public void Recepcion_ElCalendarioLeMandaElDiaYLaCitaSeConsultaConSuEvidencia()
@@ -321,7 +321,7 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(new Size(100, 50), normal);
         }
 
-        // ---------- J39 Telemarketing ----------
+        // ---------- Telemarketing ----------
 
         [Fact]
         public void Marketing_AbreLaFichaDelClienteYAvisaQueNoPudoCargarLasListas()
