@@ -283,7 +283,7 @@ namespace SISTEMA_DE_VENTAS.Clases
             ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("");
@@ -326,17 +326,17 @@ namespace SISTEMA_DE_VENTAS.Clases
         {
             StringBuilder ALTER_CMD = new System.Text.StringBuilder();
             ALTER_CMD.AppendLine("ALTER TABLE teamviewer" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             // VARCHAR(1) holds a single character.
             ALTER_CMD.AppendLine("ADD [agenda] VARCHAR(1) NULL" + "\n");
             ALTER_CMD.AppendLine("GO" + "\n");
             ALTER_CMD.AppendLine("ALTER TABLE teamviewer" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD nombreTeamViewer VARCHAR(15) NULL" + "\n");
             ALTER_CMD.AppendLine("ADD tipoTeamViewer VARCHAR(15) NULL" + "\n");
             ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ALTER TABLE teamviewer" + "\n");
-            ALTER_CMD.AppendLine("(" + "\n");
+            ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("ADD LDirecta VARCHAR(15) NULL" + "\n");
             ALTER_CMD.AppendLine("");
             ALTER_CMD.AppendLine("");
