@@ -122,10 +122,13 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains(vistos, v => v.StartsWith("FrmContratosMasivos:"));
         }
 
-        [Fact]
-        public void Contratos_GuardarPeriodicoMuestraLosFoliosMesAnioYReportaElErrorDelAlta()
+        /// <summary>
+        /// Guarda un contrato periódico nuevo (cliente C001, contrato K1, desde el 15/01/2024) de la
+        /// duración dada; devuelve los folios que muestra la vista previa y los avisos.
+        /// </summary>
+        static List<string> GuardarPeriodico(string duracion, out List<string> codigos)
         {
-            List<string> codigos = null;
+            List<string> folios = null;
             var vistos = Correr(() =>
             {
                 var f = Abrir(new FrmContratos());
@@ -139,7 +142,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 pago.ValueMember = "PaymentMethodID";
                 pago.SelectedIndex = 0;
                 Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 0; // no es NINGUNO: periódico
-                Ui.Campo<TextBox>(f, "txtDuracion").Text = "1";
+                Ui.Campo<TextBox>(f, "txtDuracion").Text = duracion;
                 Ui.Campo<DateTimePicker>(f, "dtpFechaContrato").Value = new DateTime(2024, 1, 15);
                 // Los productos llegan a la rejilla como tabla (DataSource), igual que en la forma.
                 Ui.Campo<DataGridView>(f, "dgvProductos").DataSource = Renglones(Enumerable.Range(0, 28).Select(i => i.ToString()).ToArray());
@@ -148,12 +151,41 @@ namespace SISTEMA_DE_VENTAS.Tests
             {
                 if (d is FrmVPContratosPeriodicos)
                 {
-                    codigos = Ui.Campo<DataGridView>(d, "dgvContratos").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToList();
+                    folios = Ui.Campo<DataGridView>(d, "dgvContratos").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToList();
                     Clic(d, "btnGenerar_Click");
                 }
             });
+            codigos = folios;
+            return vistos;
+        }
+
+        [Fact]
+        public void Contratos_GuardarPeriodicoMuestraLosFoliosMesAnioYReportaElErrorDelAlta()
+        {
+            var vistos = GuardarPeriodico("1", out List<string> codigos);
             // El folio es cliente-contrato-MMyyyy, y la fecha se lee como dd/MM/yyyy al dar de alta.
             Assert.Equal(new[] { "C001-K1-012024" }, codigos);
+            Assert.StartsWith("MessageBoxForm: OK | Ocurrio un error en el catalogo de productos.", vistos.Last());
+        }
+
+        static int altasDeContrato;
+        static bool PrimeraAltaFalla(ref bool __result) { __result = altasDeContrato++ == 0; return false; }
+        static bool IdDelContrato(ref string __result) { __result = "5"; return false; }
+        static bool MovimientoGuardado(ref bool __result) { __result = false; return false; }
+
+        [Fact]
+        public void Contratos_GuardarPeriodicoSeDetieneYAvisaSiFallaElAltaDeUnPeriodo()
+        {
+            altasDeContrato = 0;
+            var h = new HarmonyLib.Harmony("tests.contratos.periodos");
+            h.Patch(typeof(ClsMetodos).GetMethod("INSERT_ContratosClientes"), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), nameof(PrimeraAltaFalla)));
+            h.Patch(typeof(ClsMetodos).GetMethod("getStringCon"), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), nameof(IdDelContrato)));
+            h.Patch(typeof(ClsMetodos).GetMethod("INSERT_MovimientosContratosClientes"), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), nameof(MovimientoGuardado)));
+            List<string> vistos;
+            try { vistos = GuardarPeriodico("2", out _); }
+            finally { h.UnpatchAll(h.Id); }
+            // El alta del primer mes falla: el de febrero ya no se da de alta y se avisa del error.
+            Assert.Equal(1, altasDeContrato);
             Assert.StartsWith("MessageBoxForm: OK | Ocurrio un error en el catalogo de productos.", vistos.Last());
         }
 
