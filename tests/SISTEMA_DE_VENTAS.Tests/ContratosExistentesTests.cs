@@ -245,6 +245,44 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         // ---------- Alta masiva ----------
 
+        static readonly List<string> totalesGuardados = new List<string>();
+        static bool ContratoBuscado(ClsMetodos __instance, string codigoContrato, ref bool __result)
+        {
+            // La búsqueda por código no encuentra el contrato; la del último dado de alta da el 5.
+            __instance.dtTablaCon = codigoContrato != "" ? Tabla("VVCFID") : Tabla("VVCFID", new object[] { "5" });
+            __result = false;
+            return false;
+        }
+        static bool AltaSinError(ref bool __result) { __result = false; return false; }
+        static bool TotalGuardado(string totalContrato, ref bool __result) { totalesGuardados.Add(totalContrato); __result = false; return false; }
+
+        [Fact]
+        public void ContratosMasivos_CadaPeriodoGuardaSuPropioTotal()
+        {
+            totalesGuardados.Clear();
+            var h = new HarmonyLib.Harmony("tests.contratos.masivos");
+            foreach (var (metodo, prefijo) in new[] { ("SELECT_ContratosClientes", nameof(ContratoBuscado)), ("INSERT_ContratosClientes", nameof(AltaSinError)),
+                ("INSERT_MovimientosContratosClientes", nameof(AltaSinError)), ("UPDATE_ContratosClienteTotal", nameof(TotalGuardado)) })
+                h.Patch(typeof(ClsMetodos).GetMethod(metodo), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), prefijo));
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var f = new FrmContratosMasivos();
+                    Poner(f, "periodoContrato", "Mensual");
+                    Poner(f, "duracion", "2");
+                    // Un renglón de la tabla temporal: 1 x 100, sin impuestos ni descuento.
+                    var movimientos = Tabla(string.Join(",", Enumerable.Range(0, 25).Select(i => "c" + i)));
+                    var renglon = Enumerable.Repeat((object)"0", 25).ToArray();
+                    renglon[0] = "K1"; renglon[2] = "C001"; renglon[4] = "2024-01-15"; renglon[11] = "1"; renglon[12] = "100";
+                    movimientos.Rows.Add(renglon);
+                    Ui.Invocar(f, "INSERT_ContratoCliente", "1", movimientos);
+                });
+            }
+            finally { h.UnpatchAll(h.Id); }
+            Assert.Equal(new[] { "100", "100" }, totalesGuardados);
+        }
+
         [Fact]
         public void ContratosMasivos_ValidaRutaYCriteriosYTerminaElProcesoSinServidor()
         {
