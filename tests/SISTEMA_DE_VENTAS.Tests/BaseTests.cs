@@ -1,6 +1,10 @@
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using SISTEMA_DE_VENTAS.Catalogos;
+using SISTEMA_DE_VENTAS.Catalogos.Busqueda;
+using SISTEMA_DE_VENTAS.Clases;
 using Xunit;
 
 namespace SISTEMA_DE_VENTAS.Tests
@@ -65,6 +69,50 @@ namespace SISTEMA_DE_VENTAS.Tests
 
             Assert.StartsWith("FrmMensajeB: ", vistos[0]);
             Assert.Equal(dialogos, vistos.Count);
+        }
+
+        static readonly List<string> periodicidadGuardada = new List<string>();
+        static bool TablaT1(ClsMetodos __instance, ref bool __result)
+        {
+            __instance.dtTablaP = new DataTable();
+            foreach (string c in "id,codigo,clave,anual,semestral,trimestral,mensual".Split(',')) __instance.dtTablaP.Columns.Add(c);
+            __instance.dtTablaP.Rows.Add("1", "T1", "A", "12", "6", "3", "1");
+            __result = false;
+            return false;
+        }
+        static bool RenglonGuardado(ClsMetodos __instance, string clave, ref bool __result) { __instance.existeCI = clave == "a" ? "1" : ""; __result = false; return false; }
+        static bool Alta(string clave, ref bool __result) { periodicidadGuardada.Add("alta " + clave); __result = false; return false; }
+        static bool Cambio(string clave, ref bool __result) { periodicidadGuardada.Add("cambio " + clave); __result = false; return false; }
+
+        /// <summary>
+        /// Modificar, buscar otra tabla y luego agregar renglones: el renglón nuevo se da de alta (los
+        /// ya guardados se saltan), no se toma por una modificación.
+        /// </summary>
+        [Fact]
+        public void FrmTablaPeriodicidad_agregar_tras_buscar_da_de_alta_el_renglon_nuevo()
+        {
+            periodicidadGuardada.Clear();
+            var h = new HarmonyLib.Harmony("tests.periodicidad");
+            foreach (var (metodo, prefijo) in new[] { ("SELECT_TablasPeriodicidad", nameof(TablaT1)), ("SELECT_ValidarRenglonTablaPeriodicidad", nameof(RenglonGuardado)),
+                ("INSERT_TablaPeriodicidad", nameof(Alta)), ("UPDATE_TablaPeriodicidad", nameof(Cambio)) })
+                h.Patch(typeof(ClsMetodos).GetMethod(metodo), new HarmonyLib.HarmonyMethod(typeof(BaseTests), prefijo));
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (FrmTablaPeriodicidad frm = new FrmTablaPeriodicidad())
+                    {
+                        frm.Show();
+                        Ui.Invocar(frm, "tsmiModificar_Click", frm, System.EventArgs.Empty);
+                        Ui.Invocar(frm, "tsmiBuscar_Click", frm, System.EventArgs.Empty);
+                        Ui.Invocar(frm, "tsmiAgregarColumnas_Click", frm, System.EventArgs.Empty);
+                        Ui.Campo<DataGridView>(frm, "dgvTablaPeriodicidad").Rows.Add("", "T1", "B", "24", "12", "6", "2");
+                        Ui.Invocar(frm, "tsmiGuardar_Click", frm, System.EventArgs.Empty);
+                    }
+                }, f => { if (f is FrmBuscarTablaP b) { b.validar = true; b.codigoIBuscar = "T1"; } });
+            }
+            finally { h.UnpatchAll(h.Id); }
+            Assert.Equal(new[] { "alta B" }, periodicidadGuardada);
         }
     }
 }
