@@ -403,6 +403,8 @@ namespace SISTEMA_DE_VENTAS.Tests
                 {
                     var fh7 = new FrmRecepcion("5", 0, "", "", 2, 45);
                     Ui.EnPanel(fh7);
+                    // Un clic en el encabezado (renglón -1) no elige asesor.
+                    Ui.Invocar(fh7, "dgvAgentes_CellClick", Ui.Campo<DataGridView>(fh7, "dgvAgentes"), new DataGridViewCellEventArgs(0, -1));
                     Ui.Invocar(fh7, "dgvAgentes_CellClick", Ui.Campo<DataGridView>(fh7, "dgvAgentes"), new DataGridViewCellEventArgs(0, 0));
                     franja = Convert.ToString(Ui.Campo<DataGridView>(fh7, "dgvHorario").Rows[0].Cells[2].Value);
                 });
