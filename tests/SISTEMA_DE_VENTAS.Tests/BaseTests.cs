@@ -92,10 +92,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         public void FrmTablaPeriodicidad_agregar_tras_buscar_da_de_alta_el_renglon_nuevo()
         {
             periodicidadGuardada.Clear();
-            var h = new HarmonyLib.Harmony("tests.periodicidad");
-            foreach (var (metodo, prefijo) in new[] { ("SELECT_TablasPeriodicidad", nameof(TablaT1)), ("SELECT_ValidarRenglonTablaPeriodicidad", nameof(RenglonGuardado)),
-                ("INSERT_TablaPeriodicidad", nameof(Alta)), ("UPDATE_TablaPeriodicidad", nameof(Cambio)) })
-                h.Patch(typeof(ClsMetodos).GetMethod(metodo), new HarmonyLib.HarmonyMethod(typeof(BaseTests), prefijo));
+            var h = ContratosExistentesTests.ParcharClsMetodos(typeof(BaseTests), ("SELECT_TablasPeriodicidad", nameof(TablaT1)),
+                ("SELECT_ValidarRenglonTablaPeriodicidad", nameof(RenglonGuardado)), ("INSERT_TablaPeriodicidad", nameof(Alta)), ("UPDATE_TablaPeriodicidad", nameof(Cambio)));
             try
             {
                 Ui.Run(() =>

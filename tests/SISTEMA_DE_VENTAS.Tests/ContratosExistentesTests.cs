@@ -74,6 +74,14 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
         }
 
+        /// <summary>Pone los prefijos dados (métodos estáticos de la clase prefijos) a métodos de ClsMetodos.</summary>
+        internal static HarmonyLib.Harmony ParcharClsMetodos(Type prefijos, params (string metodo, string prefijo)[] parches)
+        {
+            var h = new HarmonyLib.Harmony("tests." + prefijos.Name + "." + parches[0].metodo);
+            foreach (var (metodo, prefijo) in parches) h.Patch(typeof(ClsMetodos).GetMethod(metodo), new HarmonyLib.HarmonyMethod(prefijos, prefijo));
+            return h;
+        }
+
         internal static void Poner(object f, string campo, object valor) => f.GetType().GetField(campo, Privado).SetValue(f, valor);
 
         internal static DataTable Tabla(string columnas, params object[][] filas)
@@ -177,10 +185,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         public void Contratos_GuardarPeriodicoSeDetieneYAvisaSiFallaElAltaDeUnPeriodo()
         {
             altasDeContrato = 0;
-            var h = new HarmonyLib.Harmony("tests.contratos.periodos");
-            h.Patch(typeof(ClsMetodos).GetMethod("INSERT_ContratosClientes"), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), nameof(PrimeraAltaFalla)));
-            h.Patch(typeof(ClsMetodos).GetMethod("getStringCon"), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), nameof(IdDelContrato)));
-            h.Patch(typeof(ClsMetodos).GetMethod("INSERT_MovimientosContratosClientes"), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), nameof(MovimientoGuardado)));
+            var h = ParcharClsMetodos(typeof(ContratosExistentesTests), ("INSERT_ContratosClientes", nameof(PrimeraAltaFalla)),
+                ("getStringCon", nameof(IdDelContrato)), ("INSERT_MovimientosContratosClientes", nameof(MovimientoGuardado)));
             List<string> vistos;
             try { vistos = GuardarPeriodico("2", out _); }
             finally { h.UnpatchAll(h.Id); }
@@ -260,10 +266,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         public void ContratosMasivos_CadaPeriodoGuardaSuPropioTotal()
         {
             totalesGuardados.Clear();
-            var h = new HarmonyLib.Harmony("tests.contratos.masivos");
-            foreach (var (metodo, prefijo) in new[] { ("SELECT_ContratosClientes", nameof(ContratoBuscado)), ("INSERT_ContratosClientes", nameof(AltaSinError)),
-                ("INSERT_MovimientosContratosClientes", nameof(AltaSinError)), ("UPDATE_ContratosClienteTotal", nameof(TotalGuardado)) })
-                h.Patch(typeof(ClsMetodos).GetMethod(metodo), new HarmonyLib.HarmonyMethod(typeof(ContratosExistentesTests), prefijo));
+            var h = ParcharClsMetodos(typeof(ContratosExistentesTests), ("SELECT_ContratosClientes", nameof(ContratoBuscado)), ("INSERT_ContratosClientes", nameof(AltaSinError)),
+                ("INSERT_MovimientosContratosClientes", nameof(AltaSinError)), ("UPDATE_ContratosClienteTotal", nameof(TotalGuardado)));
             try
             {
                 Ui.Run(() =>
