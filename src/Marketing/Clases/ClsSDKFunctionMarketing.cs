@@ -72,7 +72,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                     {
                         ClsSDK.rError(Estatus);
                         bError_Fun = true;
-                        sMensaje = ClsSDK.rErrorRetornar(ClsSDK.lError);
+                        sMensaje = ClsSDK.rErrorRetornar(Estatus);
                     }
                 }
 
