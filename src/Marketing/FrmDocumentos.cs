@@ -871,14 +871,6 @@ namespace SISTEMA_DE_VENTAS.Marketing
                         tituloProcesoError = "Documentos";
                         mensajeProcesoError = "Verificar que empresa sea la indicada " + SDKFunctionM.sMensaje?.ToString();
                     }
-                    // mensajeError is cleared when each send starts and checked again after the
-                    // PDFs are generated. If any is present, the error fields are set here even when
-                    // the company opened, and the send ends by showing that message.
-                    if (mensajeError.Trim().Length > 0)
-                    {
-                        tituloProcesoError = "Error";
-                        mensajeProcesoError = "Error al generar el archivo PDF: " + mensajeError;
-                    }
                 }
                 else
                 {

@@ -86,7 +86,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 datosServicio[11] = dtpHoraFinal.Value.ToString("yyyy/MM/dd HH:mm");
 
                 // 90 minutes gives 1.5 and "1.5 Horas"; exactly 60 gives 1 and the singular.
-                double horas = Convert.ToDouble(txtMinutos.Text) / 60;
+                double horas = minutosCaja / 60;
 
                 if (horas > 1)
                 {
