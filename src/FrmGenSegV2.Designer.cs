@@ -764,7 +764,7 @@ namespace SISTEMA_DE_VENTAS
             this.DgvProductos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DgvProductos.Size = new System.Drawing.Size(804, 267);
             this.DgvProductos.TabIndex = 331;
-            this.DgvProductos.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvProductos_CellContentClick);
+            this.DgvProductos.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.DgvProductos_CellBeginEdit);
             this.DgvProductos.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvProductos_CellEndEdit);
             this.DgvProductos.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.DgvProductos_DataBindingComplete);
             this.DgvProductos.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DgvProductos_KeyDown);

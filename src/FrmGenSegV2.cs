@@ -149,13 +149,6 @@ namespace SISTEMA_DE_VENTAS
             {
                 return false;
             }
-            // Existing links for the follow-up are deleted before the new ones are inserted. If
-            // that delete fails, nothing is inserted.
-            if (!await EliminarRelacionProd())
-            {
-                return false;
-            }
-
             string Query = "insert into rel_seg_prod (IdSeg,IdProd,Cantidad) values ";
             modificarDgvNumFilas = false;
 
@@ -170,7 +163,7 @@ namespace SISTEMA_DE_VENTAS
                 // Values are parsed with the current culture and then written with the invariant
                 // culture, so the SQL literal always uses '.' as the decimal point. For example,
                 // "1,5" under a comma-decimal culture becomes 1.5. One unparsable row makes the
-                // whole save return false, and no insert is run.
+                // whole save return false, and the existing links are neither deleted nor replaced.
                 if (!long.TryParse(Convert.ToString(IdProd), NumberStyles.Integer, CultureInfo.CurrentCulture, out long idProdNum)
                     || !decimal.TryParse(Convert.ToString(Cantidad), NumberStyles.Number, CultureInfo.CurrentCulture, out decimal cantidadNum))
                 {
@@ -184,6 +177,12 @@ namespace SISTEMA_DE_VENTAS
 
             if (!string.IsNullOrEmpty(insertQ))
             {
+                // Existing links for the follow-up are deleted before the new ones are inserted. If
+                // that delete fails, nothing is inserted.
+                if (!await EliminarRelacionProd())
+                {
+                    return false;
+                }
                 Query += insertQ.Substring(0, insertQ.Length - 1);
 
                 return await Tarea.EjecutarSentenciasInsercionAsync(Query);
@@ -250,8 +249,8 @@ namespace SISTEMA_DE_VENTAS
             }
             else if (NombreColumna == Resources.Importe)
             {
-                // Non-numeric text is rejected and the value captured on click is restored. Empty
-                // text is allowed through.
+                // Non-numeric text is rejected and the value captured when the edit began is
+                // restored. Empty text is allowed through.
                 if (!decimal.TryParse(DgvProductos.CurrentCell.Value.ToString(), out decimal x) && !string.IsNullOrEmpty(DgvProductos.CurrentCell.Value.ToString()))
                 {
                     MessageBox.Show(Resources.MsgDecimalPointInvalid, Resources.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -317,7 +316,7 @@ namespace SISTEMA_DE_VENTAS
             dtProd.Columns.Add(Resources.EncCicloLibre, typeof(object));
         }
 
-        private void DgvProductos_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void DgvProductos_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             // Saves the cell value before editing so an invalid amount can be put back in
             // CellEndEdit.

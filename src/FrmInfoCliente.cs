@@ -270,7 +270,9 @@ namespace SISTEMA_DE_VENTAS
         {
             // The Edit and Delete buttons become visible only here, so IdContacto is set from this
             // row before either can run. Value?.ToString() turns a null cell into null and a
-            // DBNull cell into "".
+            // DBNull cell into "". A header double click has no row to load.
+            if (e.RowIndex < 0)
+                return;
             IdContacto = DgvContactos.CurrentRow.Cells["cIDContacto"].Value?.ToString();
             TxtNombreCon.Text = DgvContactos.CurrentRow.Cells["cNombre"].Value?.ToString();
             TxtTelefono1Con.Text = DgvContactos.CurrentRow.Cells["cTelefono1"].Value?.ToString();

@@ -346,6 +346,88 @@ namespace SISTEMA_DE_VENTAS.Tests
         // ---------- Catálogos ----------
 
         [Fact]
+        public void Seguimiento_UnaCantidadQueNoEsNumeroNoBorraLosProductosYaLigados()
+        {
+            bool? guardado = null;
+            using (new Servidor())
+            {
+                Correr(() =>
+                {
+                    var f = new FrmGenSegV2(1);
+                    Ui.Invocar(f, "CrearTabla");
+                    Poner(f, "numeroGlobal", 42);
+                    Ui.Campo<DataTable>(f, "dtProd").Rows.Add(null, 15, "dos");
+                    var tarea = (Task<bool>)Ui.Invocar(f, "GuardarRelProdSeg");
+                    Esperar(() => tarea.IsCompleted);
+                    guardado = tarea.Result;
+                }, d => { });
+            }
+            Assert.False(guardado);
+            Assert.Empty(Servidor.Sentencias);
+        }
+
+        [Fact]
+        public void Seguimiento_UnImporteInvalidoVuelveAlQueTeniaAunqueSeLlegueConElTeclado()
+        {
+            object importe = null;
+            List<string> vistos;
+            using (new Servidor())
+            {
+                vistos = Correr(() =>
+                {
+                    var f = new FrmGenSegV2(1);
+                    Ui.Invocar(f, "CrearTabla");
+                    var dt = Ui.Campo<DataTable>(f, "dtProd");
+                    var renglon = dt.NewRow();
+                    renglon["ID"] = 15;
+                    renglon["Importe"] = "100.00";
+                    dt.Rows.Add(renglon);
+                    var dgv = Ui.Campo<DataGridView>(f, "DgvProductos");
+                    dgv.DataSource = dt;
+                    f.Controls.Add(dgv);
+                    _ = dgv.Handle;
+                    dgv.CurrentCell = dgv.Rows[0].Cells["Importe"];   // con el teclado, sin clic
+                    dgv.BeginEdit(false);
+                    dgv.EditingControl.Text = "cien";
+                    dgv.EndEdit();
+                    importe = dgv.Rows[0].Cells["Importe"].Value;
+                }, d => { });
+            }
+            Assert.Single(vistos);
+            Assert.Equal("100.00", importe);
+        }
+
+        [Fact]
+        public void BusquedaCamp_LaFechaFiltraIgualConOSinNombre()
+        {
+            var campanias = new DataTable();
+            foreach (string c in "IDCAMP,NOMBRECAMP,CODCAMPRECUR,FECHAINICIO,HORAINICIO,FECHAFIN,HORAFIN,VISIBILIDAD,NOMBREUSUARIO,CODUSUARIO,ESTADO".Split(','))
+                campanias.Columns.Add(c, c.StartsWith("FECHA") ? typeof(DateTime) : typeof(string));
+            campanias.Rows.Add("5", "Verano", "", new DateTime(2025, 2, 1), "08:30:00", new DateTime(2025, 2, 28), "18:00:00", "1", "Ana", "4", "INICIADA");
+            campanias.Rows.Add("6", "Verano tardío", "", new DateTime(2025, 3, 1), "08:30:00", new DateTime(2025, 3, 31), "18:00:00", "1", "Ana", "4", "INICIADA");
+            string[] sinNombre = null, conNombre = null;
+            using (new Servidor().Tabla(typeof(ClsMetodosCampania), "SELECT_Camp", campanias))
+            {
+                Correr(() =>
+                {
+                    var fb = new FrmBusquedaCamp();
+                    Cola.Instalar();
+                    fb.Show();
+                    Esperar(() => fb.DgvCatalogo.DataSource != null);
+                    string[] Vistas() => campanias.DefaultView.Cast<DataRowView>().Select(r => (string)r["NOMBRECAMP"]).ToArray();
+                    var fecha = Ui.Campo<DateTimePicker>(fb, "DtFechaInicio");
+                    fecha.Value = new DateTime(2025, 2, 15);
+                    sinNombre = Vistas();
+                    Ui.Campo<TextBox>(fb, "TxtBusq").Text = "Verano";
+                    fecha.Value = new DateTime(2025, 2, 16);
+                    conNombre = Vistas();
+                }, d => { });
+            }
+            Assert.Equal(new[] { "Verano tardío" }, sinNombre);
+            Assert.Equal(sinNombre, conNombre);
+        }
+
+        [Fact]
         public void Campanias_LaCampaniaBuscadaSeEditaConSusFechasYHoras()
         {
             var campanias = Tabla("IDCAMP,NOMBRECAMP,CODCAMPRECUR,FECHAINICIO,HORAINICIO,FECHAFIN,HORAFIN,VISIBILIDAD,NOMBREUSUARIO,CODUSUARIO,ESTADO",
@@ -628,6 +710,8 @@ namespace SISTEMA_DE_VENTAS.Tests
                 vistos = Correr(() =>
                 {
                     var f = InfoCliente();
+                    // Un doble clic en el encabezado de la lista vacía no carga ningún contacto.
+                    Ui.Invocar(f, "DgvContactos_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1));
                     Clic(f, "BtnNuevoCon_Click");
                     Ui.Campo<TextBox>(f, "TxtNombreCon").Text = "Luis";
                     Ui.Campo<TextBox>(f, "TxtTelefono1Con").Text = "5555";
