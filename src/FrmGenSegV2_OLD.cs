@@ -432,9 +432,12 @@ namespace SISTEMA_DE_VENTAS
             {
                 //BUSCAR - get probabilidades desde la base de datos
                 DataTable dt = GestionSeg.SelCatalogo(6, "");
+                object probElegida = CmbProb.SelectedValue;
                 CmbProb.DataSource = dt;
                 CmbProb.DisplayMember = "descripcion";
                 CmbProb.ValueMember = "ID";
+                if (probElegida != null)
+                    CmbProb.SelectedValue = probElegida;
 
                 for (int i = 0; i < DgvProductos.Rows.Count; i++)
                 {

@@ -656,7 +656,7 @@ namespace SISTEMA_DE_VENTAS.Calendario
                 {
                     campos.Add("IDCliente", string.Format("{0}", idcliente));
                     lCondicion2.Add(string.Format("IDCliente = {0}", idcliente));
-                    lCondicion2.Add("FechaInicio = '" + EscaparTexto(fecha) + "'");
+                    lCondicion2.Add("Fecha = '" + EscaparTexto(fecha) + "'");
                     lCondicion2.Add("HoraInicio = '" + EscaparTexto(horaInicio) + "'");
                     isTrue = true;
                 }
@@ -667,10 +667,10 @@ namespace SISTEMA_DE_VENTAS.Calendario
                     string fechaTexto = EscaparTexto(fecha);
                     string horaInicioTexto = EscaparTexto(horaInicio);
                     string horaFinalTexto = EscaparTexto(horaFinal);
-                    lCondicion2.Add("FechaInicio = '" + fechaTexto + "'");
-                    lCondicion2.Add("((('" + fechaTexto + "' BETWEEN FechaInicio AND Fechafinal AND '" + horaInicioTexto + "' BETWEEN HoraInicio AND HoraFinal)" +
-                        " OR (Fecha = '" + fechaTexto + "' AND '" + fechaTexto + "' BETWEEN FechaInicio AND Fechafinal AND '" + horaInicioTexto + "' = HoraInicio)" +
-                        " OR ('" + fechaTexto + "' BETWEEN FechaInicio AND Fechafinal AND HoraInicio BETWEEN '" + horaInicioTexto + "' AND '" + horaFinalTexto + "')))");
+                    lCondicion2.Add("Fecha = '" + fechaTexto + "'");
+                    lCondicion2.Add("((('" + fechaTexto + "' BETWEEN CAST(FechaInicio AS DATE) AND CAST(Fechafinal AS DATE) AND '" + horaInicioTexto + "' BETWEEN HoraInicio AND HoraFinal)" +
+                        " OR (Fecha = '" + fechaTexto + "' AND '" + fechaTexto + "' BETWEEN CAST(FechaInicio AS DATE) AND CAST(Fechafinal AS DATE) AND '" + horaInicioTexto + "' = HoraInicio)" +
+                        " OR ('" + fechaTexto + "' BETWEEN CAST(FechaInicio AS DATE) AND CAST(Fechafinal AS DATE) AND HoraInicio BETWEEN '" + horaInicioTexto + "' AND '" + horaFinalTexto + "')))");
                     isTrue = true;
                 }
             }

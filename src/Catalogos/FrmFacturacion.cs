@@ -1172,7 +1172,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
         {
             error = false;
             string tablaSB = "efacturacionsistema.dbo.ContratosAsociados C";
-            string camposSB = "(SELECT COUNT(*) FROM efacturacionsistema.dbo.ContratosAsociados) AS Contratos,C.IDContrato";
+            string camposSB = "0 AS Seleccion,(SELECT COUNT(*) FROM efacturacionsistema.dbo.ContratosAsociados) AS Contratos,C.IDContrato";
             string whereSB = "C.Modalidad='Comisiones' AND " +
                 "Comisionista=(SELECT CIDAGENTE FROM Agente WHERE Ctipo_cve_cliprov = 2 AND CCODIGOAGENTE = '" + EscaparSql(cbClasificacion.Text.Trim()) + "') " +
                 string.Format("AND {0} = DATEPART(MONTH,GETDATE()) ", dtpFechaContrato.Value.Month) +

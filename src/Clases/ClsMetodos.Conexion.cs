@@ -702,7 +702,13 @@ namespace SISTEMA_DE_VENTAS.Clases
                 }
             }
 
-            return int.Parse(id);
+            // No identity, an unknown table or a failed query leaves id empty: 0, with error set.
+            int ultimoId;
+            if (!int.TryParse(id, out ultimoId))
+            {
+                error = true;
+            }
+            return ultimoId;
         }
 
 

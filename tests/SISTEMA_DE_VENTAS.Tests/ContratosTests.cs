@@ -267,6 +267,56 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.DoesNotContain(vistos, v => v.Contains("No existen Clientes seleccionadas para facturar"));
         }
 
+        /// <summary>ClsMetodos.getSelectQueryDataTableCon: un renglón en las columnas de la consulta, sin marcar (Seleccion = 0).</summary>
+        static bool SinMarcar(string recibeTabla, string recibeCampos, ref DataTable __result, ref bool error)
+        {
+            __result = new DataTable();
+            foreach (string c in Servidor.Columnas("SELECT " + recibeCampos + " FROM " + recibeTabla)) __result.Columns.Add(c, c == "Seleccion" ? typeof(int) : typeof(string));
+            __result.Rows.Add(__result.Columns.Cast<DataColumn>().Select(c => c.DataType == typeof(int) ? (object)0 : "1").ToArray());
+            error = false;
+            return false;
+        }
+
+        /// <summary>ClsMetodos.getStringCon: sin valor (el tipo de cambio del día no está capturado).</summary>
+        static bool SinValor(ref string __result) { __result = ""; return false; }
+
+        [Fact]
+        public void Facturacion_PeriodicoSinContratosMarcadosLoDice()
+        {
+            var h = Parchar((AccessTools.Method(typeof(ClsSDKFunciones), "setCurrentDirectory"), nameof(SinSDK)),
+                (AccessTools.Method(typeof(ClsMetodos), "getFormatoFechaSql"), nameof(FormatoFecha)),
+                (AccessTools.Method(typeof(ClsMetodos), "getStringCon"), nameof(SinValor)),
+                (AccessTools.Method(typeof(ClsMetodos), "getSelectQueryDataTableCon"), nameof(SinMarcar)));
+            List<string> vistos;
+            try
+            {
+                vistos = C.Correr(() =>
+                {
+                    var f = C.Abrir(new FrmFacturacion());
+                    Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 1; // Periodico
+                    C.Clic(f, "btnBuscar_Click");
+                    C.Clic(f, "tsmiFacturar_Click");
+                });
+            }
+            finally { h.UnpatchAll(h.Id); }
+            Assert.EndsWith("No existen Clientes seleccionadas para facturar", vistos.Last());
+        }
+
+        [Fact]
+        public void ClsMetodos_SinServidorElUltimoIdEsCeroYLoMarcaComoError()
+        {
+            int ultimo = -1;
+            bool error = false;
+            C.Correr(() =>
+            {
+                var m = new ClsMetodos();
+                ultimo = m.getUltimoIdCon("MovimientosContratosClientes");
+                error = Ui.Campo<bool>(m, "error");
+            });
+            Assert.Equal(0, ultimo);
+            Assert.True(error);
+        }
+
         [Fact]
         public void VentAuxMov_LosMovimientosMarcadosComoFacturadosGuardanCadaValorEnSuColumna()
         {

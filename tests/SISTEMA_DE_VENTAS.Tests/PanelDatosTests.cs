@@ -339,7 +339,36 @@ namespace SISTEMA_DE_VENTAS.Tests
             finally { Quitar(h); }
             Assert.Contains("Se agenda exitosamente", Assert.Single(vistos));
             Assert.Contains("IDUsuario = 9", revision.condicion);
+            Assert.Contains("Fecha = '2024-05-03'", revision.condicion);   // FechaInicio guarda también la hora
             Assert.Equal("9", Assert.Single(Insertadas).campos["IDUsuario"]);
+        }
+
+        [Fact]
+        public void NuevaAgenda_RevisaLaCitaDelClienteEnElDiaYLaHoraElegidos()
+        {
+            var h = Parchar(true);
+            MQuery revision = null;
+            filasAgenda = (q, dt) =>
+            {
+                if (dt.Columns.Contains("calendario.Activo")) revision = q;   // Agendar: ¿ya hay una cita a esa hora?
+                if (dt.Columns.Contains("IDEstatus")) Renglon(dt, ("IDEstatus", "1"), ("Nombre", "Pendiente"));
+                if (dt.Columns.Contains("IDClasificacion") && dt.Columns.Count == 2) Renglon(dt, ("IDClasificacion", "1"), ("Nombre", "Visita"));
+            };
+            try
+            {
+                Correr(() =>
+                {
+                    // Como FrmCalendarioAgenda.tssmiNuevo_Click: cita del cliente 7.
+                    var frm = new FrmNuevaAgenda("2024/05/03", "5", 7, "C001", "ACME SA", "", "", 2, "");
+                    frm.mrbDoc.Enabled = false;
+                    frm.Show();
+                    Ui.Campo<TextBox>(frm, "txtComentario").Text = "Revisar póliza";
+                    Clic(frm, "btnAgendar_Click");
+                });
+            }
+            finally { Quitar(h); }
+            Assert.Contains("IDCliente = 7", revision.condicion);
+            Assert.Contains("Fecha = '2024-05-03'", revision.condicion);
         }
 
         [Fact]
@@ -472,7 +501,7 @@ namespace SISTEMA_DE_VENTAS.Tests
                 for (int c = 0; c < fila.Length; c++) { hoja.Cells[1, c + 1].Value = "C" + c; hoja.Cells[2, c + 1].Value = fila[c]; }
                 paquete.Save();
             }
-            string lista = null;
+            string lista = null, todos = null;
             var h = Parchar(false, (AccessTools.Method(typeof(ClsMetodosMarketing), "ConexionSQL"), nameof(ConexionVacia)));
             try
             {
@@ -488,6 +517,8 @@ namespace SISTEMA_DE_VENTAS.Tests
                     var m = new ClsMetodosMarketing();   // la lista del cliente (FrmTeamCliente)
                     m.SELECT_AllTeamClientes("7");
                     lista = Ui.Campo<StringBuilder>(m, "query").ToString();
+                    m.SELECT_AllTeamClientes();   // todos los clientes
+                    todos = Ui.Campo<StringBuilder>(m, "query").ToString();
                 });
             }
             finally { Quitar(h); File.Delete(ruta); }
@@ -500,6 +531,10 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal("'123456789'", renglon["IDTVCliente"]);
             Assert.Equal("'clave'", renglon["PasswordTV"]);
             Assert.Equal("'Soporte'", renglon["ContratoTV"]);
+            // La lista de todos lee de las tablas que nombra su FROM.
+            string desde = Regex.Match(todos, @"\sFROM\s+(.*)$", RegexOptions.Singleline).Groups[1].Value;
+            Assert.NotEmpty(desde);
+            Assert.All(Regex.Matches(todos, @"\b(\w+)\.\w+").Cast<Match>().Select(x => x.Groups[1].Value), t => Assert.Contains(t, desde));
         }
 
         // ---------- Configuración de correo: correo de prueba ----------

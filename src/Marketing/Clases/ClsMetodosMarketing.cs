@@ -1585,7 +1585,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                 {
                     query.AppendLine("SELECT IDTVAgenteR");
                     query.AppendLine(",IDTVAgenteResumenR");
-                    query.AppendLine(",IDCliente");
+                    query.AppendLine(",TeamViewerClientes.IDCliente");
                     query.AppendLine(",TeamViewerMovId");
                     query.AppendLine(",TVAgenteR");
                     query.AppendLine(",NombreAgenteR");
@@ -1597,7 +1597,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                     query.AppendLine(",EstadoR");
                     query.AppendLine(",EstadoBD");
                     query.AppendLine(",TipoContratoAgenteR");
-                    query.AppendLine(",MfoResumen");
+                    query.AppendLine(",ClientesAgenteResumen.MfoResumen");
                     query.AppendLine(",BDSistema");
                     query.AppendLine(",BDComercial");
                     query.AppendLine(",BDConta");
@@ -1614,7 +1614,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                     query.AppendLine(",FechaUltimaConexion");
                     query.AppendLine(",FechaPrimeraConexion");
                     query.AppendLine(",Prioridad");
-                    query.AppendLine(",MfoResumen");
+                    query.AppendLine(",TeamViewerClientes.MfoResumen");
                     query.AppendLine(",PasswordR");
 
                     query.AppendLine(",Usuario4AgenteR");
@@ -1629,6 +1629,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                     query.AppendLine(",FechaAltaTV");
                     query.AppendLine(",FechaExpiraTV");
                     query.AppendLine(",CompuOpera");
+                    query.AppendLine("FROM TeamViewerClientes LEFT JOIN ClientesAgenteResumen ON ClientesAgenteResumen.IDCliente = TeamViewerClientes.IDCliente");
 
                     this.dtTeamViewer = this.getSelectQueryDataTable(query.ToString(), con);
                 }
