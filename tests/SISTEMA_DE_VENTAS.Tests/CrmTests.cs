@@ -343,8 +343,6 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Equal(0, renglones);
         }
 
-        // ---------- Catálogos ----------
-
         [Fact]
         public void Seguimiento_UnaCantidadQueNoEsNumeroNoBorraLosProductosYaLigados()
         {
@@ -384,7 +382,6 @@ namespace SISTEMA_DE_VENTAS.Tests
                     dt.Rows.Add(renglon);
                     var dgv = Ui.Campo<DataGridView>(f, "DgvProductos");
                     dgv.DataSource = dt;
-                    f.Controls.Add(dgv);
                     _ = dgv.Handle;
                     dgv.CurrentCell = dgv.Rows[0].Cells["Importe"];   // con el teclado, sin clic
                     dgv.BeginEdit(false);
@@ -396,6 +393,8 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Single(vistos);
             Assert.Equal("100.00", importe);
         }
+
+        // ---------- Catálogos ----------
 
         [Fact]
         public void BusquedaCamp_LaFechaFiltraIgualConOSinNombre()
