@@ -154,6 +154,7 @@ namespace SISTEMA_DE_VENTAS
             {
                 this.mensaje = ex.Message;
                 this.error = true;
+                throw;
             }
             finally
             {
@@ -210,6 +211,7 @@ namespace SISTEMA_DE_VENTAS
             {
                 this.mensaje = ex.Message;
                 this.error = true;
+                throw;
             }
             finally
             {
@@ -236,6 +238,7 @@ namespace SISTEMA_DE_VENTAS
             {
                 this.mensaje = ex.Message;
                 this.error = true;
+                throw;
             }
             finally
             {

@@ -135,6 +135,7 @@ namespace SISTEMA_DE_VENTAS
         //-------------Update - Actualizar info del cliente------------
         public async Task<bool> UPDATE_InfoCliente(String[] infoCliente)
         {
+            error = false;
             tablaSB.Clear();
             campoSB.Clear();
             whereSB.Clear();

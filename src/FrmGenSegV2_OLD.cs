@@ -441,9 +441,10 @@ namespace SISTEMA_DE_VENTAS
 
                 for (int i = 0; i < DgvProductos.Rows.Count; i++)
                 {
-                    // The save stops at the first grid row whose Chec converts to 1; a bool true
-                    // in that cell converts to 1.
-                    if (Convert.ToInt32(DgvProductos.Rows[i].Cells["Chec"].Value) == 1)
+                    // The save stops at the first checked grid row (Chec converts to 1; a bool
+                    // true converts to 1) whose precioUnitarioPesos is not a number above 0.
+                    if (Convert.ToInt32(DgvProductos.Rows[i].Cells["Chec"].Value) == 1
+                        && !(decimal.TryParse(Convert.ToString(DgvProductos.Rows[i].Cells["precioUnitarioPesos"].Value), out decimal importe) && importe > 0))
                     {
                         MostrarMensaje("Importe", "Todos los productos deben de tener un importe mayor a 0 o estar desmarcados");
                         return;
@@ -719,14 +720,13 @@ namespace SISTEMA_DE_VENTAS
                 {
                     if (dtProd != null && dtProd.Rows.Count > 0)
                     {
-                        // Only rows whose Chec converts to 1 are summed, and the sum reads
-                        // precioUnitarioPesos as a unit price without multiplying by quantity: two
-                        // checked rows at 100.00 and 250.50 give "$ 350.50". Field<decimal> throws
-                        // if that column is DBNull or not decimal, and the catch below leaves the
-                        // label unchanged.
+                        // Only rows whose Chec converts to 1 are summed, each as its unit price
+                        // precioUnitarioPesos times its cantidad: two checked rows of 2 at 100.00
+                        // and 1 at 250.50 give "$ 450.50". Field<decimal> throws if that column is
+                        // DBNull or not decimal, and the catch below leaves the label unchanged.
                         Total = dtProd.AsEnumerable()
                                       .Where(r => Convert.ToInt32(r.Field<object>("Chec")) == 1)
-                                      .Sum(r => r.Field<decimal>("precioUnitarioPesos"));
+                                      .Sum(r => r.Field<decimal>("precioUnitarioPesos") * Convert.ToDecimal(r["cantidad"]));
                         // CalcularTotal can be reached off the UI thread, so the label is written
                         // through Invoke in that case.
                         if (lblCantST.InvokeRequired)

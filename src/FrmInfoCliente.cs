@@ -500,7 +500,7 @@ namespace SISTEMA_DE_VENTAS
                 datos[0] = IdCliente.Trim();
                 datos[1] = TxtCorreoCli1.Text.Trim();
 
-                await MetodosCli.UPDATE_InfoCliente(datos);
+                if (await MetodosCli.UPDATE_InfoCliente(datos)) { MostrarMensaje("¡Error!", "Mensaje del error: " + MetodosCli.mensajeError); }
 
                 IsBackgroundRunning = false;
             }

@@ -741,7 +741,7 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                                                         tablaDoc.AppendLine("INNER JOIN CONTPAQi_BDCOMERCIAL.dbo.Producto p ON p.CCODIGOPRODUCTO = Movimientos.Codigo");
                                                         tablaDoc.AppendLine("INNER JOIN SISTEMA_INTEGRAL.dbo.tipoProductos t ON t.ID_Tipo_Producto = p.ctipoproducto");
                                                         StringBuilder whereDoc = new StringBuilder();
-                                                        whereDoc.AppendLine("Movimientos.IdMovimiento NOT IN (" + codigosprod + ")");
+                                                        whereDoc.AppendLine(codigosprod != "" ? "Movimientos.IdMovimiento NOT IN (" + codigosprod + ")" : "1 = 1");
                                                         whereDoc.AppendLine(string.Format("AND Movimientos.IdMovimientoOrigen = {0}", movimiento[1]));
                                                         whereDoc.AppendLine("");
                                                         dtDocumentos = metodos.getSelectQueryDataTableCon(tablaDoc.ToString(), camposDoc.ToString(), whereDoc.ToString(), ref error);
@@ -1422,6 +1422,10 @@ namespace SISTEMA_DE_VENTAS.Catalogos
                             }
                             error = funcionesSDK.AltaMovimientos(sSerie, funcionesSDK.lIdDocumento, 0, movimiento["CodigoProducto"].ToString(), codigoAlmacen, Convert.ToDouble(movimiento["Unidades"].ToString()), precio,
                                 movimiento["Caracteristica1"].ToString(), movimiento["Caracteristica2"].ToString(), movimiento["Caracteristica3"].ToString(), movimiento["Lote"].ToString(), movimiento["Pedimento"].ToString(), movimiento["FechaFabricacion"].ToString(), movimiento["FechaCaducidad"].ToString(), movimiento["NumeroAduana"].ToString(), movimiento["Observacion"].ToString(), "", movimiento["Unidad"].ToString());
+                            if (error)
+                            {
+                                break;
+                            }
                         }
                     }
                     else

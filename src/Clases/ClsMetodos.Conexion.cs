@@ -70,6 +70,7 @@ namespace SISTEMA_DE_VENTAS.Clases
         {
             try
             {
+                error = false;
 
                 objini = new ClsAdministradorINI(System.IO.Path.GetDirectoryName(
                      System.Windows.Forms.Application.ExecutablePath) + "\\Conexion.ini");
@@ -230,6 +231,11 @@ namespace SISTEMA_DE_VENTAS.Clases
                         }
                     }
                 }
+            }
+            else
+            {
+                mensaje = "FAVOR DE VERIFICAR EL ARCHIVO: Conexion.ini";
+                error = true;
             }
             return error;
         }

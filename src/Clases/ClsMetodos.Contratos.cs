@@ -32,7 +32,7 @@ namespace SISTEMA_DE_VENTAS.Clases
                 con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
 
                 tabla = "admUnidadesMedidaPeso";
-                campos = "CIDUNIDAD AS ClaveUnidadPeso,CNOMBREUNIDAD AS nombreUnidad,(REPLACE(CCLAVESAT, ' ', '')) AS ClavesUnidades";
+                campos = "CAST(CIDUNIDAD AS VARCHAR(20)) AS ClaveUnidadPeso,CNOMBREUNIDAD AS nombreUnidad,(REPLACE(CCLAVESAT, ' ', '')) AS ClavesUnidades";
                 where = "WHERE CIDUNIDAD = " + Numero(idbase);
                 conceptos = getSelectQueryDataTable(tabla, campos, where, con);
 

@@ -266,7 +266,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 campos.AppendLine("SOPORTE.tbAsesorSoporte.Nombre");
                 campos.AppendLine(",SOPORTE.tbAsesorSoporte.ID");
                 campos.AppendLine(",SOPORTE.tbAsesorSoporte.Telefono");
-                campos.AppendLine(",( case when (SOPORTE.tbAsesorSoporte.Activo = 1 AND DATEDIFF(HOUR,'" + DateTime.Now.ToString(formatoFechaSql) + "',HoraActivacion) <= 2) then 'ACTIVO' else 'INACTIVO' end) AS EstatusConexion");
+                campos.AppendLine(",( case when (SOPORTE.tbAsesorSoporte.Activo = 1 AND DATEDIFF(HOUR,HoraActivacion,'" + DateTime.Now.ToString(formatoFechaSql + " HH:mm:ss") + "') <= 2) then 'ACTIVO' else 'INACTIVO' end) AS EstatusConexion");
                 where.AppendLine("WHERE 1=1");
                 where.AppendLine(string.Format("AND SOPORTE.tbAsesorSoporte.IDAreaempleado = {0}", IDArea));
                 where.AppendLine(string.Format("AND SOPORTE.tbAsesorSoporte.IDUsuario = {0}", IDUsuario));
@@ -303,7 +303,7 @@ namespace SISTEMA_DE_VENTAS.Soporte
                 where.AppendLine("AND IDAreaempleado = @IDArea");
                 if (!todos)
                 {
-                    where.AppendLine("AND ID = @IDUsuario");
+                    where.AppendLine("AND IDUsuario = @IDUsuario");
                 }
                 dtUsuario = getSelectQueryDataTable(tabla.ToString(), campos.ToString(), where.ToString(), con,
                     new SqlParameter("@IDArea", (object)IDArea ?? DBNull.Value),
@@ -323,18 +323,19 @@ namespace SISTEMA_DE_VENTAS.Soporte
             LeerArchivoAcceso();
             con = ConexionSQL(pass, usuario, BDEmpresa, servidor);
             String getFormateFecha = getSelectQueryString("sys.dm_exec_sessions", "date_format", "WHERE session_id = @@SPID;",con);
-            if (getFormateFecha == "Y, M d") {
-                getFormateFecha = "yyyy,MM,dd";
+            if (getFormateFecha == "ymd") {
+                getFormateFecha = "yyyy/MM/dd";
             }
-            else if (getFormateFecha == "M d, Y")
+            else if (getFormateFecha == "mdy")
             {
-                getFormateFecha = "MM,dd,yyyy";
+                getFormateFecha = "MM/dd/yyyy";
             }
-            else if (getFormateFecha == "d M, Y")
+            else if (getFormateFecha == "dmy")
             {
-                getFormateFecha = "dd,MM,yyyy";
+                getFormateFecha = "dd/MM/yyyy";
             }
-            con.Close();
+            if (con != null)
+                con.Close();
             return getFormateFecha;
         }
         //CADENA DE CONEXION

@@ -697,7 +697,8 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                 formatoFechaSQL = "d/M/yyyy";
             }
 
-            con.Close();
+            if (con != null)
+                con.Close();
 
             
 
@@ -765,7 +766,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                     bool datoInsertado = false;
                     if (dtTeam != null && dtTeam.Rows.Count > 0)
                     {
-                        dwFilaEncontrada = dtTeam.Select("IDCliente = '" + IDCLIENTE + "'" + " OR TeamViewerID = " + IDTEAMVIEWER + " OR FechaCreacion = '" + FECHAALTA + "'");
+                        dwFilaEncontrada = dtTeam.Select("IDCliente = '" + IDCLIENTE.Replace("'", "''") + "'" + " OR Convert(TeamViewerID, 'System.String') = '" + IDTEAMVIEWER.Replace("'", "''") + "' OR FechaCreacion = '" + FECHAALTA + "'");
                         if(dwFilaEncontrada != null && dwFilaEncontrada.Length > 0)
                         {
                             datoExisteBD = true;
@@ -1821,7 +1822,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                         tablaSB.AppendLine("t_Estado ON t_Estado.IDEstado = MovimientosDocto.IDEstado");
 
                         whereSB.AppendLine("WHERE " + inactivos);
-                        whereSB.AppendLine("AND IDDocumento = " + IDDocumento);
+                        whereSB.AppendLine("AND IDDocumento = '" + TextoSQL(IDDocumento) + "'");
                         if(fecha.Trim().Length > 0)
                         {
                             whereSB.AppendLine("AND CONVERT(DATE,MovimientosDocto.FechaDocumento) = '" + Convert.ToDateTime(fecha).ToString(formatoFecha) + "'");
@@ -2368,9 +2369,9 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                         con = ConexionSQL(pass, usuario, BDEmpresa.ToString(), servidor);
                         if (con != null)
                         {
-                            tablaSB.AppendLine("ConfiguracionGeneral");
+                            tablaSB.AppendLine("OtrasConfig");
 
-                            campoSB.AppendLine("Campo");
+                            campoSB.AppendLine("CAST(ClientesInactivos AS BIT)");
 
                             int tmpClientesInactivos = GetSelectQueryBooleanToInt(tablaSB.ToString(), campoSB.ToString(), "", con);
                             ClientesInactivos = Convert.ToBoolean(tmpClientesInactivos);
