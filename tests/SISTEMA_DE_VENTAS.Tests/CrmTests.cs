@@ -694,6 +694,27 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.DoesNotContain("extra@acme.mx", sql);
         }
 
+        [Fact]
+        public void InfoCliente_SiNoSeGuardaElCorreoLoDice()
+        {
+            List<string> vistos;
+            using (ConContactos(Tabla("IdContacto,Nombre,Telefono1,Telefono2,Correo1")))
+            {
+                // El UPDATE corre de verdad sobre la conexión sin abrir, que lo rechaza.
+                new Harmony("tests.crm").Unpatch(AccessTools.Method(typeof(ClsMetodosCRM), "setUpdateQuery"), HarmonyPatchType.Prefix, "tests.crm");
+                vistos = Correr(() =>
+                {
+                    var f = InfoCliente();
+                    Clic(f, "BtnEditarCli_Click");
+                    Ui.Campo<TextBox>(f, "TxtCorreoCli1").Text = "pagos@acme.mx";
+                    Clic(f, "BtnGuardarCli_Click");
+                    Esperar(() => !Ui.Campo<bool>(f, "IsBackgroundRunning"));
+                }, d => { });
+            }
+            Assert.StartsWith("FrmMensaje", Assert.Single(vistos));
+            Assert.Contains("Mensaje del error:", vistos[0]);
+        }
+
         /// <summary>Servidor con estos contactos del cliente y sin renglón de sus datos.</summary>
         static Servidor ConContactos(DataTable contactos) => new Servidor()
             .Tabla(typeof(ClsMetodosContactosC), "SELECT_Contactos", contactos)

@@ -255,6 +255,9 @@ namespace SISTEMA_DE_VENTAS.Tests
             Assert.Contains("Seleccione el archivo de Excel", vistos[0]);
             Assert.StartsWith("FrmMensaje:", vistos[1]);
             Assert.DoesNotContain("correctamente", vistos[1]);
+            // Sin servidor la lectura llega al archivo y ella misma dice por qué no pudo, sin una
+            // excepción que la corte antes.
+            Assert.DoesNotContain("No se pudo procesar el archivo", vistos[1]);
         }
 
         #endregion

@@ -374,7 +374,8 @@ namespace SISTEMA_DE_VENTAS.Tests
         [Fact]
         public void Recepcion_LaConsultaDeAsesoresLeeSoloDeLasTablasQueNombra()
         {
-            var h = Parchar(false, (AccessTools.Method(typeof(ClsMetodosSoporte), "ConexionSQL"), nameof(ConexionVacia)));
+            var h = Parchar(false, (AccessTools.Method(typeof(ClsMetodosSoporte), "ConexionSQL"), nameof(ConexionVacia)),
+                (AccessTools.Method(typeof(ClsMetodosSoporte), "getSelectQueryString"), nameof(SesionMdy)));
             try { Correr(() => Ui.EnPanel(new FrmRecepcion("5", 0, "", "", 2, 45))); }
             finally { Quitar(h); }
             string sql = Assert.Single(Sentencias, x => x.Contains("EstatusConexion"));
@@ -382,6 +383,18 @@ namespace SISTEMA_DE_VENTAS.Tests
             var tablas = Regex.Matches(sql, @"\b(\w+\.\w+)\.\w+").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
             Assert.NotEmpty(tablas);
             Assert.All(tablas, t => Assert.Contains(t, desde));
+            // Activo si se activó hace dos horas o menos: las horas van de HoraActivacion a ahora,
+            // con la hora, en el formato de fecha de la sesión.
+            string ahora = Regex.Match(sql, @"DATEDIFF\(HOUR,HoraActivacion,'([^']*)'\)").Groups[1].Value;
+            Assert.InRange(DateTime.ParseExact(ahora, "MM/dd/yyyy HH:mm:ss", null), DateTime.Now.AddMinutes(-5), DateTime.Now);
+        }
+
+        /// <summary>ClsMetodosSoporte.getSelectQueryString: la sesión de SQL Server con DATEFORMAT mdy.</summary>
+        static bool SesionMdy(string recibeCampos, ref string __result)
+        {
+            if (recibeCampos != "date_format") return true;
+            __result = "mdy";
+            return false;
         }
 
         [Fact]

@@ -166,6 +166,9 @@ namespace SISTEMA_DE_VENTAS.Tests
             });
             string carga = Assert.Single(alAbrir);
             Assert.Contains("Tipos de servicio:", carga);
+            // Los sistemas se cortan por la misma falta de conexión que los tipos de servicio.
+            string Motivo(string catalogo) => carga.Split('\n').Single(l => l.Contains(catalogo + ": ")).Split(new[] { catalogo + ": " }, StringSplitOptions.None)[1].Trim();
+            Assert.Equal(Motivo("Tipos de servicio"), Motivo("Sistemas"));
             Assert.Contains("No fue posible consultar la agenda del día.", carga);
             Assert.Contains("El servicio de esta cita ya fue cerrado.", Assert.Single(conEvidencia));
             // La cita sin evidencia se cierra con FrmPrecioServicio; después se vuelve a consultar la agenda.
