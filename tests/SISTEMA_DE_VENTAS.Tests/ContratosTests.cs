@@ -225,6 +225,23 @@ namespace SISTEMA_DE_VENTAS.Tests
             return h;
         }
 
+        /// <summary>
+        /// Facturación puntual con un contrato en la rejilla: un renglón con las columnas de
+        /// filtroContratos (Seleccion, IDContrato e IDCliente numéricos), sin marcar.
+        /// </summary>
+        static DataTable ContratoPuntual(FrmFacturacion f, string tipoFacturacion)
+        {
+            Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 0; // Puntual
+            var dt = new DataTable();
+            foreach (string c in "Seleccion,IDContrato,CodigoContrato,IDCliente,CodigoCliente,RazonSocial,RFC,Estatus,TipoFacturacion,MetodoPago,CuentaPago,Fecha,Periodo,Duracion,Observaciones,TotalContrato,Moneda,Clasificacion".Split(','))
+                dt.Columns.Add(c, c == "Seleccion" || c.StartsWith("ID") ? typeof(int) : typeof(string));
+            dt.Rows.Add(0, 5, "K1", 7, "C001", "Cliente", "XAXX010101000", "Activo", tipoFacturacion, "01", "", "2024-01-15", "", "0", "", "100", "MXN", "SOPORTE");
+            var dgv = Ui.Campo<DataGridView>(f, "dgvContratos");
+            dgv.DataSource = dt;
+            dgv.CurrentCell = dgv.Rows[0].Cells[2];
+            return dt;
+        }
+
         [Fact]
         public void Facturacion_CargaLosConceptosYElContratoMarcadoEnLaRejillaEsElQueSeFactura()
         {
@@ -241,15 +258,8 @@ namespace SISTEMA_DE_VENTAS.Tests
                     var concepto = Ui.Campo<ComboBox>(f, "cbConcepto");
                     texto = concepto.Text;
                     valor = concepto.SelectedValue;
-                    Ui.Campo<ComboBox>(f, "cbPeriodoContrato").SelectedIndex = 0; // Puntual
-                    // Un renglón con las columnas de filtroContratos (Seleccion, IDContrato e IDCliente numéricos).
-                    var dt = new DataTable();
-                    foreach (string c in "Seleccion,IDContrato,CodigoContrato,IDCliente,CodigoCliente,RazonSocial,RFC,Estatus,TipoFacturacion,MetodoPago,CuentaPago,Fecha,Periodo,Duracion,Observaciones,TotalContrato,Moneda,Clasificacion".Split(','))
-                        dt.Columns.Add(c, c == "Seleccion" || c.StartsWith("ID") ? typeof(int) : typeof(string));
-                    dt.Rows.Add(0, 5, "K1", 7, "C001", "Cliente", "XAXX010101000", "Activo", "Efectivo", "01", "", "2024-01-15", "", "0", "", "100", "MXN", "SOPORTE");
+                    var dt = ContratoPuntual(f, "Efectivo");
                     var dgv = Ui.Campo<DataGridView>(f, "dgvContratos");
-                    dgv.DataSource = dt;
-                    dgv.CurrentCell = dgv.Rows[0].Cells[2];
                     // Sus movimientos ya revisados (FrmVentAuxMov).
                     Ui.Campo<List<MMovimientos>>(f, "Movimientos").Add(new MMovimientos { IdContrato = "5", Movimientos = C.Tabla("cIdMov", new object[] { "15" }) });
                     Ui.Invocar(f, "dgvContratos_CellClick", dgv, new DataGridViewCellEventArgs(0, 0));
@@ -300,6 +310,67 @@ namespace SISTEMA_DE_VENTAS.Tests
             }
             finally { h.UnpatchAll(h.Id); }
             Assert.EndsWith("No existen Clientes seleccionadas para facturar", vistos.Last());
+        }
+
+        /// <summary>ClsMetodos.getStringCon: el tipo de cambio del día y el concepto de facturación configurado.</summary>
+        static bool Configurado(string recibeCampos, ref string __result)
+        {
+            __result = recibeCampos == "Importe" ? "17.50" : recibeCampos == "codigoConcepto" ? "4" : "";
+            return false;
+        }
+
+        /// <summary>ClsMetodos.SELECT_ConfigFacturacion: el renglón de configFacturacion, en el orden de su consulta.</summary>
+        static bool ConfigFacturacion(ClsMetodos __instance, ref bool __result)
+        {
+            __instance.dtTablaConfigFacturacion = C.Tabla("periodoContrato,IDConcepto,codigoConcepto,serie,folioConsecutivo,folioContrato,IDAlmacen,codigoAlmacen,facturar,pasSellos,pedidoObs",
+                new object[] { "Puntual", "4", "4", "A", "1", "1", "1", "1", "1", "", "0" });
+            __result = false;
+            return false;
+        }
+
+        static readonly List<string> consultas = new List<string>();
+
+        /// <summary>
+        /// ClsMetodos.getSelectQueryDataTableCon: guarda cada consulta; los conceptos dan la factura
+        /// (4), el contrato web un movimiento y lo demás nada.
+        /// </summary>
+        static bool ContratoWeb(string recibeTabla, string recibeCampos, string recibeWhere, ref DataTable __result, ref bool error)
+        {
+            consultas.Add("SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere);
+            __result = recibeTabla == "Conceptos" ? C.Tabla("CCODIGOCONCEPTO,CNOMBRECONCEPTO", new object[] { "4", "Factura" })
+                : recibeTabla == "MovimientosContratos" ? C.Tabla(string.Join(",", recibeCampos.Split(',').Select(c => c.Trim())), Enumerable.Repeat((object)"15", 13).ToArray())
+                : new DataTable();
+            error = false;
+            return false;
+        }
+
+        [Fact]
+        public void Facturacion_UnContratoWebMarcadoConTodosBuscaSusDocumentosConUnaSentenciaValida()
+        {
+            consultas.Clear();
+            var h = Parchar((AccessTools.Method(typeof(ClsSDKFunciones), "setCurrentDirectory"), nameof(SinSDK)),
+                (AccessTools.Method(typeof(ClsMetodos), "getSelectQueryDataTable", new[] { typeof(string), typeof(string), typeof(string), typeof(SqlConnection), typeof(SqlParameter[]) }), nameof(Conceptos)),
+                (AccessTools.Method(typeof(ClsMetodos), "getFormatoFechaSql"), nameof(FormatoFecha)),
+                (AccessTools.Method(typeof(ClsMetodos), "getStringCon"), nameof(Configurado)),
+                (AccessTools.Method(typeof(ClsMetodos), "SELECT_ConfigFacturacion"), nameof(ConfigFacturacion)),
+                (AccessTools.Method(typeof(ClsMetodos), "getSelectQueryDataTableCon"), nameof(ContratoWeb)));
+            try
+            {
+                C.Correr(() =>
+                {
+                    var f = C.Abrir(new FrmFacturacion());
+                    Ui.Campo<ClsSDKFunciones>(f, "funcionesSDK").empresaAbierta = true;   // la empresa de CONTPAQi abierta
+                    ContratoPuntual(f, "Web");
+                    // Todos, sin revisar antes los movimientos del contrato (FrmVentAuxMov).
+                    var todos = Ui.Campo<CheckBox>(f, "chkbTodos");
+                    todos.Enabled = true;
+                    todos.Checked = true;
+                    C.Clic(f, "tsmiFacturar_Click");
+                });
+            }
+            finally { h.UnpatchAll(h.Id); }
+            string documentos = Assert.Single(consultas, q => q.Contains("IdMovimientoOrigen"));
+            Assert.DoesNotContain("IN ()", documentos);
         }
 
         [Fact]
