@@ -176,7 +176,7 @@ namespace SISTEMA_DE_VENTAS
                 // rebuilds the filter from the name alone, so any date condition is dropped until
                 // the date changes again.
                 if (CambioFecha)
-                    busqueda += string.IsNullOrEmpty(busqueda) ? string.Format("[FECHAINICIO] >= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date) : string.Format(" AND [FECHAINICIO] >= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date);
+                    busqueda += (string.IsNullOrEmpty(busqueda) ? "" : " AND ") + string.Format("[FECHAINICIO] >= #{0:MM/dd/yyyy}#", DtFechaInicio.Value.Date);
 
                 // The grid is bound to the table, so it shows DefaultView. DV is rebuilt with the
                 // same expression to stay in step.

@@ -332,14 +332,13 @@ namespace SISTEMA_DE_VENTAS.Tests
 
         /// <summary>
         /// ClsMetodos.getSelectQueryDataTableCon: guarda cada consulta; los conceptos dan la factura
-        /// (4), el contrato web un movimiento y lo demás nada.
+        /// (4), el contrato web un movimiento (como SinMarcar) y lo demás nada.
         /// </summary>
         static bool ContratoWeb(string recibeTabla, string recibeCampos, string recibeWhere, ref DataTable __result, ref bool error)
         {
             consultas.Add("SELECT " + recibeCampos + " FROM " + recibeTabla + " WHERE " + recibeWhere);
-            __result = recibeTabla == "Conceptos" ? C.Tabla("CCODIGOCONCEPTO,CNOMBRECONCEPTO", new object[] { "4", "Factura" })
-                : recibeTabla == "MovimientosContratos" ? C.Tabla(string.Join(",", recibeCampos.Split(',').Select(c => c.Trim())), Enumerable.Repeat((object)"15", 13).ToArray())
-                : new DataTable();
+            if (recibeTabla == "MovimientosContratos") return SinMarcar(recibeTabla, recibeCampos, ref __result, ref error);
+            __result = recibeTabla == "Conceptos" ? C.Tabla("CCODIGOCONCEPTO,CNOMBRECONCEPTO", new object[] { "4", "Factura" }) : new DataTable();
             error = false;
             return false;
         }

@@ -766,7 +766,7 @@ namespace SISTEMA_DE_VENTAS.Marketing.Clases
                     bool datoInsertado = false;
                     if (dtTeam != null && dtTeam.Rows.Count > 0)
                     {
-                        dwFilaEncontrada = dtTeam.Select("IDCliente = '" + IDCLIENTE.Replace("'", "''") + "'" + " OR Convert(TeamViewerID, 'System.String') = '" + IDTEAMVIEWER.Replace("'", "''") + "' OR FechaCreacion = '" + FECHAALTA + "'");
+                        dwFilaEncontrada = dtTeam.Select("IDCliente = '" + TextoSQL(IDCLIENTE) + "'" + " OR Convert(TeamViewerID, 'System.String') = '" + TextoSQL(IDTEAMVIEWER) + "' OR FechaCreacion = '" + FECHAALTA + "'");
                         if(dwFilaEncontrada != null && dwFilaEncontrada.Length > 0)
                         {
                             datoExisteBD = true;
